@@ -13,6 +13,7 @@ using Facilities.classes;
 using Domain.view;
 using Constants.VO;
 using WebserviceClients;
+using Services = WebserviceClients.Services;
 using Domain.service;
 using Domain.selectable;
 

@@ -1,0 +1,9 @@
+// Framework: a stock item (the grain products).
+namespace DataTransfer.DTO
+{
+    public class ItemDeEstoqueDTO
+    {
+        public int Id { get; set; }
+        public string Nome { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+// Framework: base of the MDI child screens.
+namespace GRBase.generico
+{
+    public class GenericFormChild : GenericForm
+    {
+    }
+}

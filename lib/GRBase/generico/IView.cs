@@ -1,0 +1,14 @@
+// Framework: what every view offers its view model.
+using System;
+
+namespace GRBase.generico
+{
+    public interface IView
+    {
+        void showMessage(Exception e);
+        void showMessage(string mensagem);
+        void showInfo(string mensagem);
+        void showWaitCursor();
+        void showDefaultCursor();
+    }
+}

@@ -18,6 +18,22 @@ namespace GRBase.generico
 
         public void NotifyPropertyChanged(string propriedade) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propriedade));
 
+        /// <summary>
+        /// A combo's choice is written to its bound property when it is committed, and the bound values are shown
+        /// once the screen is loaded, as Windows does and Mono's bindings of SelectedItem don't.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            foreach (var combo in controles(this).OfType<ComboBox>())
+            {
+                foreach (Binding binding in combo.DataBindings) binding.ReadValue();
+                combo.SelectionChangeCommitted += (s, a) => { foreach (Binding binding in ((ComboBox)s).DataBindings) binding.WriteValue(); };
+            }
+        }
+
+        private static IEnumerable<Control> controles(Control pai) => pai.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(controles(c)));
+
         public virtual void AtribuiDataSources() { }
         public virtual void AtribuiDataBindings() { }
         public virtual void AtribuiPermissoes() { }

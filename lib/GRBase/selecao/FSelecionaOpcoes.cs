@@ -21,7 +21,7 @@ namespace GRBase.selecao
             Text = "Selecione as opções";
             StartPosition = FormStartPosition.CenterParent;
             FormBorderStyle = FormBorderStyle.SizableToolWindow;
-            ClientSize = new System.Drawing.Size(320, 380);
+            ClientSize = new System.Drawing.Size(420, 380);
             AcceptButton = btOk;
             CancelButton = btCancelar;
 

@@ -12,12 +12,40 @@ namespace PdfUtility
         protected PdfPTable table;
         private MemoryStream memoryStream;
 
+        public const int HORIZONTAL_ALIGN_LEFT = Element.ALIGN_LEFT;
+        public const int HORIZONTAL_ALIGN_CENTER = Element.ALIGN_CENTER;
+        public const int HORIZONTAL_ALIGN_RIGHT = Element.ALIGN_RIGHT;
+        public const int VERTICAL_ALIGN_CENTER = Element.ALIGN_MIDDLE;
+
+        public static readonly Font ARIAL_8_NORMAL = FontFactory.GetFont(FontFactory.HELVETICA, 8, Font.NORMAL);
+        public static readonly Font ARIAL_8_BOLD = FontFactory.GetFont(FontFactory.HELVETICA, 8, Font.BOLD);
+        public static readonly BaseColor TABLE_HEADER_BACKGROUND_COLOR = new BaseColor(230, 230, 230);
+
+        protected string reportTitle;
+        protected Font currentFont = ARIAL_8_NORMAL;
+
         protected void initDocument(Rectangle pageSize, float marginLeft, float marginRight, float marginTop, float marginBottom)
         {
             memoryStream = new MemoryStream();
             document = new Document(pageSize, marginLeft, marginRight, marginTop, marginBottom);
             writer = PdfWriter.GetInstance(document, memoryStream);
             writer.CloseStream = false;
+        }
+
+        protected void initPageHeader()
+        {
+            document.Header = new HeaderFooter(new Phrase(reportTitle, ARIAL_8_BOLD), false) { Alignment = Element.ALIGN_CENTER, Border = Rectangle.BOTTOM_BORDER };
+        }
+
+        protected void initPageFooter(string texto)
+        {
+            document.Footer = new HeaderFooter(new Phrase(texto + " - página ", ARIAL_8_NORMAL), true) { Alignment = Element.ALIGN_RIGHT, Border = Rectangle.TOP_BORDER };
+        }
+
+        protected void AddCell(string texto, int alinhamentoHorizontal)
+        {
+            table.DefaultCell.HorizontalAlignment = alinhamentoHorizontal;
+            table.AddCell(new Phrase(texto, currentFont));
         }
 
         public MemoryStream GetMemoryStream()

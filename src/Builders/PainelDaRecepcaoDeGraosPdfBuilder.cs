@@ -112,7 +112,7 @@ namespace FensaFen.Builders
             table.SetWidths(largurasDasColunas);
             
             table.DefaultCell.BackgroundColor = TABLE_HEADER_BACKGROUND_COLOR;
-            table.DefaultCell.BorderColor     = Color.BLACK;
+            table.DefaultCell.BorderColor     = BaseColor.Black;
             table.DefaultCell.BorderWidth     = .5f;
             table.DefaultCell.VerticalAlignment = VERTICAL_ALIGN_CENTER;
             table.DefaultCell.HorizontalAlignment = HORIZONTAL_ALIGN_LEFT;

@@ -18,6 +18,17 @@ namespace FensaFen
 
         private void mnMovimentacaoDeGraos_Click(object sender, EventArgs e) => abre(new FMovimentacaoDeGraos());
 
-        private void mnCustosEstimadosDeProdutosAgricolas_Click(object sender, EventArgs e) => abre(new MDIChilds.CustosEstimadosDeProdutosAgricolasMdiChildView());
+        /// <summary>Screen 281 is WPF: where WPF is missing (Mono) its types don't load, and a message says so instead of the program ending.</summary>
+        private void mnCustosEstimadosDeProdutosAgricolas_Click(object sender, EventArgs e)
+        {
+            try { abreCustosEstimadosDeProdutosAgricolas(); }
+            catch (Exception ex) when (ex is TypeLoadException || ex is System.IO.FileNotFoundException)
+            {
+                GRBase.classes.MessageBoxExt.Mensagem.Exibe(this, "A tela 281 usa WPF, que não existe neste ambiente (Mono).\n" + ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+            }
+        }
+
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void abreCustosEstimadosDeProdutosAgricolas() => abre(new MDIChilds.CustosEstimadosDeProdutosAgricolasMdiChildView());
     }
 }

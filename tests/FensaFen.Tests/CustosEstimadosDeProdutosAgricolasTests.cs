@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Windows.Forms;
 using DataTransfer.DTO;
 using FensaFen.ViewModels;
 using WebserviceClients;
@@ -19,6 +20,20 @@ namespace FensaFen.Tests
         private static CustoEstimadoDeProdutoAgricolaDTO guardado(int idAnoAgricola, string safra, int idProduto) =>
             Servidor.Tabela<CustoEstimadoDeProdutoAgricolaDTO>("custosEstimadosDeProdutosAgricolas")
                 .SingleOrDefault(c => c.IdAnoAgricola == idAnoAgricola && c.Safra == safra && c.IdProduto == idProduto);
+
+        [Fact]
+        public void MenuAvisaQueATelaWpfNaoAbreNoMono()
+        {
+            Tela.Entra();
+            var principal = new FPrincipal();
+            principal.Show();
+            principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(m => m.Text == "Grãos")
+                .DropDownItems.OfType<ToolStripMenuItem>().Single(m => m.Text.StartsWith("281")).PerformClick();
+
+            Assert.Empty(principal.MdiChildren);
+            Assert.StartsWith("A tela 281 usa WPF", Assert.Single(Tela.Mensagens));
+            principal.Close();
+        }
 
         [Fact]
         public void CarregaOsCustosDoAnoESafraEOrdena()

@@ -8,7 +8,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using Facilities.Caches;
 using Services = WebserviceClients.Services;
-using IxsaVan.generico;
+using GRBase.generico;
 using Presentation.Infra.Context;
 using System.Collections.Generic;
 using System.Linq;
@@ -186,7 +186,7 @@ namespace FensaFen {
             // clone is copied back into the same options instance that the filter manager holds.
             SelectableList options = filterManager.GetOptions(e.ClickedItem.Tag as string);
             SelectableList clone = CloneObject<SelectableList>.Clone(options);
-            var f = new IxsaVan.selecao.FSelecionaOpcoes(clone);
+            var f = new GRBase.selecao.FSelecionaOpcoes(clone);
             f.ShowDialog();
             if (f.DialogResult != DialogResult.OK)
                 return;
@@ -229,7 +229,7 @@ namespace FensaFen {
         }
 
         private void btSelecionarColunas_Click(object sender, EventArgs e) {
-            var f = new IxsaVan.selecao.FSelecionaColunas(GetType().Name, grid.Columns);
+            var f = new GRBase.selecao.FSelecionaColunas(GetType().Name, grid.Columns);
             if (f.ShowDialog() != DialogResult.OK)
                 return;
             grid.Refresh();

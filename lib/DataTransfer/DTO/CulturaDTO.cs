@@ -1,0 +1,9 @@
+// Framework: a crop (soybean, corn ...), the grouping of the grain products.
+namespace DataTransfer.DTO
+{
+    public class CulturaDTO
+    {
+        public int Id { get; set; }
+        public string Nome { get; set; }
+    }
+}

@@ -1,0 +1,90 @@
+// Stand-in for the server's grain service: the classification report (079), one row per stored slip with its stored readings and discounts.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using DataTransfer.DTO;
+using Domain.entity;
+using Domain.view;
+
+namespace WebserviceClients.Services
+{
+    public class DescontoEmRomaneio
+    {
+        public string Tipo { get; set; }
+        public string Local { get; set; }
+        public decimal Percentual { get; set; }
+        public int Peso { get; set; }
+    }
+
+    public class DescontosEmRomaneio
+    {
+        public int IdRomaneio { get; set; }
+        public string PlacaDoVeiculo1 { get; set; }
+        public string NumeroRomaneioOrigem { get; set; }
+        public string NumeroNotaFiscalOrigem { get; set; }
+        public string NumeroNotaFiscalDestino { get; set; }
+        public string Talhao { get; set; }
+        public string AreaDePlantio { get; set; }
+        public string Variedade { get; set; }
+        public string Cliente { get; set; }
+        public int? PMSUmido { get; set; }
+        public int? PMSSeco { get; set; }
+        public decimal PercRetencao { get; set; }
+        public List<DescontoEmRomaneio> Descontos { get; set; } = new List<DescontoEmRomaneio>();
+    }
+
+    public static partial class Graos
+    {
+        public static List<ViewDescontoPorCarga> ListaDescontosPorCarga(string sessionId, int idCultura, int idAnoAgricola)
+        {
+            Servidor.Usuario(sessionId);
+            var itens = Servidor.Tabela<ItemDeEstoqueDTO>("itensDeEstoque").Where(i => i.IdCultura == idCultura).Select(i => i.Id).ToList();
+            string cultura = Servidor.Tabela<CulturaDTO>("culturas").FirstOrDefault(c => c.Id == idCultura)?.Nome;
+            var descontos = Servidor.Tabela<DescontosEmRomaneio>("descontosEmRomaneios");
+            return Romaneios()
+                .Where(r => r.IdAnoAgricola == idAnoAgricola && itens.Contains(r.IdItemDeEstoque))
+                .OrderBy(r => r.DataDaSaida).ThenBy(r => r.Id)
+                .Select(r => descontoPorCarga(r, cultura, descontos.FirstOrDefault(d => d.IdRomaneio == r.Id) ?? new DescontosEmRomaneio()))
+                .ToList();
+        }
+
+        private static ViewDescontoPorCarga descontoPorCarga(Romaneio romaneio, string cultura, DescontosEmRomaneio classificacao)
+        {
+            var linha = new ViewDescontoPorCarga
+            {
+                IdRomaneio = romaneio.Id,
+                DataDaSaida = romaneio.DataDaSaida,
+                PlacaDoVeiculo1 = classificacao.PlacaDoVeiculo1,
+                Origem = romaneio.TipoDeOrigem,
+                Finalidade = romaneio.Finalidade,
+                NumeroRomaneioOrigem = classificacao.NumeroRomaneioOrigem,
+                NumeroNotaFiscalOrigem = classificacao.NumeroNotaFiscalOrigem,
+                NumeroNotaFiscalDestino = classificacao.NumeroNotaFiscalDestino,
+                ArmazemDeOrigem = romaneio.TipoDeOrigem == "ARMAZÉM" ? romaneio.NomeDoLocalDeOrigem : null,
+                Fazenda = romaneio.NomeDaFazenda,
+                Talhao = classificacao.Talhao,
+                AreaDePlantio = classificacao.AreaDePlantio,
+                Cultura = cultura,
+                Variedade = classificacao.Variedade,
+                Cliente = classificacao.Cliente,
+                Destino = romaneio.NomeDoLocalDeDestino,
+                PMSUmido = classificacao.PMSUmido,
+                PMSSeco = classificacao.PMSSeco,
+                PesoLiquidoFinalOrigem = romaneio.PesoLiquidoFinalOrigem,
+                PesoLiquidoFinalDestino = romaneio.PesoLiquidoFinalDestino,
+                PercRetencao = classificacao.PercRetencao,
+                Retencao = (int)Math.Round(romaneio.PesoLiquidoFinalDestino * classificacao.PercRetencao / 100, MidpointRounding.AwayFromZero)
+            };
+            foreach (var desconto in classificacao.Descontos)
+            {
+                typeof(ViewDescontoPorCarga).GetProperty(desconto.Tipo + desconto.Local).SetValue(linha, desconto.Percentual);
+                typeof(ViewDescontoPorCarga).GetProperty("Desconto" + desconto.Tipo + desconto.Local).SetValue(linha, desconto.Peso);
+            }
+            linha.PesoDescontadoNaOrigem = classificacao.Descontos.Where(d => d.Local == "Origem").Sum(d => d.Peso);
+            linha.PesoDescontadoNoDestino = classificacao.Descontos.Where(d => d.Local == "Destino").Sum(d => d.Peso);
+            linha.PesoLiquidoOrigem = linha.PesoLiquidoFinalOrigem + linha.PesoDescontadoNaOrigem;
+            linha.PesoLiquidoDestino = linha.PesoLiquidoFinalDestino + linha.PesoDescontadoNoDestino;
+            return linha;
+        }
+    }
+}

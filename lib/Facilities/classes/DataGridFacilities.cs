@@ -19,6 +19,7 @@ namespace Facilities.classes
             grid.ColumnHeadersDefaultCellStyle.WrapMode = DataGridViewTriState.True;
             foreach (DataGridViewColumn coluna in grid.Columns)
                 coluna.HeaderText = coluna.HeaderText.Replace('_', '\n');
+            grid.AutoResizeColumnHeadersHeight();
         }
     }
 }

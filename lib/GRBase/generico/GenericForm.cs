@@ -41,7 +41,9 @@ namespace GRBase.generico
         /// Sorts the grid's list by the property, ascending, or descending when it was already ascending;
         /// without a property the last sort is applied again. The last row, the totals row, stays last.
         /// </summary>
-        public void SortGrid<T>(DataGridView grid, string propriedade = null)
+        public void SortGrid<T>(DataGridView grid, string propriedade = null) => SortGrid<T>(grid, propriedade, true);
+
+        private void SortGrid<T>(DataGridView grid, string propriedade, bool totalNaUltimaLinha)
         {
             if (propriedade != null)
             {
@@ -52,10 +54,10 @@ namespace GRBase.generico
 
             var propriedadeInfo = typeof(T).GetProperty(propriedadeOrdenada);
             if (propriedadeInfo == null) return;
-            T total = lista[lista.Count - 1];
-            var linhas = lista.Take(lista.Count - 1);
+            int fixas = totalNaUltimaLinha ? 1 : 0;
+            var linhas = lista.Take(lista.Count - fixas);
             var ordenadas = (ordemDescendente ? linhas.OrderByDescending(l => propriedadeInfo.GetValue(l)) : linhas.OrderBy(l => propriedadeInfo.GetValue(l))).ToList();
-            ordenadas.Add(total);
+            ordenadas.AddRange(lista.Skip(lista.Count - fixas));
 
             if (lista is BindingList<T> b) b.RaiseListChangedEvents = false;
             lista.Clear();
@@ -67,7 +69,13 @@ namespace GRBase.generico
                     ? (ordemDescendente ? SortOrder.Descending : SortOrder.Ascending) : SortOrder.None;
         }
 
-        public void SortGrid<T>(DataGridView grid, int indiceDaColuna) => SortGrid<T>(grid, grid.Columns[indiceDaColuna].DataPropertyName);
+        /// <summary>Sorts the whole list ascending by the column; the caller appends the totals row afterwards.</summary>
+        public void SortGrid<T>(DataGridView grid, int indiceDaColuna)
+        {
+            propriedadeOrdenada = grid.Columns[indiceDaColuna].DataPropertyName;
+            ordemDescendente = false;
+            SortGrid<T>(grid, null, false);
+        }
 
         /// <summary>Writes the grid's visible rows and columns to a PDF and opens it.</summary>
         public void exportToPdf(DataGridView grid, string titulo, Dictionary<string, string> filtros, string nomeDoAplicativo, bool paisagem = false)

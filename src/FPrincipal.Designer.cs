@@ -19,6 +19,7 @@ namespace FensaFen
             this.mnGraos = new System.Windows.Forms.ToolStripMenuItem();
             this.mnMovimentacaoDeGraos = new System.Windows.Forms.ToolStripMenuItem();
             this.mnCustosEstimadosDeProdutosAgricolas = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnRelatorioDeClassificacao = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -35,7 +36,8 @@ namespace FensaFen
             // 
             this.mnGraos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnMovimentacaoDeGraos,
-            this.mnCustosEstimadosDeProdutosAgricolas});
+            this.mnCustosEstimadosDeProdutosAgricolas,
+            this.mnRelatorioDeClassificacao});
             this.mnGraos.Name = "mnGraos";
             this.mnGraos.Size = new System.Drawing.Size(50, 20);
             this.mnGraos.Text = "Grãos";
@@ -53,6 +55,12 @@ namespace FensaFen
             this.mnCustosEstimadosDeProdutosAgricolas.Size = new System.Drawing.Size(320, 22);
             this.mnCustosEstimadosDeProdutosAgricolas.Text = "281 - Custos estimados de produtos agrícolas";
             this.mnCustosEstimadosDeProdutosAgricolas.Click += new System.EventHandler(this.mnCustosEstimadosDeProdutosAgricolas_Click);
+            // mnRelatorioDeClassificacao
+            // 
+            this.mnRelatorioDeClassificacao.Name = "mnRelatorioDeClassificacao";
+            this.mnRelatorioDeClassificacao.Size = new System.Drawing.Size(320, 22);
+            this.mnRelatorioDeClassificacao.Text = "079 - Relatório de classificação de grãos";
+            this.mnRelatorioDeClassificacao.Click += new System.EventHandler(this.mnRelatorioDeClassificacao_Click);
             // 
             // FPrincipal
             // 
@@ -75,5 +83,6 @@ namespace FensaFen
         private System.Windows.Forms.ToolStripMenuItem mnGraos;
         private System.Windows.Forms.ToolStripMenuItem mnMovimentacaoDeGraos;
         private System.Windows.Forms.ToolStripMenuItem mnCustosEstimadosDeProdutosAgricolas;
+        private System.Windows.Forms.ToolStripMenuItem mnRelatorioDeClassificacao;
     }
 }

@@ -30,5 +30,6 @@ namespace FensaFen
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void abreCustosEstimadosDeProdutosAgricolas() => abre(new MDIChilds.CustosEstimadosDeProdutosAgricolasMdiChildView());
+        private void mnRelatorioDeClassificacao_Click(object sender, EventArgs e) => abre(new FRelatorioDeClassificacao());
     }
 }

@@ -173,7 +173,7 @@ namespace FensaFen.ViewModels
         {
             // The year cache is cleared first so that year data changed elsewhere is picked up,
             // then the report is fetched again.
-            Cache.Atualiza(new List<CacheBase>{ AnoAgricolaCache });
+            Cache.Atualiza(new List<CacheBase>{ Cache.AnoAgricolaCache });
             recuperaRelatorio();
             carregaRelatorio();
         }

@@ -24,5 +24,10 @@ namespace Domain.entity
         public DateTime? DataDaEntrada { get; set; }
         public int PesoLiquidoFinalOrigem { get; set; }
         public int PesoLiquidoFinalDestino { get; set; }
+        public int? IdLavoura { get; set; }
+        public string NotaFiscal { get; set; }
+        public string PlacaDoVeiculo { get; set; }
+        public string NomeDoMotorista { get; set; }
+        public int? PesoLiquidoDestino { get; set; }
     }
 }

@@ -15,6 +15,8 @@ namespace Facilities.classes
         public List<T> OriginalData { get; private set; }
         public BindingList<T> FilteredData { get; } = new BindingList<T>();
 
+        public FilterManager() : this(new List<T>()) { }
+
         public FilterManager(IEnumerable<T> dados)
         {
             OriginalData = dados.ToList();
@@ -51,6 +53,31 @@ namespace Facilities.classes
                 FilteredData.Add(item);
             FilteredData.RaiseListChangedEvents = true;
             FilteredData.ResetBindings();
+        }
+
+        /// <summary>A copy with the same data and its own copy of the filters, to be edited and kept or dropped.</summary>
+        public FilterManager<T> Clone()
+        {
+            var clone = new FilterManager<T>();
+            Copy(this, clone);
+            return clone;
+        }
+
+        public static void Copy(FilterManager<T> origem, FilterManager<T> destino)
+        {
+            destino.OriginalData = origem.OriginalData.ToList();
+            destino.filtros = origem.filtros.ToDictionary(f => f.Key, f =>
+            {
+                var opcoes = new SelectableList();
+                opcoes.AddRange(f.Value.Select(o => new SelectableItem { Id = o.Id, Caption = o.Caption, Selected = o.Selected }));
+                return opcoes;
+            });
+        }
+
+        public void ReplaceOriginalData(IEnumerable<T> dados)
+        {
+            OriginalData = dados.ToList();
+            ApplyFilters();
         }
 
         public void ClearFilters()

@@ -33,6 +33,8 @@ namespace Facilities.classes
 
         public static string GetPreferencia(string chave, string padrao = null) => preferencias.TryGetValue(chave, out string valor) && valor != null ? valor : padrao;
 
+        public static int GetPreferenciaAsInt(string chave) => GetPreferenciaAsInt(chave, 0);
+
         public static int GetPreferenciaAsInt(string chave, int padrao) => GetPreferenciaAsInt(chave, (int?)null) ?? padrao;
 
         public static int? GetPreferenciaAsInt(string chave, int? padrao = null) =>

@@ -5,7 +5,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using DataTransfer.DTO;
+using Domain.selectable;
 using GRBase.classes.MessageBoxExt;
+using GRBase.selecao;
 
 namespace GRBase.generico
 {
@@ -36,6 +39,27 @@ namespace GRBase.generico
         }
 
         public bool Confirma(string pergunta) => Mensagem.Exibe(this, pergunta, Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
+
+        public void Fecha(bool resultado)
+        {
+            DialogResult = resultado ? DialogResult.OK : DialogResult.Cancel;
+            Close();
+        }
+
+        public bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes)
+        {
+            using (var dialogo = new FSelecionaOpcoes(opcoes)) return dialogo.ShowDialog(this) == DialogResult.OK;
+        }
+
+        public bool EditaPeriodo(PeriodoDTO periodo, int idJanela)
+        {
+            using (var dialogo = new FSelecionaPeriodo(periodo)) return dialogo.ShowDialog(this) == DialogResult.OK;
+        }
+
+        public void ApresentaHistoricoDeTransacoes(string titulo, int idDoObjeto, string subTitulo)
+        {
+            using (var dialogo = new FHistoricoDeTransacoes(titulo, idDoObjeto, subTitulo)) dialogo.ShowDialog(this);
+        }
 
         /// <summary>
         /// Sorts the grid's list by the property, ascending, or descending when it was already ascending;

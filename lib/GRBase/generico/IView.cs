@@ -1,5 +1,7 @@
 // Framework: what every view offers its view model.
 using System;
+using DataTransfer.DTO;
+using Domain.selectable;
 
 namespace GRBase.generico
 {
@@ -10,5 +12,10 @@ namespace GRBase.generico
         void showInfo(string mensagem);
         void showWaitCursor();
         void showDefaultCursor();
+        bool Confirma(string pergunta);
+        void Fecha(bool resultado);
+        bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes);
+        bool EditaPeriodo(PeriodoDTO periodo, int idJanela);
+        void ApresentaHistoricoDeTransacoes(string titulo, int idDoObjeto, string subTitulo);
     }
 }

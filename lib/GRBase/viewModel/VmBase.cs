@@ -1,5 +1,7 @@
 // Framework: base of the view models: property change notice for the bindings.
+using System;
 using System.ComponentModel;
+using System.Linq.Expressions;
 
 namespace GRBase.viewModel
 {
@@ -12,5 +14,9 @@ namespace GRBase.viewModel
         protected void OnPropertyChanged(string propriedade) => notify(propriedade);
 
         public void NotifyPropertyChanged(string propriedade) => notify(propriedade);
+
+        protected void Notifique(string propriedade) => notify(propriedade);
+
+        protected string getName<T>(Expression<Func<T>> propriedade) => ((MemberExpression)propriedade.Body).Member.Name;
     }
 }

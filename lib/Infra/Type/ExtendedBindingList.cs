@@ -1,25 +1,99 @@
-// Framework: a binding list that can be refilled at once, raising one reset for the grid.
+// Framework: a binding list that can be refilled at once, raising one reset for the grid, searched and sorted in place.
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Globalization;
+using System.Linq;
 
 namespace Infra.Type
 {
     public class ExtendedBindingList<T> : BindingList<T>
     {
+        private readonly List<T> todos = new List<T>();
+        private string propriedadeOrdenada;
+        private bool ordemDescendente;
+
         public ExtendedBindingList() { }
 
         public ExtendedBindingList(IEnumerable<T> itens) => Replace(itens);
 
-        public void AddItem(T item) => Add(item);
+        public void AddItem(T item)
+        {
+            todos.Add(item);
+            Add(item);
+        }
+
+        public void RemoveItem(T item)
+        {
+            todos.Remove(item);
+            Remove(item);
+        }
+
+        public void ClearAll()
+        {
+            todos.Clear();
+            Clear();
+        }
 
         public void Replace(IEnumerable<T> itens)
         {
             bool eventos = RaiseListChangedEvents;
             RaiseListChangedEvents = false;
+            todos.Clear();
             Clear();
-            foreach (T item in itens) Add(item);
+            foreach (T item in itens) { todos.Add(item); Add(item); }
             RaiseListChangedEvents = eventos;
             if (eventos) ResetBindings();
+        }
+
+        /// <summary>
+        /// Shows only the items where some property value contains the text (case and accents aside); an empty text shows
+        /// them all again. An item with no text at all (a totals row) always stays.
+        /// </summary>
+        public void Search(string texto)
+        {
+            bool eventos = RaiseListChangedEvents;
+            RaiseListChangedEvents = false;
+            Clear();
+            string procurado = normaliza(texto);
+            foreach (T item in todos.Where(i => procurado.Length == 0 || semTexto(i) || valores(i).Any(v => normaliza(v).Contains(procurado))))
+                Add(item);
+            RaiseListChangedEvents = eventos;
+            if (eventos) ResetBindings();
+        }
+
+        /// <summary>Sorts by the property, ascending, or descending when it was already ascending.</summary>
+        public void Sort(string propriedade)
+        {
+            var info = typeof(T).GetProperty(propriedade);
+            if (info == null) return;
+            ordemDescendente = propriedade == propriedadeOrdenada && !ordemDescendente;
+            propriedadeOrdenada = propriedade;
+            Func<T, object> chave = i => info.GetValue(i);
+            var ordenados = (ordemDescendente ? todos.OrderByDescending(chave) : todos.OrderBy(chave)).ToList();
+            var visiveis = new HashSet<T>(this);
+            todos.Clear();
+            todos.AddRange(ordenados);
+            bool eventos = RaiseListChangedEvents;
+            RaiseListChangedEvents = false;
+            Clear();
+            foreach (T item in ordenados.Where(visiveis.Contains)) Add(item);
+            RaiseListChangedEvents = eventos;
+            if (eventos) ResetBindings();
+        }
+
+        private static IEnumerable<string> valores(T item) =>
+            typeof(T).GetProperties().Where(p => p.GetIndexParameters().Length == 0).Select(p => p.GetValue(item))
+                .Where(v => v is string || v is IFormattable).Select(v => v is IFormattable f ? f.ToString(null, CultureInfo.CurrentCulture) : (string)v);
+
+        private static bool semTexto(T item) =>
+            typeof(T).GetProperties().Where(p => p.PropertyType == typeof(string) && p.GetIndexParameters().Length == 0)
+                .All(p => string.IsNullOrEmpty((string)p.GetValue(item)));
+
+        private static string normaliza(string texto)
+        {
+            string decomposto = (texto ?? "").Trim().ToUpperInvariant().Normalize(System.Text.NormalizationForm.FormD);
+            return new string(decomposto.Where(c => CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark).ToArray());
         }
     }
 }

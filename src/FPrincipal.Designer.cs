@@ -18,6 +18,8 @@ namespace FensaFen
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.mnGraos = new System.Windows.Forms.ToolStripMenuItem();
             this.mnMovimentacaoDeGraos = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnCargasPorLavoura = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnDeterminacoesDeUmidade = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -33,7 +35,9 @@ namespace FensaFen
             // mnGraos
             // 
             this.mnGraos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnMovimentacaoDeGraos});
+            this.mnMovimentacaoDeGraos,
+            this.mnCargasPorLavoura,
+            this.mnDeterminacoesDeUmidade});
             this.mnGraos.Name = "mnGraos";
             this.mnGraos.Size = new System.Drawing.Size(50, 20);
             this.mnGraos.Text = "Grãos";
@@ -44,6 +48,20 @@ namespace FensaFen
             this.mnMovimentacaoDeGraos.Size = new System.Drawing.Size(320, 22);
             this.mnMovimentacaoDeGraos.Text = "059 - Movimentação de grãos";
             this.mnMovimentacaoDeGraos.Click += new System.EventHandler(this.mnMovimentacaoDeGraos_Click);
+            // 
+            // mnCargasPorLavoura
+            // 
+            this.mnCargasPorLavoura.Name = "mnCargasPorLavoura";
+            this.mnCargasPorLavoura.Size = new System.Drawing.Size(320, 22);
+            this.mnCargasPorLavoura.Text = "226 - Cargas por lavoura";
+            this.mnCargasPorLavoura.Click += new System.EventHandler(this.mnCargasPorLavoura_Click);
+            // 
+            // mnDeterminacoesDeUmidade
+            // 
+            this.mnDeterminacoesDeUmidade.Name = "mnDeterminacoesDeUmidade";
+            this.mnDeterminacoesDeUmidade.Size = new System.Drawing.Size(320, 22);
+            this.mnDeterminacoesDeUmidade.Text = "227 - Determinações de umidade";
+            this.mnDeterminacoesDeUmidade.Click += new System.EventHandler(this.mnDeterminacoesDeUmidade_Click);
             // 
             // FPrincipal
             // 
@@ -65,5 +83,7 @@ namespace FensaFen
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem mnGraos;
         private System.Windows.Forms.ToolStripMenuItem mnMovimentacaoDeGraos;
+        private System.Windows.Forms.ToolStripMenuItem mnCargasPorLavoura;
+        private System.Windows.Forms.ToolStripMenuItem mnDeterminacoesDeUmidade;
     }
 }

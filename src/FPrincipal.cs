@@ -17,5 +17,9 @@ namespace FensaFen
         }
 
         private void mnMovimentacaoDeGraos_Click(object sender, EventArgs e) => abre(new FMovimentacaoDeGraos());
+
+        private void mnCargasPorLavoura_Click(object sender, EventArgs e) => abre(new Views.CargasPorLavouraView());
+
+        private void mnDeterminacoesDeUmidade_Click(object sender, EventArgs e) => abre(new Views.DeterminacoesDeUmidadeView());
     }
 }

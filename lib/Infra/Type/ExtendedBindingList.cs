@@ -1,4 +1,4 @@
-// Framework: a binding list that can be refilled at once, raising one reset for the grid, searched and sorted in place.
+// Framework: a binding list that can be refilled at once, raising one reset for the grid, searched and sorted in place; its columns are T's properties.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -7,7 +7,7 @@ using System.Linq;
 
 namespace Infra.Type
 {
-    public class ExtendedBindingList<T> : BindingList<T>
+    public class ExtendedBindingList<T> : BindingList<T>, ITypedList
     {
         private readonly List<T> todos = new List<T>();
         private string propriedadeOrdenada;
@@ -16,6 +16,10 @@ namespace Infra.Type
         public ExtendedBindingList() { }
 
         public ExtendedBindingList(IEnumerable<T> itens) => Replace(itens);
+
+        public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] acessores) => TypeDescriptor.GetProperties(typeof(T));
+
+        public string GetListName(PropertyDescriptor[] acessores) => typeof(T).Name;
 
         public void AddItem(T item)
         {

@@ -2,6 +2,7 @@ using DataTransfer.DTO;
 using FensaFen.ViewModels;
 using GRBase.generico;
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace FensaFen.Views
@@ -18,7 +19,7 @@ namespace FensaFen.Views
 
         public override void AtribuiDataSources()
         {
-            this.cbNomeDoProduto.DataSource = this.viewModel.OpcoesDeNomesDeProdutos;
+            this.cbNomeDoProduto.Items.AddRange(this.viewModel.OpcoesDeNomesDeProdutos.ToArray());
         }
 
         public override void AtribuiDataBindings()
@@ -29,6 +30,8 @@ namespace FensaFen.Views
             var amostra = this.txtNumeroDaAmostra.DataBindings.Add("Text", this.viewModel, "NumeroDaAmostra", true, DataSourceUpdateMode.OnValidation, "");
             amostra.DataSourceNullValue = null;
             this.cbNomeDoProduto.DataBindings.Add("SelectedItem", this.viewModel, "NomeDoProduto", true, DataSourceUpdateMode.OnPropertyChanged);
+            // SelectedItem raises no change event of its own, so the choice is written to the view model as it is made.
+            this.cbNomeDoProduto.SelectedIndexChanged += (s, e) => this.cbNomeDoProduto.DataBindings["SelectedItem"].WriteValue();
             this.txtUmidade.DataBindings.Add("Text", this.viewModel, "Umidade", true, DataSourceUpdateMode.Never, "", "N1");
             this.txtTemperatura.DataBindings.Add("Text", this.viewModel, "Temperatura", true, DataSourceUpdateMode.Never, "", "N1");
             this.txtPesoHectolitrico.DataBindings.Add("Text", this.viewModel, "PesoHectolitrico", true, DataSourceUpdateMode.Never, "", "N1");

@@ -2,6 +2,7 @@ using DataTransfer.DTO;
 using FensaFen.ViewModels;
 using GRBase.generico;
 using System;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace FensaFen.Views
@@ -18,13 +19,13 @@ namespace FensaFen.Views
 
         public override void AtribuiDataSources()
         {
-            this.cbModelo.DataSource = this.viewModel.OpcoesDeModelos;
-            this.cbPorta.DataSource = this.viewModel.OpcoesDePortasSeriais;
-            this.cbTaxaDeTransmissao.DataSource = this.viewModel.OpcoesDeTaxasDeTransmissao;
-            this.cbBitsDeDados.DataSource = this.viewModel.OpcoesDeBitsDeDados;
-            this.cbParidade.DataSource = this.viewModel.OpcoesDeParidades;
-            this.cbBitsDeParada.DataSource = this.viewModel.OpcoesDeBitsDeParada;
-            this.cbControleDeFluxo.DataSource = this.viewModel.OpcoesDeControleDeFluxo;
+            this.cbModelo.Items.AddRange(this.viewModel.OpcoesDeModelos.ToArray());
+            this.cbPorta.Items.AddRange(this.viewModel.OpcoesDePortasSeriais.ToArray());
+            this.cbTaxaDeTransmissao.Items.AddRange(this.viewModel.OpcoesDeTaxasDeTransmissao.ToArray());
+            this.cbBitsDeDados.Items.AddRange(this.viewModel.OpcoesDeBitsDeDados.ToArray());
+            this.cbParidade.Items.AddRange(this.viewModel.OpcoesDeParidades.ToArray());
+            this.cbBitsDeParada.Items.AddRange(this.viewModel.OpcoesDeBitsDeParada.ToArray());
+            this.cbControleDeFluxo.Items.AddRange(this.viewModel.OpcoesDeControleDeFluxo.ToArray());
         }
 
         public override void AtribuiDataBindings()
@@ -36,6 +37,9 @@ namespace FensaFen.Views
             this.cbParidade.DataBindings.Add("SelectedItem", this.viewModel, "Paridade", true, DataSourceUpdateMode.OnPropertyChanged);
             this.cbBitsDeParada.DataBindings.Add("SelectedItem", this.viewModel, "BitsDeParada", true, DataSourceUpdateMode.OnPropertyChanged);
             this.cbControleDeFluxo.DataBindings.Add("SelectedItem", this.viewModel, "ControleDeFluxo", true, DataSourceUpdateMode.OnPropertyChanged);
+            // SelectedItem raises no change event of its own, so each choice is written to the view model as it is made.
+            foreach (var combo in new[] { cbModelo, cbPorta, cbTaxaDeTransmissao, cbBitsDeDados, cbParidade, cbBitsDeParada, cbControleDeFluxo })
+                combo.SelectedIndexChanged += (s, e) => ((ComboBox)s).DataBindings["SelectedItem"].WriteValue();
         }
 
         private void view_Load(object sender, EventArgs e)

@@ -18,7 +18,12 @@ namespace GRBase.generico
         {
             Text = "Histórico de transações - " + titulo;
             ClientSize = new System.Drawing.Size(760, 360);
+            var btFechar = new Button { Text = "Fechar", DialogResult = DialogResult.Cancel };
+            var botoes = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };
+            botoes.Controls.Add(btFechar);
+            CancelButton = btFechar;
             Controls.Add(grid);
+            Controls.Add(botoes);
             Controls.Add(new Label { Text = subTitulo, Dock = DockStyle.Top, Height = 24, Font = Fontes.Bold, TextAlign = System.Drawing.ContentAlignment.MiddleLeft });
             grid.DataSource = Ferramentas.ListaTransacoes(Login.SessionId, titulo, idDoObjeto)
                 .Select(t => new { t.Data, t.Operacao, t.Usuario, t.Conteudo }).ToList();

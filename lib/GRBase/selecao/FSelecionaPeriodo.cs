@@ -20,11 +20,11 @@ namespace GRBase.selecao
             StartPosition = FormStartPosition.CenterParent;
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
-            ClientSize = new System.Drawing.Size(280, 100);
+            ClientSize = new System.Drawing.Size(340, 90);
             AcceptButton = btOk;
             CancelButton = btCancelar;
 
-            var campos = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 56, Padding = new Padding(8) };
+            var campos = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 44, Padding = new Padding(8), WrapContents = false };
             campos.Controls.AddRange(new Control[] { new Label { Text = "De", AutoSize = true, Margin = new Padding(3, 6, 3, 3) }, dtInicial,
                 new Label { Text = "até", AutoSize = true, Margin = new Padding(3, 6, 3, 3) }, dtFinal });
             var botoes = new FlowLayoutPanel { Dock = DockStyle.Bottom, Height = 34, FlowDirection = FlowDirection.RightToLeft };

@@ -20,6 +20,8 @@ namespace FensaFen
             this.mnMovimentacaoDeGraos = new System.Windows.Forms.ToolStripMenuItem();
             this.mnCustosEstimadosDeProdutosAgricolas = new System.Windows.Forms.ToolStripMenuItem();
             this.mnRelatorioDeClassificacao = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnCargasPorLavoura = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnDeterminacoesDeUmidade = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -37,7 +39,9 @@ namespace FensaFen
             this.mnGraos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnMovimentacaoDeGraos,
             this.mnCustosEstimadosDeProdutosAgricolas,
-            this.mnRelatorioDeClassificacao});
+            this.mnRelatorioDeClassificacao,
+            this.mnCargasPorLavoura,
+            this.mnDeterminacoesDeUmidade});
             this.mnGraos.Name = "mnGraos";
             this.mnGraos.Size = new System.Drawing.Size(50, 20);
             this.mnGraos.Text = "Grãos";
@@ -61,6 +65,19 @@ namespace FensaFen
             this.mnRelatorioDeClassificacao.Size = new System.Drawing.Size(320, 22);
             this.mnRelatorioDeClassificacao.Text = "079 - Relatório de classificação de grãos";
             this.mnRelatorioDeClassificacao.Click += new System.EventHandler(this.mnRelatorioDeClassificacao_Click);
+            // mnCargasPorLavoura
+            // 
+            this.mnCargasPorLavoura.Name = "mnCargasPorLavoura";
+            this.mnCargasPorLavoura.Size = new System.Drawing.Size(320, 22);
+            this.mnCargasPorLavoura.Text = "226 - Cargas por lavoura";
+            this.mnCargasPorLavoura.Click += new System.EventHandler(this.mnCargasPorLavoura_Click);
+            // 
+            // mnDeterminacoesDeUmidade
+            // 
+            this.mnDeterminacoesDeUmidade.Name = "mnDeterminacoesDeUmidade";
+            this.mnDeterminacoesDeUmidade.Size = new System.Drawing.Size(320, 22);
+            this.mnDeterminacoesDeUmidade.Text = "227 - Determinações de umidade";
+            this.mnDeterminacoesDeUmidade.Click += new System.EventHandler(this.mnDeterminacoesDeUmidade_Click);
             // 
             // FPrincipal
             // 
@@ -84,5 +101,7 @@ namespace FensaFen
         private System.Windows.Forms.ToolStripMenuItem mnMovimentacaoDeGraos;
         private System.Windows.Forms.ToolStripMenuItem mnCustosEstimadosDeProdutosAgricolas;
         private System.Windows.Forms.ToolStripMenuItem mnRelatorioDeClassificacao;
+        private System.Windows.Forms.ToolStripMenuItem mnCargasPorLavoura;
+        private System.Windows.Forms.ToolStripMenuItem mnDeterminacoesDeUmidade;
     }
 }

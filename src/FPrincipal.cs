@@ -31,5 +31,8 @@ namespace FensaFen
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         private void abreCustosEstimadosDeProdutosAgricolas() => abre(new MDIChilds.CustosEstimadosDeProdutosAgricolasMdiChildView());
         private void mnRelatorioDeClassificacao_Click(object sender, EventArgs e) => abre(new FRelatorioDeClassificacao());
+        private void mnCargasPorLavoura_Click(object sender, EventArgs e) => abre(new Views.CargasPorLavouraView());
+
+        private void mnDeterminacoesDeUmidade_Click(object sender, EventArgs e) => abre(new Views.DeterminacoesDeUmidadeView());
     }
 }

@@ -10,6 +10,7 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using WebserviceClients;
+using Services = WebserviceClients.Services;
 using static Constants.VO.SafraVO;
 
 namespace FensaFen

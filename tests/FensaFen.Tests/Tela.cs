@@ -5,6 +5,8 @@ using Facilities.classes;
 using GRBase.classes.MessageBoxExt;
 using WebserviceClients;
 
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace FensaFen.Tests
 {
     /// <summary>Opens screens as the main window's menu does, on the seed data, with messages recorded instead of shown.</summary>

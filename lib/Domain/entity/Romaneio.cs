@@ -20,6 +20,7 @@ namespace Domain.entity
         public string NomeDoLocalDeDestino { get; set; }
         public int? IdFazenda { get; set; }
         public string NomeDaFazenda { get; set; }
+        public int? IdLavoura { get; set; }
         public DateTime? DataDaSaida { get; set; }
         public DateTime? DataDaEntrada { get; set; }
         public int PesoLiquidoFinalOrigem { get; set; }

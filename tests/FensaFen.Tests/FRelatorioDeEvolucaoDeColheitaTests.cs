@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using DataTransfer.DTO;
 using Domain.entity;
 using Facilities.classes;
+using GRBase.selecao;
 using WebserviceClients;
 using Xunit;
 
@@ -75,6 +76,33 @@ namespace FensaFen.Tests
             Controle<ToolStripButton>(form, "btAtualizar").PerformClick();
             Assert.Equal(122400m, Linhas(grid).Single().ProducaoEfetiva);
             Assert.Empty(Tela.Mensagens);
+            form.Close();
+        }
+
+        [Fact]
+        public void ColunasEscolhidasValemAoReabrirATela()
+        {
+            Tela.Entra();
+            Login.SetPreferencia("ID_ANO_AGRICOLA", 1);
+            var form = Tela.Abre<FRelatorioDeEvolucaoDeColheita>("107");
+            EventHandler escolhe = null;
+            escolhe = (s, e) =>
+            {
+                var dialogo = Application.OpenForms.OfType<FSelecionaColunas>().FirstOrDefault();
+                if (dialogo == null) return;
+                Application.Idle -= escolhe;
+                dialogo.lbColunas.SetItemChecked(2, false);
+                dialogo.btOk.PerformClick();
+            };
+            Application.Idle += escolhe;
+            Controle<ToolStripButton>(form, "btSelecionarColunas").PerformClick();
+            Assert.False(Controle<DataGridView>(form, "grid").Columns["DataMedia"].Visible);
+            form.Close();
+
+            form = Tela.Abre<FRelatorioDeEvolucaoDeColheita>("107");
+            var grid = Controle<DataGridView>(form, "grid");
+            Assert.False(grid.Columns["DataMedia"].Visible);
+            Assert.True(grid.Columns["AreaPlantada"].Visible);
             form.Close();
         }
     }

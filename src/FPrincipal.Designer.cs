@@ -22,6 +22,7 @@ namespace FensaFen
             this.mnRelatorioDeClassificacao = new System.Windows.Forms.ToolStripMenuItem();
             this.mnCargasPorLavoura = new System.Windows.Forms.ToolStripMenuItem();
             this.mnDeterminacoesDeUmidade = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnRelatorioDeEvolucaoDeColheita = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -41,7 +42,8 @@ namespace FensaFen
             this.mnCustosEstimadosDeProdutosAgricolas,
             this.mnRelatorioDeClassificacao,
             this.mnCargasPorLavoura,
-            this.mnDeterminacoesDeUmidade});
+            this.mnDeterminacoesDeUmidade,
+            this.mnRelatorioDeEvolucaoDeColheita});
             this.mnGraos.Name = "mnGraos";
             this.mnGraos.Size = new System.Drawing.Size(50, 20);
             this.mnGraos.Text = "Grãos";
@@ -78,6 +80,12 @@ namespace FensaFen
             this.mnDeterminacoesDeUmidade.Size = new System.Drawing.Size(320, 22);
             this.mnDeterminacoesDeUmidade.Text = "227 - Determinações de umidade";
             this.mnDeterminacoesDeUmidade.Click += new System.EventHandler(this.mnDeterminacoesDeUmidade_Click);
+            // mnRelatorioDeEvolucaoDeColheita
+            // 
+            this.mnRelatorioDeEvolucaoDeColheita.Name = "mnRelatorioDeEvolucaoDeColheita";
+            this.mnRelatorioDeEvolucaoDeColheita.Size = new System.Drawing.Size(320, 22);
+            this.mnRelatorioDeEvolucaoDeColheita.Text = "107 - Relatório de evolução de colheita";
+            this.mnRelatorioDeEvolucaoDeColheita.Click += new System.EventHandler(this.mnRelatorioDeEvolucaoDeColheita_Click);
             // 
             // FPrincipal
             // 
@@ -103,5 +111,6 @@ namespace FensaFen
         private System.Windows.Forms.ToolStripMenuItem mnRelatorioDeClassificacao;
         private System.Windows.Forms.ToolStripMenuItem mnCargasPorLavoura;
         private System.Windows.Forms.ToolStripMenuItem mnDeterminacoesDeUmidade;
+        private System.Windows.Forms.ToolStripMenuItem mnRelatorioDeEvolucaoDeColheita;
     }
 }

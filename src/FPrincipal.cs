@@ -34,5 +34,6 @@ namespace FensaFen
         private void mnCargasPorLavoura_Click(object sender, EventArgs e) => abre(new Views.CargasPorLavouraView());
 
         private void mnDeterminacoesDeUmidade_Click(object sender, EventArgs e) => abre(new Views.DeterminacoesDeUmidadeView());
+        private void mnRelatorioDeEvolucaoDeColheita_Click(object sender, EventArgs e) => abre(new FRelatorioDeEvolucaoDeColheita());
     }
 }

@@ -20,11 +20,11 @@ namespace Domain.entity
         public string NomeDoLocalDeDestino { get; set; }
         public int? IdFazenda { get; set; }
         public string NomeDaFazenda { get; set; }
+        public int? IdLavoura { get; set; }
         public DateTime? DataDaSaida { get; set; }
         public DateTime? DataDaEntrada { get; set; }
         public int PesoLiquidoFinalOrigem { get; set; }
         public int PesoLiquidoFinalDestino { get; set; }
-        public int? IdLavoura { get; set; }
         public string NotaFiscal { get; set; }
         public string PlacaDoVeiculo { get; set; }
         public string NomeDoMotorista { get; set; }

@@ -1,4 +1,6 @@
-// Framework: helpers for the screens' grids (header wrapping, pausing the layout while the data source changes).
+// Framework: helpers for the screens' grids (header wrapping, paused layout, selected row indexes, selecting a row).
+using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Facilities.classes
@@ -20,6 +22,20 @@ namespace Facilities.classes
             foreach (DataGridViewColumn coluna in grid.Columns)
                 coluna.HeaderText = coluna.HeaderText.Replace('_', '\n');
             grid.AutoResizeColumnHeadersHeight();
+        }
+
+        public static List<int> SelectedIndexes(this DataGridView grid) =>
+            grid.SelectedCells.Cast<DataGridViewCell>().Select(c => c.RowIndex)
+                .Concat(grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index))
+                .Where(i => i >= 0).Distinct().OrderBy(i => i).ToList();
+
+        public static void SelectRow(DataGridView grid, int indice)
+        {
+            if (indice < 0 || indice >= grid.Rows.Count) return;
+            grid.ClearSelection();
+            var coluna = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
+            if (coluna != null) grid.CurrentCell = grid.Rows[indice].Cells[coluna.Index];
+            grid.Rows[indice].Selected = true;
         }
     }
 }

@@ -18,6 +18,8 @@ namespace FensaFen
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.mnGraos = new System.Windows.Forms.ToolStripMenuItem();
             this.mnMovimentacaoDeGraos = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnCustosDeArmazenagem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnTabelasDeCustosDeRecepcao = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -33,7 +35,9 @@ namespace FensaFen
             // mnGraos
             // 
             this.mnGraos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnMovimentacaoDeGraos});
+            this.mnMovimentacaoDeGraos,
+            this.mnCustosDeArmazenagem,
+            this.mnTabelasDeCustosDeRecepcao});
             this.mnGraos.Name = "mnGraos";
             this.mnGraos.Size = new System.Drawing.Size(50, 20);
             this.mnGraos.Text = "Grãos";
@@ -44,6 +48,20 @@ namespace FensaFen
             this.mnMovimentacaoDeGraos.Size = new System.Drawing.Size(320, 22);
             this.mnMovimentacaoDeGraos.Text = "059 - Movimentação de grãos";
             this.mnMovimentacaoDeGraos.Click += new System.EventHandler(this.mnMovimentacaoDeGraos_Click);
+            // 
+            // mnCustosDeArmazenagem
+            // 
+            this.mnCustosDeArmazenagem.Name = "mnCustosDeArmazenagem";
+            this.mnCustosDeArmazenagem.Size = new System.Drawing.Size(320, 22);
+            this.mnCustosDeArmazenagem.Text = "162 - Custos de recepção e armazenagem de produtos de terceiros";
+            this.mnCustosDeArmazenagem.Click += new System.EventHandler(this.mnCustosDeArmazenagem_Click);
+            // 
+            // mnTabelasDeCustosDeRecepcao
+            // 
+            this.mnTabelasDeCustosDeRecepcao.Name = "mnTabelasDeCustosDeRecepcao";
+            this.mnTabelasDeCustosDeRecepcao.Size = new System.Drawing.Size(320, 22);
+            this.mnTabelasDeCustosDeRecepcao.Text = "162 - Tabelas de custos de recepção";
+            this.mnTabelasDeCustosDeRecepcao.Click += new System.EventHandler(this.mnTabelasDeCustosDeRecepcao_Click);
             // 
             // FPrincipal
             // 
@@ -65,5 +83,7 @@ namespace FensaFen
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem mnGraos;
         private System.Windows.Forms.ToolStripMenuItem mnMovimentacaoDeGraos;
+        private System.Windows.Forms.ToolStripMenuItem mnCustosDeArmazenagem;
+        private System.Windows.Forms.ToolStripMenuItem mnTabelasDeCustosDeRecepcao;
     }
 }

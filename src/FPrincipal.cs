@@ -17,5 +17,9 @@ namespace FensaFen
         }
 
         private void mnMovimentacaoDeGraos_Click(object sender, EventArgs e) => abre(new FMovimentacaoDeGraos());
+
+        private void mnCustosDeArmazenagem_Click(object sender, EventArgs e) => abre(new Views.CustosDeArmazenagemView());
+
+        private void mnTabelasDeCustosDeRecepcao_Click(object sender, EventArgs e) => abre(new Views.TabelasDeCustosDeRecepcaoView());
     }
 }

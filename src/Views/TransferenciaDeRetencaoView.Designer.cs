@@ -36,7 +36,7 @@ namespace FensaFen.Views
             this.panelInterno = new System.Windows.Forms.TableLayoutPanel();
             this.tbLocalDeOrigem = new System.Windows.Forms.TextBox();
             this.label5 = new System.Windows.Forms.Label();
-            this.lookupLocalDeDestino = new IxsaVan.components.LookupTextBox();
+            this.lookupLocalDeDestino = new GRBase.components.LookupTextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.panelUnidadeDeNegocio = new System.Windows.Forms.Panel();
             this.tbUnidadeDeNegocio = new System.Windows.Forms.TextBox();
@@ -373,6 +373,6 @@ namespace FensaFen.Views
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.TextBox tbLocalDeOrigem;
         private System.Windows.Forms.Label label5;
-        private IxsaVan.components.LookupTextBox lookupLocalDeDestino;
+        private GRBase.components.LookupTextBox lookupLocalDeDestino;
     }
 }

@@ -1,7 +1,7 @@
 using System;
 using System.Windows.Forms;
 using DataTransfer.DTO;
-using IxsaVan.generico;
+using GRBase.generico;
 using FensaFen.ViewModels;
 
 namespace FensaFen.Views

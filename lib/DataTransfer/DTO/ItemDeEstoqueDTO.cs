@@ -1,9 +1,11 @@
 // Framework: a stock item (the grain products).
 namespace DataTransfer.DTO
 {
-    public class ItemDeEstoqueDTO
+    public class ItemDeEstoqueDTO : Facilities.Interfaces.IItemNomeado
     {
         public int Id { get; set; }
         public string Nome { get; set; }
+        public string Tipo { get; set; } = Constants.VO.TipoDeEstoqueVO.ProdutoAgricola;
+        public bool Ativo { get; set; } = true;
     }
 }

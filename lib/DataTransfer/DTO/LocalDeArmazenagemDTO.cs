@@ -1,9 +1,11 @@
 // Framework: a storage place (silo, warehouse).
 namespace DataTransfer.DTO
 {
-    public class LocalDeArmazenagemDTO
+    public class LocalDeArmazenagemDTO : Facilities.Interfaces.IItemNomeado
     {
         public int Id { get; set; }
         public string Nome { get; set; }
+        public bool ArmazenaGraos { get; set; } = true;
+        public bool CalculaCustosDeArmazenagem { get; set; } = true;
     }
 }

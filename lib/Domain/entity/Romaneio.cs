@@ -24,5 +24,6 @@ namespace Domain.entity
         public DateTime? DataDaEntrada { get; set; }
         public int PesoLiquidoFinalOrigem { get; set; }
         public int PesoLiquidoFinalDestino { get; set; }
+        public decimal? Umidade { get; set; }
     }
 }

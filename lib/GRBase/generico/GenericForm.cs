@@ -35,6 +35,43 @@ namespace GRBase.generico
             Mensagem.Exibe(this, mensagem, Text, MessageBoxButtons.OK, icone);
         }
 
+        /// <summary>Closes the dialog with OK (true) or Cancel; a screen that is not a dialog just closes.</summary>
+        public void Fecha(bool resultado)
+        {
+            if (Modal) DialogResult = resultado ? DialogResult.OK : DialogResult.Cancel;
+            else Close();
+        }
+
+        public bool EditaPeriodo(DataTransfer.DTO.Quinzena quinzenaInicial, DataTransfer.DTO.Quinzena quinzenaFinal)
+        {
+            using (var dialogo = new GRBase.selecao.FSelecionaQuinzenas(quinzenaInicial, quinzenaFinal))
+                return dialogo.ShowDialog(this) == DialogResult.OK;
+        }
+
+        public void ApresentaHistoricoDeTransacoes(string objeto, int idObjeto, string titulo)
+        {
+            var transacoes = WebserviceClients.Services.Ferramentas.ListaTransacoes(Facilities.classes.Login.SessionId, objeto, idObjeto);
+            using (var dialogo = new GRBase.auditoria.FHistoricoDeTransacoes(objeto, titulo, transacoes))
+                dialogo.ShowDialog(this);
+        }
+
+        /// <summary>Lets the user pick an account of the chart; only analytic ones unless synthetic ones are allowed. Null when cancelled.</summary>
+        public DataTransfer.DTO.ContaContabilDTO SelecionaContaContabil(bool isSinteticaPermitida)
+        {
+            var contas = new Domain.selectable.ExtendedSelectableList();
+            contas.Replace(Facilities.Caches.Cache.ContaContabilCache.Contas.Where(c => isSinteticaPermitida || !c.Sintetica)
+                .Select(c => new Domain.selectable.SelectableItem { Id = c.Id, Caption = $"{c.Classificacao} - {c.Nome} ({c.CodigoReduzido})" }));
+            var item = SelecionaItem("Seleção de conta contábil", contas);
+            return item == null ? null : Facilities.Caches.Cache.ContaContabilCache.ConsultaContaPorId(item.Id.Value);
+        }
+
+        /// <summary>Lets the user pick one item of the list; null when cancelled.</summary>
+        public Domain.selectable.SelectableItem SelecionaItem(string titulo, Domain.selectable.ExtendedSelectableList itens)
+        {
+            using (var dialogo = new GRBase.selecao.FSelecionaItem(titulo, itens))
+                return dialogo.ShowDialog(this) == DialogResult.OK ? dialogo.ItemSelecionado : null;
+        }
+
         public bool Confirma(string pergunta) => Mensagem.Exibe(this, pergunta, Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
 
         /// <summary>

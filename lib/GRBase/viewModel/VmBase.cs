@@ -7,10 +7,12 @@ namespace GRBase.viewModel
     {
         public event PropertyChangedEventHandler PropertyChanged;
 
-        protected void notify(string propriedade) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propriedade));
+        protected void notify([System.Runtime.CompilerServices.CallerMemberName] string propriedade = null) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propriedade));
 
         protected void OnPropertyChanged(string propriedade) => notify(propriedade);
 
         public void NotifyPropertyChanged(string propriedade) => notify(propriedade);
+
+        protected void Notifique(string propriedade) => notify(propriedade);
     }
 }

@@ -1,6 +1,7 @@
 // Framework: a binding list that can be refilled at once, raising one reset for the grid.
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Linq;
 
 namespace Infra.Type
 {
@@ -11,6 +12,28 @@ namespace Infra.Type
         public ExtendedBindingList(IEnumerable<T> itens) => Replace(itens);
 
         public void AddItem(T item) => Add(item);
+
+        public int LastIndex => Count - 1;
+
+        public void ClearAll()
+        {
+            Clear();
+            ResetBindings();
+        }
+
+        /// <summary>Sorts by the property, ascending, or descending when it was the last sort ascending.</summary>
+        public void Sort(string propriedade)
+        {
+            var info = typeof(T).GetProperty(propriedade);
+            if (info == null) return;
+            ordemDescendente = propriedade == propriedadeOrdenada && !ordemDescendente;
+            propriedadeOrdenada = propriedade;
+            var ordenados = ordemDescendente ? this.OrderByDescending(i => info.GetValue(i)).ToList() : this.OrderBy(i => info.GetValue(i)).ToList();
+            Replace(ordenados);
+        }
+
+        private string propriedadeOrdenada;
+        private bool ordemDescendente;
 
         public void Replace(IEnumerable<T> itens)
         {

@@ -1,0 +1,11 @@
+// Framework: the caches screen 162 reads (stock items, places, accounts, business units).
+namespace Facilities.Caches
+{
+    public static partial class Cache
+    {
+        public static ItemDeEstoqueCache ItemDeEstoqueCache { get; } = new ItemDeEstoqueCache();
+        public static LocalDeArmazenagemCache LocalDeArmazenagemCache { get; } = new LocalDeArmazenagemCache();
+        public static ContaContabilCache ContaContabilCache { get; } = new ContaContabilCache();
+        public static UnidadeDeNegocioCache UnidadeDeNegocioCache { get; } = new UnidadeDeNegocioCache();
+    }
+}

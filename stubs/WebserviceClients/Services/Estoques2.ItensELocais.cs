@@ -1,0 +1,21 @@
+// Stand-in for the server's stock service: the stock items and the storage places of the store.
+using System.Collections.Generic;
+using DataTransfer.DTO;
+
+namespace WebserviceClients.Services
+{
+    public static partial class Estoques2
+    {
+        public static List<ItemDeEstoqueDTO> ListaItensDeEstoque(string sessionId)
+        {
+            Servidor.Usuario(sessionId);
+            return Servidor.Copia(Servidor.Tabela<ItemDeEstoqueDTO>("itensDeEstoque"));
+        }
+
+        public static List<LocalDeArmazenagemDTO> ListaLocaisDeArmazenagem(string sessionId)
+        {
+            Servidor.Usuario(sessionId);
+            return Servidor.Copia(Servidor.Tabela<LocalDeArmazenagemDTO>("locaisDeArmazenagem"));
+        }
+    }
+}

@@ -14,9 +14,10 @@ namespace GRBase.components
         private object dataSource;
         private int? selectedId;
         private bool isIdVisible = true;
+        private bool mostrando;
         private readonly TextBox tbId = new TextBox { Dock = DockStyle.Left, Width = 50, ReadOnly = true, TabStop = false };
-        private readonly Button btLista = new Button { Dock = DockStyle.Right, Width = 21, Text = "▾", TabStop = false, FlatStyle = FlatStyle.Flat };
-        private readonly ListBox lista = new ListBox { Visible = false, IntegralHeight = false, DisplayMember = "Nome" };
+        private readonly Button btLista = new Button { Dock = DockStyle.Right, Width = 24, Text = "...", TabStop = false };
+        private readonly ListBox lista = new ListBox { Visible = false, IntegralHeight = false, DisplayMember = "Nome", BackColor = SystemColors.Window };
 
         public TextBox TextBox { get; } = new TextBox { Dock = DockStyle.Fill };
 
@@ -58,12 +59,11 @@ namespace GRBase.components
 
         public LookupTextBox()
         {
-            btLista.FlatAppearance.BorderSize = 0;
             Controls.Add(TextBox);
             Controls.Add(btLista);
             Controls.Add(tbId);
             Height = TextBox.PreferredHeight;
-            TextBox.TextChanged += (s, e) => { if (TextBox.Focused) abreLista(TextBox.Text); };
+            TextBox.TextChanged += (s, e) => { if (TextBox.Focused && !mostrando) abreLista(TextBox.Text); };
             TextBox.KeyDown += textBox_KeyDown;
             TextBox.Leave += (s, e) => { if (!lista.Focused) fecha(); };
             btLista.Click += (s, e) => { if (lista.Visible) fechaLista(); else { TextBox.Focus(); abreLista(""); } };
@@ -77,7 +77,9 @@ namespace GRBase.components
         private void mostraSelecionado()
         {
             var item = SelectedItem;
+            mostrando = true;
             TextBox.Text = item?.Nome ?? "";
+            mostrando = false;
             tbId.Text = item?.Id.ToString() ?? "";
         }
 

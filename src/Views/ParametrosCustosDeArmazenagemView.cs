@@ -104,7 +104,7 @@ namespace FensaFen.Views
         }
 
         private static NumericUpDown numero(decimal minimo, decimal maximo, int casas, int largura) =>
-            new NumericUpDown { Minimum = minimo, Maximum = maximo, DecimalPlaces = casas, Width = largura, ThousandsSeparator = casas > 0, TextAlign = HorizontalAlignment.Right };
+            new NumericUpDown { Minimum = minimo, Maximum = maximo, DecimalPlaces = casas, Width = largura, ThousandsSeparator = casas > 0 };
 
         private static Label rotulo(string texto) => new Label { Text = texto, AutoSize = true, Anchor = AnchorStyles.Left, ForeColor = Color.DimGray };
 

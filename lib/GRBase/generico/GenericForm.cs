@@ -18,6 +18,29 @@ namespace GRBase.generico
 
         public void NotifyPropertyChanged(string propriedade) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propriedade));
 
+        private readonly HashSet<Binding> bindingsAcompanhados = new HashSet<Binding>();
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            acompanhaNotificacoes(this);
+        }
+
+        /// <summary>
+        /// Mono's bindings don't follow INotifyPropertyChanged: each binding made by the Load handlers to such a source
+        /// is read again when its property (or every property) is announced as changed.
+        /// </summary>
+        private void acompanhaNotificacoes(Control controle)
+        {
+            foreach (Binding binding in controle.DataBindings)
+                if (binding.DataSource is INotifyPropertyChanged fonte && bindingsAcompanhados.Add(binding))
+                    fonte.PropertyChanged += (s, e) =>
+                    {
+                        if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == binding.BindingMemberInfo.BindingField) binding.ReadValue();
+                    };
+            foreach (Control filho in controle.Controls) acompanhaNotificacoes(filho);
+        }
+
         public virtual void AtribuiDataSources() { }
         public virtual void AtribuiDataBindings() { }
         public virtual void AtribuiPermissoes() { }

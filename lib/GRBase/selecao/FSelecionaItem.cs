@@ -14,7 +14,7 @@ namespace GRBase.selecao
         public Button btOk = new Button { Text = "OK", DialogResult = DialogResult.OK };
         public Button btCancelar = new Button { Text = "Cancelar", DialogResult = DialogResult.Cancel };
 
-        public SelectableItem ItemSelecionado => lbItens.SelectedItem as SelectableItem;
+        public SelectableItem ItemSelecionado { get; private set; }
 
         public FSelecionaItem(string titulo, ExtendedSelectableList itens)
         {
@@ -32,7 +32,8 @@ namespace GRBase.selecao
             Controls.Add(botoes);
             filtra();
             tbLocalizar.TextChanged += (s, e) => filtra();
-            lbItens.DoubleClick += (s, e) => { if (ItemSelecionado != null) { DialogResult = DialogResult.OK; } };
+            btOk.Click += (s, e) => ItemSelecionado = lbItens.SelectedItem as SelectableItem;
+            lbItens.DoubleClick += (s, e) => { if (lbItens.SelectedItem != null) { ItemSelecionado = (SelectableItem)lbItens.SelectedItem; DialogResult = DialogResult.OK; } };
         }
 
         private void filtra()

@@ -24,12 +24,11 @@ namespace GRBase.selecao
             FormBorderStyle = FormBorderStyle.FixedDialog;
             MaximizeBox = MinimizeBox = false;
             ShowInTaskbar = false;
-            AutoSize = true;
-            AutoSizeMode = AutoSizeMode.GrowAndShrink;
+            ClientSize = new System.Drawing.Size(300, 130);
             AcceptButton = btOk;
             CancelButton = btCancelar;
 
-            var tabela = new TableLayoutPanel { AutoSize = true, ColumnCount = 4, Dock = DockStyle.Top, Padding = new Padding(8) };
+            var tabela = new TableLayoutPanel { ColumnCount = 4, Dock = DockStyle.Fill, Padding = new Padding(8) };
             tabela.Controls.Add(new Label { Text = "Quinzena", AutoSize = true }, 1, 0);
             tabela.Controls.Add(new Label { Text = "Mês", AutoSize = true }, 2, 0);
             tabela.Controls.Add(new Label { Text = "Ano", AutoSize = true }, 3, 0);

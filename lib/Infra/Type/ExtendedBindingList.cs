@@ -5,7 +5,7 @@ using System.Linq;
 
 namespace Infra.Type
 {
-    public class ExtendedBindingList<T> : BindingList<T>
+    public class ExtendedBindingList<T> : BindingList<T>, ITypedList
     {
         public ExtendedBindingList() { }
 
@@ -14,6 +14,11 @@ namespace Infra.Type
         public void AddItem(T item) => Add(item);
 
         public int LastIndex => Count - 1;
+
+        /// <summary>The columns come from T, not from the first item, so a totals row of a derived type keeps them in place.</summary>
+        public PropertyDescriptorCollection GetItemProperties(PropertyDescriptor[] listAccessors) => TypeDescriptor.GetProperties(typeof(T));
+
+        public string GetListName(PropertyDescriptor[] listAccessors) => typeof(T).Name;
 
         public void ClearAll()
         {

@@ -101,6 +101,14 @@ namespace GRBase.components
 
         private void fechaLista() => lista.Visible = false;
 
+        /// <summary>While the list is open, Enter and Escape belong to it, not to the dialog's accept and cancel buttons.</summary>
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            if (lista.Visible && keyData == Keys.Enter) { escolhe(); return true; }
+            if (lista.Visible && keyData == Keys.Escape) { fecha(); return true; }
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         private void textBox_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Down && lista.Visible) { lista.Focus(); e.Handled = true; }

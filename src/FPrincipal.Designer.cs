@@ -23,6 +23,8 @@ namespace FensaFen
             this.mnCargasPorLavoura = new System.Windows.Forms.ToolStripMenuItem();
             this.mnDeterminacoesDeUmidade = new System.Windows.Forms.ToolStripMenuItem();
             this.mnRelatorioDeEvolucaoDeColheita = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnCustosDeArmazenagem = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnTabelasDeCustosDeRecepcao = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -43,7 +45,9 @@ namespace FensaFen
             this.mnRelatorioDeClassificacao,
             this.mnCargasPorLavoura,
             this.mnDeterminacoesDeUmidade,
-            this.mnRelatorioDeEvolucaoDeColheita});
+            this.mnRelatorioDeEvolucaoDeColheita,
+            this.mnCustosDeArmazenagem,
+            this.mnTabelasDeCustosDeRecepcao});
             this.mnGraos.Name = "mnGraos";
             this.mnGraos.Size = new System.Drawing.Size(50, 20);
             this.mnGraos.Text = "Grãos";
@@ -86,6 +90,19 @@ namespace FensaFen
             this.mnRelatorioDeEvolucaoDeColheita.Size = new System.Drawing.Size(320, 22);
             this.mnRelatorioDeEvolucaoDeColheita.Text = "107 - Relatório de evolução de colheita";
             this.mnRelatorioDeEvolucaoDeColheita.Click += new System.EventHandler(this.mnRelatorioDeEvolucaoDeColheita_Click);
+            // mnCustosDeArmazenagem
+            // 
+            this.mnCustosDeArmazenagem.Name = "mnCustosDeArmazenagem";
+            this.mnCustosDeArmazenagem.Size = new System.Drawing.Size(320, 22);
+            this.mnCustosDeArmazenagem.Text = "162 - Custos de recepção e armazenagem de produtos de terceiros";
+            this.mnCustosDeArmazenagem.Click += new System.EventHandler(this.mnCustosDeArmazenagem_Click);
+            // 
+            // mnTabelasDeCustosDeRecepcao
+            // 
+            this.mnTabelasDeCustosDeRecepcao.Name = "mnTabelasDeCustosDeRecepcao";
+            this.mnTabelasDeCustosDeRecepcao.Size = new System.Drawing.Size(320, 22);
+            this.mnTabelasDeCustosDeRecepcao.Text = "162 - Tabelas de custos de recepção";
+            this.mnTabelasDeCustosDeRecepcao.Click += new System.EventHandler(this.mnTabelasDeCustosDeRecepcao_Click);
             // 
             // FPrincipal
             // 
@@ -112,5 +129,7 @@ namespace FensaFen
         private System.Windows.Forms.ToolStripMenuItem mnCargasPorLavoura;
         private System.Windows.Forms.ToolStripMenuItem mnDeterminacoesDeUmidade;
         private System.Windows.Forms.ToolStripMenuItem mnRelatorioDeEvolucaoDeColheita;
+        private System.Windows.Forms.ToolStripMenuItem mnCustosDeArmazenagem;
+        private System.Windows.Forms.ToolStripMenuItem mnTabelasDeCustosDeRecepcao;
     }
 }

@@ -35,5 +35,8 @@ namespace FensaFen
 
         private void mnDeterminacoesDeUmidade_Click(object sender, EventArgs e) => abre(new Views.DeterminacoesDeUmidadeView());
         private void mnRelatorioDeEvolucaoDeColheita_Click(object sender, EventArgs e) => abre(new FRelatorioDeEvolucaoDeColheita());
+        private void mnCustosDeArmazenagem_Click(object sender, EventArgs e) => abre(new Views.CustosDeArmazenagemView());
+
+        private void mnTabelasDeCustosDeRecepcao_Click(object sender, EventArgs e) => abre(new Views.TabelasDeCustosDeRecepcaoView());
     }
 }

@@ -29,5 +29,6 @@ namespace Domain.entity
         public string PlacaDoVeiculo { get; set; }
         public string NomeDoMotorista { get; set; }
         public int? PesoLiquidoDestino { get; set; }
+        public decimal? Umidade { get; set; }
     }
 }

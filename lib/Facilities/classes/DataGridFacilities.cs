@@ -29,7 +29,7 @@ namespace Facilities.classes
                 .Concat(grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index))
                 .Where(i => i >= 0).Distinct().OrderBy(i => i).ToList();
 
-        public static void SelectRow(DataGridView grid, int indice)
+        public static void SelectRow(this DataGridView grid, int indice)
         {
             if (indice < 0 || indice >= grid.Rows.Count) return;
             grid.ClearSelection();

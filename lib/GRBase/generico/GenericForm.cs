@@ -33,9 +33,26 @@ namespace GRBase.generico
                 foreach (Binding binding in combo.DataBindings) binding.ReadValue();
                 combo.SelectionChangeCommitted += (s, a) => { foreach (Binding binding in ((ComboBox)s).DataBindings) binding.WriteValue(); };
             }
+            acompanhaNotificacoes(this);
         }
 
         private static IEnumerable<Control> controles(Control pai) => pai.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(controles(c)));
+        private readonly HashSet<Binding> bindingsAcompanhados = new HashSet<Binding>();
+
+        /// <summary>
+        /// Mono's bindings don't follow INotifyPropertyChanged: each binding made by the Load handlers to such a source
+        /// is read again when its property (or every property) is announced as changed.
+        /// </summary>
+        private void acompanhaNotificacoes(Control controle)
+        {
+            foreach (Binding binding in controle.DataBindings)
+                if (binding.DataSource is INotifyPropertyChanged fonte && bindingsAcompanhados.Add(binding))
+                    fonte.PropertyChanged += (s, e) =>
+                    {
+                        if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == binding.BindingMemberInfo.BindingField) binding.ReadValue();
+                    };
+            foreach (Control filho in controle.Controls) acompanhaNotificacoes(filho);
+        }
 
         public virtual void AtribuiDataSources() { }
         public virtual void AtribuiDataBindings() { }
@@ -54,13 +71,44 @@ namespace GRBase.generico
             Mensagem.Exibe(this, mensagem, Text, MessageBoxButtons.OK, icone);
         }
 
-        public bool Confirma(string pergunta) => Mensagem.Exibe(this, pergunta, Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
-
+        /// <summary>Closes the dialog with OK (true) or Cancel; a screen that is not a dialog just closes.</summary>
         public void Fecha(bool resultado)
         {
-            DialogResult = resultado ? DialogResult.OK : DialogResult.Cancel;
-            Close();
+            if (Modal) DialogResult = resultado ? DialogResult.OK : DialogResult.Cancel;
+            else Close();
         }
+
+        public bool EditaPeriodo(DataTransfer.DTO.Quinzena quinzenaInicial, DataTransfer.DTO.Quinzena quinzenaFinal)
+        {
+            using (var dialogo = new GRBase.selecao.FSelecionaQuinzenas(quinzenaInicial, quinzenaFinal))
+                return dialogo.ShowDialog(this) == DialogResult.OK;
+        }
+
+        public void ApresentaHistoricoDeTransacoes(string objeto, int idObjeto, string titulo)
+        {
+            var transacoes = WebserviceClients.Services.Ferramentas.ListaTransacoes(Facilities.classes.Login.SessionId, objeto, idObjeto);
+            using (var dialogo = new GRBase.auditoria.FHistoricoDeTransacoes(objeto, titulo, transacoes))
+                dialogo.ShowDialog(this);
+        }
+
+        /// <summary>Lets the user pick an account of the chart; only analytic ones unless synthetic ones are allowed. Null when cancelled.</summary>
+        public DataTransfer.DTO.ContaContabilDTO SelecionaContaContabil(bool isSinteticaPermitida)
+        {
+            var contas = new Domain.selectable.ExtendedSelectableList();
+            contas.Replace(Facilities.Caches.Cache.ContaContabilCache.Contas.Where(c => isSinteticaPermitida || !c.Sintetica)
+                .Select(c => new Domain.selectable.SelectableItem { Id = c.Id, Caption = $"{c.Classificacao} - {c.Nome} ({c.CodigoReduzido})" }));
+            var item = SelecionaItem("Seleção de conta contábil", contas);
+            return item == null ? null : Facilities.Caches.Cache.ContaContabilCache.ConsultaContaPorId(item.Id.Value);
+        }
+
+        /// <summary>Lets the user pick one item of the list; null when cancelled.</summary>
+        public Domain.selectable.SelectableItem SelecionaItem(string titulo, Domain.selectable.ExtendedSelectableList itens)
+        {
+            using (var dialogo = new GRBase.selecao.FSelecionaItem(titulo, itens))
+                return dialogo.ShowDialog(this) == DialogResult.OK ? dialogo.ItemSelecionado : null;
+        }
+
+        public bool Confirma(string pergunta) => Mensagem.Exibe(this, pergunta, Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
 
         public bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes)
         {
@@ -70,11 +118,6 @@ namespace GRBase.generico
         public bool EditaPeriodo(PeriodoDTO periodo, int idJanela)
         {
             using (var dialogo = new FSelecionaPeriodo(periodo)) return dialogo.ShowDialog(this) == DialogResult.OK;
-        }
-
-        public void ApresentaHistoricoDeTransacoes(string titulo, int idDoObjeto, string subTitulo)
-        {
-            using (var dialogo = new FHistoricoDeTransacoes(titulo, idDoObjeto, subTitulo)) dialogo.ShowDialog(this);
         }
 
         /// <summary>

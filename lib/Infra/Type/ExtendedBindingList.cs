@@ -37,7 +37,10 @@ namespace Infra.Type
         {
             todos.Clear();
             Clear();
+            ResetBindings();
         }
+
+        public int LastIndex => Count - 1;
 
         public void Replace(IEnumerable<T> itens)
         {

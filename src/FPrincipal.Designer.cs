@@ -18,6 +18,7 @@ namespace FensaFen
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.mnGraos = new System.Windows.Forms.ToolStripMenuItem();
             this.mnMovimentacaoDeGraos = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnClassificacoesDeProdutos = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -33,7 +34,8 @@ namespace FensaFen
             // mnGraos
             // 
             this.mnGraos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnMovimentacaoDeGraos});
+            this.mnMovimentacaoDeGraos,
+            this.mnClassificacoesDeProdutos});
             this.mnGraos.Name = "mnGraos";
             this.mnGraos.Size = new System.Drawing.Size(50, 20);
             this.mnGraos.Text = "Grãos";
@@ -44,6 +46,13 @@ namespace FensaFen
             this.mnMovimentacaoDeGraos.Size = new System.Drawing.Size(320, 22);
             this.mnMovimentacaoDeGraos.Text = "059 - Movimentação de grãos";
             this.mnMovimentacaoDeGraos.Click += new System.EventHandler(this.mnMovimentacaoDeGraos_Click);
+            // 
+            // mnClassificacoesDeProdutos
+            // 
+            this.mnClassificacoesDeProdutos.Name = "mnClassificacoesDeProdutos";
+            this.mnClassificacoesDeProdutos.Size = new System.Drawing.Size(320, 22);
+            this.mnClassificacoesDeProdutos.Text = "217 - Classificações de produtos";
+            this.mnClassificacoesDeProdutos.Click += new System.EventHandler(this.mnClassificacoesDeProdutos_Click);
             // 
             // FPrincipal
             // 
@@ -65,5 +74,6 @@ namespace FensaFen
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem mnGraos;
         private System.Windows.Forms.ToolStripMenuItem mnMovimentacaoDeGraos;
+        private System.Windows.Forms.ToolStripMenuItem mnClassificacoesDeProdutos;
     }
 }

@@ -12,6 +12,35 @@ namespace PdfUtility
         protected PdfPTable table;
         private MemoryStream memoryStream;
 
+        protected static readonly Font ARIAL_8_NORMAL = FontFactory.GetFont(FontFactory.HELVETICA, 8, Font.NORMAL);
+        protected static readonly Font ARIAL_8_BOLD = FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 8, Font.NORMAL);
+        protected static readonly Font ARIAL_10_BOLD = FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 10, Font.NORMAL);
+        protected const int HORIZONTAL_ALIGN_LEFT = Element.ALIGN_LEFT;
+        protected const int HORIZONTAL_ALIGN_CENTER = Element.ALIGN_CENTER;
+        protected const int HORIZONTAL_ALIGN_RIGHT = Element.ALIGN_RIGHT;
+        protected const int VERTICAL_ALIGN_CENTER = Element.ALIGN_MIDDLE;
+        protected static readonly BaseColor TABLE_HEADER_BACKGROUND_COLOR = new BaseColor(235, 235, 235);
+
+        protected Font currentFont = ARIAL_8_NORMAL;
+
+        /// <summary>Adds a cell with the text in the current font to the current table, with the borders asked for (left, top, right, bottom); colspan and padding come from the table's default cell.</summary>
+        protected void AddCell(string texto, int alinhamento, bool bordaEsquerda, bool bordaSuperior, bool bordaDireita, bool bordaInferior)
+        {
+            var cell = new PdfPCell(new Phrase(texto ?? string.Empty, currentFont))
+            {
+                HorizontalAlignment = alinhamento,
+                VerticalAlignment = VERTICAL_ALIGN_CENTER,
+                Colspan = table.DefaultCell.Colspan,
+                Padding = table.DefaultCell.PaddingLeft,
+                PaddingTop = table.DefaultCell.PaddingTop,
+                BorderWidth = 0.5f,
+                BorderColor = BaseColor.Black,
+                Border = (bordaEsquerda ? Rectangle.LEFT_BORDER : 0) | (bordaSuperior ? Rectangle.TOP_BORDER : 0)
+                       | (bordaDireita ? Rectangle.RIGHT_BORDER : 0) | (bordaInferior ? Rectangle.BOTTOM_BORDER : 0)
+            };
+            table.AddCell(cell);
+        }
+
         protected void initDocument(Rectangle pageSize, float marginLeft, float marginRight, float marginTop, float marginBottom)
         {
             memoryStream = new MemoryStream();

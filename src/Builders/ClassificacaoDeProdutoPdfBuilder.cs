@@ -161,7 +161,7 @@ namespace FensaFen.Builders
         {
             return array == null
                    ? null
-                   : Image.GetInstance(System.Drawing.Image.FromStream(new MemoryStream(array)), ImageFormat.Bmp);
+                   : Image.GetInstance(array);
         }
         
         private PdfPTable criaTabela(int[] larguras)
@@ -169,7 +169,7 @@ namespace FensaFen.Builders
             var table         = new PdfPTable(larguras.Length){ HeaderRows = 0, WidthPercentage = 100f, SpacingBefore = 3f };
 
             table.DefaultCell.BackgroundColor = TABLE_HEADER_BACKGROUND_COLOR;
-            table.DefaultCell.BorderColor     = Color.BLACK;
+            table.DefaultCell.BorderColor     = BaseColor.Black;
             table.DefaultCell.BorderWidth     = .5f;
             table.DefaultCell.VerticalAlignment = VERTICAL_ALIGN_CENTER;
             table.DefaultCell.HorizontalAlignment = HORIZONTAL_ALIGN_LEFT;

@@ -5,7 +5,12 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using DataTransfer.DTO;
+using Domain.selectable;
+using GRBase.auditoria;
 using GRBase.classes.MessageBoxExt;
+using GRBase.generico.Views;
+using GRBase.selecao;
 
 namespace GRBase.generico
 {
@@ -21,6 +26,36 @@ namespace GRBase.generico
         public virtual void AtribuiDataSources() { }
         public virtual void AtribuiDataBindings() { }
         public virtual void AtribuiPermissoes() { }
+        public virtual void AplicaModoConsulta() { }
+
+        /// <summary>Closes the dialog, with OK when resultado is true, with Cancel otherwise.</summary>
+        public void Fecha(bool resultado)
+        {
+            DialogResult = resultado ? DialogResult.OK : DialogResult.Cancel;
+            Close();
+        }
+
+        /// <summary>Lets the user change the period; true when confirmed (the period then holds the new dates).</summary>
+        public bool EditaPeriodo(BasicPeriodoDTO periodo)
+        {
+            using (var view = new PeriodoView(periodo))
+                return view.ShowDialog() == DialogResult.OK;
+        }
+
+        /// <summary>The ids the user marked among the options, or null when the dialog was cancelled.</summary>
+        public List<int> SelecionaMultiplosItens(string titulo, ExtendedSelectableList opcoes, List<int> idsSelecionados, bool selecaoObrigatoria)
+        {
+            opcoes.ApplySelectedIds(idsSelecionados);
+            using (var view = new SelecionaMultiplosItensView(titulo, opcoes, selecaoObrigatoria))
+                return view.ShowDialog() == DialogResult.OK ? view.Itens.SelectedIds() : null;
+        }
+
+        /// <summary>Shows the change log of one record of the named table.</summary>
+        public void ApresentaHistoricoDeTransacoes(string objeto, int id, string titulo)
+        {
+            using (var view = new HistoricoDeTransacoesView(objeto, id, titulo))
+                view.ShowDialog();
+        }
 
         public void showWaitCursor() { Cursor.Current = Cursors.WaitCursor; UseWaitCursor = true; }
         public void showDefaultCursor() { UseWaitCursor = false; Cursor.Current = Cursors.Default; }

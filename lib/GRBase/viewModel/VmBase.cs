@@ -1,5 +1,6 @@
 // Framework: base of the view models: property change notice for the bindings.
 using System.ComponentModel;
+using System.Runtime.CompilerServices;
 
 namespace GRBase.viewModel
 {
@@ -7,7 +8,7 @@ namespace GRBase.viewModel
     {
         public event PropertyChangedEventHandler PropertyChanged;
 
-        protected void notify(string propriedade) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propriedade));
+        protected void notify([CallerMemberName] string propriedade = null) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propriedade));
 
         protected void OnPropertyChanged(string propriedade) => notify(propriedade);
 

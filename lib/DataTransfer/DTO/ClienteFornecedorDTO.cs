@@ -1,0 +1,12 @@
+// Framework: a client or supplier.
+namespace DataTransfer.DTO
+{
+    public class ClienteFornecedorDTO
+    {
+        public int Id { get; set; }
+        public string Nome { get; set; }
+        public bool IsCliente { get; set; }
+        public bool IsFornecedor { get; set; }
+        public bool Ativo { get; set; }
+    }
+}

@@ -1,0 +1,11 @@
+// Framework: a company of the group, with its logo.
+namespace DataTransfer.DTO
+{
+    public class EmpresaDTO
+    {
+        public int Id { get; set; }
+        public string Nome { get; set; }
+        public bool Ativa { get; set; }
+        public byte[] Logotipo { get; set; }
+    }
+}

@@ -1,0 +1,26 @@
+// Framework: the local cache of reference data read once per session (cultures, farms, grading tables, scales).
+using System.Collections.Generic;
+using DataTransfer.DTO;
+using DataTransfer.Proxy;
+using Domain.entity;
+using Facilities.classes;
+using WebserviceClients.Services;
+
+namespace Facilities.Caches
+{
+    public static partial class CacheLocal
+    {
+        private static List<CulturaDTO> culturas;
+        private static List<Fazenda> fazendas;
+        private static List<TabelaDeClassificacaoDeGraosDTO> tabelasDeClassificacaoDeGraos;
+        private static List<BalancaProxy> balancas;
+
+        public static List<CulturaDTO> Culturas => culturas ??= PlanejamentoAgricola.ListaCulturas(Login.SessionId);
+
+        public static List<Fazenda> Fazendas => fazendas ??= PlanejamentoAgricola.ListaFazendas(Login.SessionId);
+
+        public static List<TabelaDeClassificacaoDeGraosDTO> TabelasDeClassificacaoDeGraos => tabelasDeClassificacaoDeGraos ??= Graos.ListaTabelasDeClassificacaoDeGraos(Login.SessionId);
+
+        public static List<BalancaProxy> Balancas => balancas ??= Estoques2.ListaBalancas(Login.SessionId);
+    }
+}

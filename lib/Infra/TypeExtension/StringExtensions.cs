@@ -1,0 +1,31 @@
+// Framework: parsing of typed dates and times.
+using System;
+using System.Globalization;
+using System.Linq;
+
+namespace Infra.TypeExtension
+{
+    public static class StringExtensions
+    {
+        private static readonly CultureInfo brasil = new CultureInfo("pt-BR");
+
+        /// <summary>A date typed as "dd/MM/yyyy", "dd/MM/yy" or digits only ("ddMMyyyy", "ddMMyy").</summary>
+        public static DateTime FormatAndParse(this string texto)
+        {
+            string t = texto.Trim();
+            string digitos = new string(t.Where(char.IsDigit).ToArray());
+            if (!t.Contains("/") && (digitos.Length == 8 || digitos.Length == 6))
+                t = digitos.Substring(0, 2) + "/" + digitos.Substring(2, 2) + "/" + digitos.Substring(4);
+            return DateTime.ParseExact(t, new[] { "dd/MM/yyyy", "d/M/yyyy", "dd/MM/yy", "d/M/yy" }, brasil, DateTimeStyles.None);
+        }
+
+        /// <summary>A time typed as "HH:mm" or "HHmm"; an empty text is midnight.</summary>
+        public static TimeSpan ToTimeSpan(this string texto)
+        {
+            string t = (texto ?? "").Trim();
+            if (t.Length == 0) return TimeSpan.Zero;
+            if (!t.Contains(":") && t.Length == 4) t = t.Substring(0, 2) + ":" + t.Substring(2);
+            return TimeSpan.ParseExact(t, new[] { @"hh\:mm", @"h\:mm" }, CultureInfo.InvariantCulture);
+        }
+    }
+}

@@ -13,8 +13,7 @@ namespace GRBase.components
     {
         private int? selectedId;
         private readonly Button btLista = new Button { Text = "▾", Dock = DockStyle.Right, Width = 20, FlatStyle = FlatStyle.Flat, TabStop = false };
-        private readonly ListBox lbItens = new ListBox { IntegralHeight = false, BorderStyle = BorderStyle.None };
-        private readonly ToolStripDropDown dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoClose = true };
+        private readonly ListBox lbItens = new ListBox { IntegralHeight = false, Visible = false };
 
         public TextBox TextBox { get; } = new TextBox { Dock = DockStyle.Fill };
         public object DataSource { get; set; }
@@ -42,12 +41,12 @@ namespace GRBase.components
             Size = new Size(200, 21);
             Controls.Add(TextBox);
             Controls.Add(btLista);
-            dropDown.Items.Add(new ToolStripControlHost(lbItens) { Padding = Padding.Empty, Margin = Padding.Empty, AutoSize = false });
             btLista.Click += (s, e) => abreLista(null);
             TextBox.KeyDown += textBox_KeyDown;
             TextBox.Validating += textBox_Validating;
             lbItens.Click += (s, e) => escolhe();
-            lbItens.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) escolhe(); else if (e.KeyCode == Keys.Escape) dropDown.Close(); };
+            lbItens.KeyDown += (s, e) => { if (e.KeyCode == Keys.Enter) escolhe(); else if (e.KeyCode == Keys.Escape) fechaLista(); };
+            lbItens.Leave += (s, e) => fechaLista();
         }
 
         private IEnumerable itens => (DataSource as IEnumerable) ?? new LookupItem[0];
@@ -61,23 +60,27 @@ namespace GRBase.components
             lbItens.DisplayMember = null;
             lbItens.Items.Clear();
             foreach (var item in lista) lbItens.Items.Add(new Opcao(item, texto(item)));
-            var host = (ToolStripControlHost)dropDown.Items[0];
-            host.Size = new Size(Width, LookupHeight);
-            lbItens.Size = host.Size;
             int atual = lista.FindIndex(i => i.Id == SelectedId);
             if (lbItens.Items.Count > 0) lbItens.SelectedIndex = Math.Max(0, atual);
-            dropDown.Show(this, 0, Height);
+            var form = FindForm();
+            if (form == null) return;
+            if (lbItens.Parent != form) form.Controls.Add(lbItens);
+            lbItens.Bounds = new Rectangle(form.PointToClient(PointToScreen(new Point(0, Height))), new Size(Width, LookupHeight));
+            lbItens.Visible = true;
+            lbItens.BringToFront();
             lbItens.Focus();
         }
 
         private void escolhe()
         {
             if (!(lbItens.SelectedItem is Opcao opcao)) return;
-            dropDown.Close();
+            fechaLista();
             SelectedId = opcao.Item.Id;
             TextBox.Text = opcao.Item.Descricao;
             (NextControl ?? (Control)TextBox).Focus();
         }
+
+        private void fechaLista() => lbItens.Visible = false;
 
         private void textBox_KeyDown(object sender, KeyEventArgs e)
         {

@@ -28,6 +28,23 @@ namespace GRBase.generico
         public virtual void AtribuiPermissoes() { }
         public virtual void AplicaModoConsulta() { }
 
+        /// <summary>
+        /// After the Load handlers (which add the bindings), a drop-down list's choice is written at once to what its
+        /// Text is bound to with OnPropertyChanged: Mono raises no TextChanged when the selection changes.
+        /// </summary>
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            foreach (var combo in controles(this).OfType<ComboBox>())
+                combo.SelectedIndexChanged += (s, a) =>
+                {
+                    foreach (Binding b in ((ComboBox)s).DataBindings)
+                        if (b.PropertyName == "Text" && b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged) b.WriteValue();
+                };
+        }
+
+        private static IEnumerable<Control> controles(Control pai) => pai.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(controles(c)));
+
         /// <summary>Closes the dialog, with OK when resultado is true, with Cancel otherwise.</summary>
         public void Fecha(bool resultado)
         {

@@ -12,6 +12,9 @@ using Newtonsoft.Json;
 using WebserviceClients;
 using Xunit;
 
+// Windows Forms under Mono can't run screens of two test classes on two threads at once.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace FensaFen.Tests
 {
     public class ClassificacoesDeProdutosTests
@@ -104,7 +107,7 @@ namespace FensaFen.Tests
             Assert.Equal(458 + 305, salva.QuantidadeDesconto);                          // 1.5% and 1% of 30500 (457.5 rounds to even)
             Assert.Equal(6, grid.Rows.Count);
             Assert.Contains(Servidor.Tabela<Transacao>("transacoes"), t => t.Objeto == "classificacoesDeProdutos" && t.IdObjeto == salva.Id && t.Operacao == "Inclusão");
-            form.Close();
+            form.MdiParent.Close();
         }
 
         [Fact]
@@ -124,7 +127,7 @@ namespace FensaFen.Tests
             Assert.Equal(new[] { "Confirma a exclusão?" }, Tela.Mensagens);
             Assert.Equal(3, grid.Rows.Count);
             Assert.DoesNotContain(Servidor.Tabela<ClassificacaoDeProdutoDTO>("classificacoesDeProdutos"), c => ids.Contains(c.Id));
-            form.Close();
+            form.MdiParent.Close();
         }
     }
 }

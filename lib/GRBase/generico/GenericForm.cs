@@ -29,12 +29,21 @@ namespace GRBase.generico
         public virtual void AplicaModoConsulta() { }
 
         /// <summary>
-        /// After the Load handlers (which add the bindings), a drop-down list's choice is written at once to what its
-        /// Text is bound to with OnPropertyChanged: Mono raises no TextChanged when the selection changes.
+        /// After the Load handlers (which add the bindings), under Mono: a bound control is refreshed when its view model
+        /// tells the property changed (Mono's bindings don't listen to INotifyPropertyChanged), and a drop-down list's
+        /// choice is written at once to what its Text is bound to with OnPropertyChanged (Mono raises no TextChanged then).
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            if (Type.GetType("Mono.Runtime") == null) return;
+            foreach (var controle in controles(this))
+                foreach (Binding b in controle.DataBindings)
+                    if (b.DataSource is INotifyPropertyChanged fonte)
+                        fonte.PropertyChanged += (s, a) =>
+                        {
+                            if (string.IsNullOrEmpty(a.PropertyName) || a.PropertyName == b.BindingMemberInfo.BindingField) b.ReadValue();
+                        };
             foreach (var combo in controles(this).OfType<ComboBox>())
                 combo.SelectedIndexChanged += (s, a) =>
                 {

@@ -586,6 +586,7 @@ namespace FensaFen.ViewModels
                         DataTransfer.DTO.TabelaDeClassificacaoDeGraosDTO t = enumerator.Current;
                         Domain.selectable.SelectableItem item = new Domain.selectable.SelectableItem
                         {
+                            Id = t.Id,
                             Caption = $"{t.NomeDaCultura} - {t.Nome}"
                         };
                         list.AddItem(item);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -21,13 +22,16 @@ namespace FensaFen.Tests
     {
         private static T controle<T>(Control form, string nome) where T : Control => form.Controls.Find(nome, true).OfType<T>().Single();
 
-        private static void filtraPeriodo(DateTime inicio, DateTime fim) =>
+        private static void filtraPeriodo(DateTime inicio, DateTime fim, params int[] idsCulturas) =>
             Login.SetPreferencia("FiltroDeClassificacoesDeProdutos", JsonConvert.SerializeObject(new FiltroDeClassificacoesDeProdutosDTO
             {
                 IsFiltrarData = true, Periodo = new BasicPeriodoDTO(inicio, fim),
-                IdsCulturas = new System.Collections.Generic.List<int>(), IdsFazendas = new System.Collections.Generic.List<int>(),
+                IsFiltrarCulturas = idsCulturas.Any(), IdsCulturas = idsCulturas.ToList(), IdsFazendas = new System.Collections.Generic.List<int>(),
                 IdsTabelas = new System.Collections.Generic.List<int>(), Tipos = new System.Collections.Generic.List<string>()
             }));
+
+        private static List<ClassificacoesDeProdutosViewModel.ItemVM> linhas(DataGridView grid) =>
+            grid.Rows.Cast<DataGridViewRow>().Select(r => (ClassificacoesDeProdutosViewModel.ItemVM)r.DataBoundItem).ToList();
 
         /// <summary>Runs the action on the grading dialog as soon as it is shown (ShowDialog blocks the caller).</summary>
         private static void quandoAbrirODialogo(Action<ClassificacaoDeProdutoView> acao)
@@ -127,6 +131,44 @@ namespace FensaFen.Tests
             Assert.Equal(new[] { "Confirma a exclusão?" }, Tela.Mensagens);
             Assert.Equal(3, grid.Rows.Count);
             Assert.DoesNotContain(Servidor.Tabela<ClassificacaoDeProdutoDTO>("classificacoesDeProdutos"), c => ids.Contains(c.Id));
+            form.MdiParent.Close();
+        }
+
+        [Fact]
+        public void ListaAsClassificacoesDoPeriodoEDasCulturasDoFiltro()
+        {
+            Tela.Entra();
+            filtraPeriodo(new DateTime(2026, 12, 1), new DateTime(2026, 12, 3), 1);
+            var form = Tela.Abre<ClassificacoesDeProdutosView>("217");
+
+            var lista = linhas(controle<DataGridView>(form, "grid"));
+
+            // soja (culture 1) graded from 1 to 3 December: gradings 1 and 2 (3 is milho, 4 and 5 are out of the period)
+            Assert.Equal(new[] { 1, 2 }, lista.Select(l => l.Id).OrderBy(i => i));
+            var primeira = lista.Single(l => l.Id == 1);
+            Assert.Equal("B1/1001", primeira.DescricaoDaPesagem);
+            Assert.Equal("Soja padrão", primeira.NomeDaTabela);
+            Assert.Equal(30000 - 750, primeira.QuantidadeLiquida);
+            Assert.Equal("SOJA", controle<GRBase.components.FilterButton>(form, "lbCultura").Text.Text);
+            form.MdiParent.Close();
+        }
+
+        [Fact]
+        public void ImprimeOTicketNoLayoutDaBalancaDaPesagem()
+        {
+            Tela.Entra();
+            filtraPeriodo(new DateTime(2026, 11, 1), new DateTime(2026, 12, 31));
+            var form = Tela.Abre<ClassificacoesDeProdutosView>("217");
+            var grid = controle<DataGridView>(form, "grid");
+            grid.ClearSelection();
+            grid.Rows[linhas(grid).FindIndex(l => l.Id == 1)].Selected = true;    // weighing B1/1001: scale B1 prints 79mm tickets
+            var antes = Directory.Exists(GRBase.facilities.Impressora.Pasta) ? Directory.GetFiles(GRBase.facilities.Impressora.Pasta) : new string[0];
+
+            form.Controls.Find("tsDireitaSuperior", true).OfType<ToolStrip>().Single().Items["toolStripButton1"].PerformClick();
+
+            var impresso = Directory.GetFiles(GRBase.facilities.Impressora.Pasta).Except(antes).Single();
+            Assert.Equal(160f, new iTextSharp.text.pdf.PdfReader(impresso).GetPageSize(1).Width);
+            Assert.Empty(Tela.Mensagens);
             form.MdiParent.Close();
         }
     }

@@ -25,6 +25,7 @@ namespace FensaFen
             this.mnRelatorioDeEvolucaoDeColheita = new System.Windows.Forms.ToolStripMenuItem();
             this.mnCustosDeArmazenagem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnTabelasDeCustosDeRecepcao = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnClassificacoesDeProdutos = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -47,7 +48,8 @@ namespace FensaFen
             this.mnDeterminacoesDeUmidade,
             this.mnRelatorioDeEvolucaoDeColheita,
             this.mnCustosDeArmazenagem,
-            this.mnTabelasDeCustosDeRecepcao});
+            this.mnTabelasDeCustosDeRecepcao,
+            this.mnClassificacoesDeProdutos});
             this.mnGraos.Name = "mnGraos";
             this.mnGraos.Size = new System.Drawing.Size(50, 20);
             this.mnGraos.Text = "Grãos";
@@ -103,6 +105,12 @@ namespace FensaFen
             this.mnTabelasDeCustosDeRecepcao.Size = new System.Drawing.Size(320, 22);
             this.mnTabelasDeCustosDeRecepcao.Text = "162 - Tabelas de custos de recepção";
             this.mnTabelasDeCustosDeRecepcao.Click += new System.EventHandler(this.mnTabelasDeCustosDeRecepcao_Click);
+            // mnClassificacoesDeProdutos
+            // 
+            this.mnClassificacoesDeProdutos.Name = "mnClassificacoesDeProdutos";
+            this.mnClassificacoesDeProdutos.Size = new System.Drawing.Size(320, 22);
+            this.mnClassificacoesDeProdutos.Text = "217 - Classificações de produtos";
+            this.mnClassificacoesDeProdutos.Click += new System.EventHandler(this.mnClassificacoesDeProdutos_Click);
             // 
             // FPrincipal
             // 
@@ -131,5 +139,6 @@ namespace FensaFen
         private System.Windows.Forms.ToolStripMenuItem mnRelatorioDeEvolucaoDeColheita;
         private System.Windows.Forms.ToolStripMenuItem mnCustosDeArmazenagem;
         private System.Windows.Forms.ToolStripMenuItem mnTabelasDeCustosDeRecepcao;
+        private System.Windows.Forms.ToolStripMenuItem mnClassificacoesDeProdutos;
     }
 }

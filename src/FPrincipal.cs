@@ -38,5 +38,6 @@ namespace FensaFen
         private void mnCustosDeArmazenagem_Click(object sender, EventArgs e) => abre(new Views.CustosDeArmazenagemView());
 
         private void mnTabelasDeCustosDeRecepcao_Click(object sender, EventArgs e) => abre(new Views.TabelasDeCustosDeRecepcaoView());
+        private void mnClassificacoesDeProdutos_Click(object sender, EventArgs e) => abre(new Views.ClassificacoesDeProdutosView());
     }
 }

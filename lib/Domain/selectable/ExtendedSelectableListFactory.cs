@@ -1,17 +1,19 @@
-// Framework: builds option lists from named records, marking the given ids.
+// Framework: builds an option list from records with Id and Nome, marking the given ids.
 using System.Collections.Generic;
 using System.Linq;
-using Facilities.Interfaces;
 
 namespace Domain.selectable
 {
     public class ExtendedSelectableListFactory
     {
-        public ExtendedSelectableList Create<T>(IEnumerable<T> itens, IEnumerable<int> idsSelecionados = null) where T : IItemNomeado
+        public ExtendedSelectableList Create<T>(IEnumerable<T> registros, IEnumerable<int> idsSelecionados = null)
         {
-            var selecionados = new HashSet<int>(idsSelecionados ?? Enumerable.Empty<int>());
             var lista = new ExtendedSelectableList();
-            lista.Replace(itens.Select(i => new SelectableItem { Id = i.Id, Caption = i.Nome, Selected = selecionados.Contains(i.Id) }));
+            var id = typeof(T).GetProperty("Id");
+            var nome = typeof(T).GetProperty("Nome") ?? typeof(T).GetProperty("Descricao");
+            foreach (var r in (registros ?? Enumerable.Empty<T>()).OrderBy(r => nome?.GetValue(r) as string))
+                lista.AddItem(new SelectableItem { Id = (int?)id.GetValue(r), Caption = nome?.GetValue(r) as string });
+            lista.ApplySelectedIds(idsSelecionados);
             return lista;
         }
     }

@@ -1,18 +1,23 @@
-// Framework: checks the grid rows a list action got: within the list (the totals row left out) and, where asked, exactly one.
-using System;
+// Framework: checks the grid rows chosen for an action.
 using System.Collections.Generic;
 using System.Linq;
+using Domain.exception;
 
 namespace Facilities.classes
 {
     public static class ValidadorDeIndices
     {
-        public static void Valida(IEnumerable<int> indices, int indiceMaximo, bool apenasUm = false)
+        /// <summary>At least one row must be chosen.</summary>
+        public static void Valida(IEnumerable<int> indices)
         {
-            var lista = indices.ToList();
-            if (apenasUm && lista.Count == 0) throw new Exception("Nenhum item selecionado!");
-            if (apenasUm && lista.Count > 1) throw new Exception("Selecione apenas um item!");
-            if (lista.Any(i => i < 0 || i > indiceMaximo)) throw new ArgumentOutOfRangeException("Seleção inválida: a linha de totais não é um item!", (Exception)null);
+            if (indices == null || !indices.Any()) throw new ValidacaoException("Nenhum item selecionado!");
+        }
+
+        /// <summary>Every chosen row must be between 0 and the last index; with isSelecaoObrigatoria at least one must be chosen.</summary>
+        public static void Valida(IEnumerable<int> indices, int ultimoIndice, bool isSelecaoObrigatoria = false)
+        {
+            if (isSelecaoObrigatoria) Valida(indices);
+            if (indices != null && indices.Any(i => i < 0 || i > ultimoIndice)) throw new ValidacaoException("Item selecionado inválido!");
         }
     }
 }

@@ -17,7 +17,7 @@ namespace GRBase.components
         private bool mostrando;
         private readonly TextBox tbId = new TextBox { Dock = DockStyle.Left, Width = 50, ReadOnly = true, TabStop = false };
         private readonly Button btLista = new Button { Dock = DockStyle.Right, Width = 24, Text = "...", TabStop = false };
-        private readonly ListBox lista = new ListBox { Visible = false, IntegralHeight = false, DisplayMember = "Nome", BackColor = SystemColors.Window };
+        private readonly ListBox lista = new ListBox { Visible = false, IntegralHeight = false, DisplayMember = "Descricao", BackColor = SystemColors.Window };
 
         public TextBox TextBox { get; } = new TextBox { Dock = DockStyle.Fill };
 
@@ -78,7 +78,7 @@ namespace GRBase.components
         {
             var item = SelectedItem;
             mostrando = true;
-            TextBox.Text = item?.Nome ?? "";
+            TextBox.Text = item?.Descricao ?? "";
             mostrando = false;
             tbId.Text = item?.Id.ToString() ?? "";
         }
@@ -88,7 +88,7 @@ namespace GRBase.components
             var form = FindForm();
             if (form == null) return;
             lista.Items.Clear();
-            foreach (var item in itens().Where(i => (i.Nome ?? "").IndexOf(texto, StringComparison.CurrentCultureIgnoreCase) >= 0))
+            foreach (var item in itens().Where(i => (i.Descricao ?? "").IndexOf(texto, StringComparison.CurrentCultureIgnoreCase) >= 0))
                 lista.Items.Add(item);
             if (lista.Items.Count == 0) { fechaLista(); return; }
             if (lista.Parent != form) form.Controls.Add(lista);

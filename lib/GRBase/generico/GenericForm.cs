@@ -7,7 +7,9 @@ using System.Linq;
 using System.Windows.Forms;
 using DataTransfer.DTO;
 using Domain.selectable;
+using GRBase.auditoria;
 using GRBase.classes.MessageBoxExt;
+using GRBase.generico.Views;
 using GRBase.selecao;
 
 namespace GRBase.generico
@@ -22,41 +24,62 @@ namespace GRBase.generico
         public void NotifyPropertyChanged(string propriedade) => PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propriedade));
 
         /// <summary>
-        /// A combo's choice is written to its bound property when it is committed, and the bound values are shown
-        /// once the screen is loaded, as Windows does and Mono's bindings of SelectedItem don't.
+        /// After the Load handlers (which add the bindings), under Mono, what Windows' bindings do by themselves: a bound
+        /// control is read again when its source tells the property changed (Mono's bindings don't listen to
+        /// INotifyPropertyChanged), and a combo's choice is written to its bound property when the user commits it, and at
+        /// once where its Text is bound with OnPropertyChanged.
         /// </summary>
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
+            if (Type.GetType("Mono.Runtime") == null) return;
+            foreach (var controle in controles(this))
+                foreach (Binding b in controle.DataBindings)
+                    if (b.DataSource is INotifyPropertyChanged fonte)
+                        fonte.PropertyChanged += (s, a) =>
+                        {
+                            if (string.IsNullOrEmpty(a.PropertyName) || a.PropertyName == b.BindingMemberInfo.BindingField) b.ReadValue();
+                        };
             foreach (var combo in controles(this).OfType<ComboBox>())
             {
-                foreach (Binding binding in combo.DataBindings) binding.ReadValue();
-                combo.SelectionChangeCommitted += (s, a) => { foreach (Binding binding in ((ComboBox)s).DataBindings) binding.WriteValue(); };
+                foreach (Binding b in combo.DataBindings) b.ReadValue();
+                combo.SelectionChangeCommitted += (s, a) => { foreach (Binding b in ((ComboBox)s).DataBindings) b.WriteValue(); };
+                combo.SelectedIndexChanged += (s, a) =>
+                {
+                    foreach (Binding b in ((ComboBox)s).DataBindings)
+                        if (b.PropertyName == "Text" && b.DataSourceUpdateMode == DataSourceUpdateMode.OnPropertyChanged) b.WriteValue();
+                };
             }
-            acompanhaNotificacoes(this);
         }
 
         private static IEnumerable<Control> controles(Control pai) => pai.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(controles(c)));
-        private readonly HashSet<Binding> bindingsAcompanhados = new HashSet<Binding>();
-
-        /// <summary>
-        /// Mono's bindings don't follow INotifyPropertyChanged: each binding made by the Load handlers to such a source
-        /// is read again when its property (or every property) is announced as changed.
-        /// </summary>
-        private void acompanhaNotificacoes(Control controle)
-        {
-            foreach (Binding binding in controle.DataBindings)
-                if (binding.DataSource is INotifyPropertyChanged fonte && bindingsAcompanhados.Add(binding))
-                    fonte.PropertyChanged += (s, e) =>
-                    {
-                        if (string.IsNullOrEmpty(e.PropertyName) || e.PropertyName == binding.BindingMemberInfo.BindingField) binding.ReadValue();
-                    };
-            foreach (Control filho in controle.Controls) acompanhaNotificacoes(filho);
-        }
 
         public virtual void AtribuiDataSources() { }
         public virtual void AtribuiDataBindings() { }
         public virtual void AtribuiPermissoes() { }
+        public virtual void AplicaModoConsulta() { }
+
+        /// <summary>Lets the user change the period; true when confirmed (the period then holds the new dates).</summary>
+        public bool EditaPeriodo(BasicPeriodoDTO periodo)
+        {
+            using (var view = new PeriodoView(periodo))
+                return view.ShowDialog() == DialogResult.OK;
+        }
+
+        /// <summary>The ids the user marked among the options, or null when the dialog was cancelled.</summary>
+        public List<int> SelecionaMultiplosItens(string titulo, ExtendedSelectableList opcoes, List<int> idsSelecionados, bool selecaoObrigatoria)
+        {
+            opcoes.ApplySelectedIds(idsSelecionados);
+            using (var view = new SelecionaMultiplosItensView(titulo, opcoes, selecaoObrigatoria))
+                return view.ShowDialog() == DialogResult.OK ? view.Itens.SelectedIds() : null;
+        }
+
+        /// <summary>Shows the change log of one record of the named table.</summary>
+        public void ApresentaHistoricoDeTransacoes(string objeto, int id, string titulo)
+        {
+            using (var view = new HistoricoDeTransacoesView(objeto, id, titulo))
+                view.ShowDialog();
+        }
 
         public void showWaitCursor() { Cursor.Current = Cursors.WaitCursor; UseWaitCursor = true; }
         public void showDefaultCursor() { UseWaitCursor = false; Cursor.Current = Cursors.Default; }
@@ -84,13 +107,6 @@ namespace GRBase.generico
                 return dialogo.ShowDialog(this) == DialogResult.OK;
         }
 
-        public void ApresentaHistoricoDeTransacoes(string objeto, int idObjeto, string titulo)
-        {
-            var transacoes = WebserviceClients.Services.Ferramentas.ListaTransacoes(Facilities.classes.Login.SessionId, objeto, idObjeto);
-            using (var dialogo = new GRBase.auditoria.FHistoricoDeTransacoes(objeto, titulo, transacoes))
-                dialogo.ShowDialog(this);
-        }
-
         /// <summary>Lets the user pick an account of the chart; only analytic ones unless synthetic ones are allowed. Null when cancelled.</summary>
         public DataTransfer.DTO.ContaContabilDTO SelecionaContaContabil(bool isSinteticaPermitida)
         {
@@ -115,10 +131,7 @@ namespace GRBase.generico
             using (var dialogo = new FSelecionaOpcoes(opcoes)) return dialogo.ShowDialog(this) == DialogResult.OK;
         }
 
-        public bool EditaPeriodo(PeriodoDTO periodo, int idJanela)
-        {
-            using (var dialogo = new FSelecionaPeriodo(periodo)) return dialogo.ShowDialog(this) == DialogResult.OK;
-        }
+        public bool EditaPeriodo(PeriodoDTO periodo, int idJanela) => EditaPeriodo(periodo);
 
         /// <summary>
         /// Sorts the grid's list by the property, ascending, or descending when it was already ascending;

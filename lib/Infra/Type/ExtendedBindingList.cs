@@ -70,11 +70,15 @@ namespace Infra.Type
         }
 
         /// <summary>Sorts by the property, ascending, or descending when it was already ascending.</summary>
-        public void Sort(string propriedade)
+        public void Sort(string propriedade) =>
+            Sort(propriedade, propriedade == propriedadeOrdenada && !ordemDescendente ? ListSortDirection.Descending : ListSortDirection.Ascending);
+
+        /// <summary>Sorts by the property in the given direction; a later search keeps this order.</summary>
+        public void Sort(string propriedade, ListSortDirection direcao)
         {
             var info = typeof(T).GetProperty(propriedade);
             if (info == null) return;
-            ordemDescendente = propriedade == propriedadeOrdenada && !ordemDescendente;
+            ordemDescendente = direcao == ListSortDirection.Descending;
             propriedadeOrdenada = propriedade;
             Func<T, object> chave = i => info.GetValue(i);
             var ordenados = (ordemDescendente ? todos.OrderByDescending(chave) : todos.OrderBy(chave)).ToList();
@@ -87,6 +91,13 @@ namespace Infra.Type
             foreach (T item in ordenados.Where(visiveis.Contains)) Add(item);
             RaiseListChangedEvents = eventos;
             if (eventos) ResetBindings();
+        }
+
+        /// <summary>Searches as Search(texto) does, the items kept in the order of the last sort, in the given direction.</summary>
+        public void Search(string texto, ListSortDirection direcao)
+        {
+            Search(texto);
+            if (propriedadeOrdenada != null) Sort(propriedadeOrdenada, direcao);
         }
 
         private static IEnumerable<string> valores(T item) =>

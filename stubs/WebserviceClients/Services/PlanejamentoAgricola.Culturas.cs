@@ -1,6 +1,7 @@
-// Stand-in for the server's farm planning service: the crops, kept in the store.
+// Stand-in for the server's farm planning service (cultures and farms), over the store.
 using System.Collections.Generic;
 using DataTransfer.DTO;
+using Domain.entity;
 
 namespace WebserviceClients.Services
 {
@@ -10,6 +11,12 @@ namespace WebserviceClients.Services
         {
             Servidor.Usuario(sessionId);
             return Servidor.Copia(Servidor.Tabela<CulturaDTO>("culturas"));
+        }
+
+        public static List<Fazenda> ListaFazendas(string sessionId)
+        {
+            Servidor.Usuario(sessionId);
+            return Servidor.Copia(Servidor.Tabela<Fazenda>("fazendas"));
         }
     }
 }

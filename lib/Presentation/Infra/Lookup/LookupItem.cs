@@ -1,19 +1,19 @@
-// Framework: one choice of a LookupTextBox: id, the text shown and the record behind it.
+// Framework: one entry of a lookup box: id, the text shown and the record behind it.
 namespace Presentation.Infra.Lookup
 {
     public class LookupItem
     {
         public int Id { get; set; }
-        public string Nome { get; set; }
-        public object Objeto { get; set; }
+        public string Descricao { get; set; }
+        public object Data { get; set; }
 
-        public LookupItem(int id, string nome, object objeto = null)
+        public LookupItem(int id, string descricao, object data)
         {
             Id = id;
-            Nome = nome;
-            Objeto = objeto;
+            Descricao = descricao;
+            Data = data;
         }
 
-        public override string ToString() => Nome;
+        public override string ToString() => Descricao;
     }
 }

@@ -1,12 +1,16 @@
-// Framework: builds the choices of a LookupTextBox from named records.
+// Framework: lookup entries from records with an Id and a Descricao (or Nome).
 using System.Collections.Generic;
 using System.Linq;
-using Facilities.Interfaces;
 
 namespace Presentation.Infra.Lookup
 {
     public class LookupItemsFactory
     {
-        public List<LookupItem> Cria<T>(IEnumerable<T> itens) where T : IItemNomeado => itens.Select(i => new LookupItem(i.Id, i.Nome, i)).ToList();
+        public List<LookupItem> Cria<T>(IEnumerable<T> registros)
+        {
+            var id = typeof(T).GetProperty("Id");
+            var descricao = typeof(T).GetProperty("Descricao") ?? typeof(T).GetProperty("Nome");
+            return registros.Select(r => new LookupItem((int)id.GetValue(r), descricao?.GetValue(r) as string, r)).ToList();
+        }
     }
 }

@@ -56,7 +56,7 @@ namespace FensaFen.Builders
                     return null;
                 }
 
-                return iTextSharp.text.Image.GetInstance(System.Drawing.Image.FromStream(new MemoryStream(array)), System.Drawing.Imaging.ImageFormat.Bmp);
+                return iTextSharp.text.Image.GetInstance(array);
             }
 
             table = new PdfPTable(1);
@@ -226,7 +226,7 @@ namespace FensaFen.Builders
             returnTable.SpacingBefore = 3;
             returnTable.WidthPercentage = 100;
             returnTable.DefaultCell.BackgroundColor = TABLE_HEADER_BACKGROUND_COLOR;
-            returnTable.DefaultCell.BorderColor = iTextSharp.text.Color.BLACK;
+            returnTable.DefaultCell.BorderColor = BaseColor.Black;
             returnTable.DefaultCell.BorderWidth = 0.5f;
             returnTable.DefaultCell.VerticalAlignment = VERTICAL_ALIGN_CENTER;
             returnTable.DefaultCell.HorizontalAlignment = HORIZONTAL_ALIGN_LEFT;

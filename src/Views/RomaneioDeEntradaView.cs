@@ -1,6 +1,9 @@
+using System;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
+using Facilities.classes;
+using WebserviceClients.Services;
 using DataTransfer.DTO;
 using global::FensaFen.Interfaces;
 using global::FensaFen.ViewModels;
@@ -325,6 +328,249 @@ namespace FensaFen.Views
       // The classification grid shows the view model's discount details, one row per entry in
       // DetalhesDescontos.
       gridClassificacao.DataSource = (object) this.viewModel.DetalhesDescontos;
+    }
+
+    public override void AtribuiDataBindings()
+    {
+      this.lookupAnoAgricola.DataBindings.Add("SelectedId", this.viewModel, "IdAnoAgricola", true, DataSourceUpdateMode.OnPropertyChanged);
+      this.lookupAnoAgricola.TextBox.DataBindings.Add("Text", this.viewModel, "NomeDoAnoAgricola");
+      this.cbSafra.DataBindings.Add("SelectedItem", this.viewModel, "Safra", true, DataSourceUpdateMode.OnPropertyChanged);
+      this.tbDataDaEntrada.TextBox.DataBindings.Add("Text", this.viewModel, "DataDaEntrada", true, DataSourceUpdateMode.OnValidation);
+      this.tbHoraDaEntrada.DataBindings.Add("Text", this.viewModel, "HoraDaEntrada", true, DataSourceUpdateMode.OnValidation);
+      this.lookupItemDeEstoque.DataBindings.Add("SelectedId", this.viewModel, "IdItemDeEstoque", true, DataSourceUpdateMode.OnPropertyChanged);
+      this.lookupItemDeEstoque.TextBox.DataBindings.Add("Text", this.viewModel, "NomeDoItemDeEstoque");
+      this.lookupLocalDeArmazenagem.DataBindings.Add("SelectedId", this.viewModel, "IdLocalDeArmazenagem", true, DataSourceUpdateMode.OnPropertyChanged);
+      this.lookupLocalDeArmazenagem.TextBox.DataBindings.Add("Text", this.viewModel, "NomeDoLocalDeArmazenagem");
+      this.cbTipoDeOrigem.DataBindings.Add("SelectedValue", this.viewModel, "TipoDeOrigem", true, DataSourceUpdateMode.OnPropertyChanged);
+      this.lookupLavoura.DataBindings.Add("SelectedId", this.viewModel, "IdLavoura", true, DataSourceUpdateMode.OnPropertyChanged);
+      this.lookupLavoura.TextBox.DataBindings.Add("Text", this.viewModel, "DescricaoDaLavoura");
+      this.lookupPesagem.DataBindings.Add("SelectedId", this.viewModel, "IdPesagem", true, DataSourceUpdateMode.OnPropertyChanged);
+      this.lookupPesagem.TextBox.DataBindings.Add("Text", this.viewModel, "DescricaoDaPesagem");
+      this.lookupTabelaDeClassificacao.DataBindings.Add("SelectedId", this.viewModel, "IdTabelaDeClassificacao", true, DataSourceUpdateMode.OnPropertyChanged);
+      this.lookupTabelaDeClassificacao.TextBox.DataBindings.Add("Text", this.viewModel, "NomeDaTabelaDeClassificacao");
+      this.lookupMotorista.DataBindings.Add("SelectedId", this.viewModel, "IdMotorista", true, DataSourceUpdateMode.OnPropertyChanged);
+      this.lookupMotorista.TextBox.DataBindings.Add("Text", this.viewModel, "NomeDoMotorista");
+      this.lookupTransportadora.DataBindings.Add("SelectedId", this.viewModel, "IdTransportadora", true, DataSourceUpdateMode.OnPropertyChanged);
+      this.lookupTransportadora.TextBox.DataBindings.Add("Text", this.viewModel, "NomeDaTransportadora");
+      this.tbPlacaDoVeiculo1.DataBindings.Add("Text", this.viewModel, "PlacaDoVeiculo1", true, DataSourceUpdateMode.OnValidation);
+      this.tbPlacaDoVeiculo2.DataBindings.Add("Text", this.viewModel, "PlacaDoVeiculo2", true, DataSourceUpdateMode.OnValidation);
+      this.tbObservacao.DataBindings.Add("Text", this.viewModel, "Observacao", true, DataSourceUpdateMode.OnValidation);
+      this.tbNumeroTesteSojaIntacta.DataBindings.Add("Text", this.viewModel, "NumeroTesteSojaIntacta", true, DataSourceUpdateMode.OnValidation);
+      this.ckDeclarouSojaIntacta.DataBindings.Add("Checked", this.viewModel, "DeclarouSojaIntacta", true, DataSourceUpdateMode.OnPropertyChanged);
+      this.ckTesteSojaIntactaPositivo.DataBindings.Add("Checked", this.viewModel, "TesteSojaIntactaPositivo", true, DataSourceUpdateMode.OnPropertyChanged);
+      this.tbDescricaoDoLote.DataBindings.Add("Text", this.viewModel, "DescricaoDoLote");
+      this.tbContaContabil.DataBindings.Add("Text", this.viewModel, "DescricaoDaContaContabilFrete");
+      this.tbCentroDeCustos.DataBindings.Add("Text", this.viewModel, "NomeDoCentroDeCustos");
+      this.lbRomaneio.DataBindings.Add("Text", this.viewModel, "NumeroDoRomaneio");
+
+      // The number boxes carry their value in Value (decimal?); each binding converts it to the view model's type.
+      this.bindNumero(this.tbNumeroRomaneioOrigem, "NumeroRomaneioOrigem");
+      this.bindNumero(this.tbNumeroNotaFiscalOrigem, "NumeroNotaFiscalOrigem");
+      this.bindNumero(this.tbPesoBruto, "PesoBruto");
+      this.bindNumero(this.tbTara, "Tara");
+      this.bindNumero(this.tbPesoLiquido, "PesoLiquido");
+      this.bindNumero(this.tbPesoDesconto, "PesoDesconto");
+      this.bindNumero(this.tbPesoLimpoESeco, "PesoLimpoESeco");
+      this.bindNumero(this.tbValorUnitario, "ValorUnitario");
+      this.bindNumero(this.tbNumeroDoConhecimento, "NumeroDoConhecimento");
+      this.bindNumero(this.tbPesoBaseFrete, "PesoBaseFrete");
+      this.bindNumero(this.tbFretePorTonelada, "FretePorTonelada");
+      this.bindNumero(this.tbValorBrutoFrete, "ValorBrutoFrete");
+      this.bindNumero(this.tbPesoBaseDescontoFrete, "PesoBaseDescontoFrete");
+      this.bindNumero(this.tbPrecoReferenciaDescontoFrete, "PrecoReferenciaDescontoFrete");
+      this.bindNumero(this.tbValorDescontoFrete, "ValorDescontoFrete");
+      this.bindNumero(this.tbValorLiquidoFrete, "ValorLiquidoFrete");
+      this.bindNumero(this.tbPMSUmido, "PMSUmido");
+      this.bindNumero(this.tbPMSSeco, "PMSSeco");
+      this.bindNumero(this.tbNumeroDeContentores, "NumeroDeContentores");
+      this.bindNumero(this.tbPesoPorContentor, "PesoPorContentor");
+      this.bindNumero(this.tbDescartePreLimpeza, "QuantidadeDescartePreLimpeza");
+      this.bindNumero(this.tbDescarteDeColheita, "QuantidadeDescarteDeColheita");
+      this.bindNumero(this.tbDescarteDeEmbalamento, "QuantidadeDescarteDeEmbalamento");
+
+      this.lbSegregacaoSojaIntacta.DataBindings.Add("Visible", this.viewModel, "IsControleSegregacaoSojaIntactaVisivel");
+      this.panelSegregacaoSojaIntacta.DataBindings.Add("Visible", this.viewModel, "IsControleSegregacaoSojaIntactaVisivel");
+      this.lbNumeroTesteSojaIntacta.DataBindings.Add("Visible", this.viewModel, "IsTesteSojaIntactaVisivel");
+      this.tbNumeroTesteSojaIntacta.DataBindings.Add("Visible", this.viewModel, "IsTesteSojaIntactaVisivel");
+      this.ckTesteSojaIntactaPositivo.DataBindings.Add("Visible", this.viewModel, "IsTesteSojaIntactaVisivel");
+      this.lbLote.DataBindings.Add("Visible", this.viewModel, "IsLoteVisivel");
+      this.panelLote.DataBindings.Add("Visible", this.viewModel, "IsLoteVisivel");
+      this.lbNumeroDeContentores.DataBindings.Add("Visible", this.viewModel, "IsLoteVisivel");
+      this.tbNumeroDeContentores.DataBindings.Add("Visible", this.viewModel, "IsLoteVisivel");
+      this.lbPesoPorContentor.DataBindings.Add("Visible", this.viewModel, "IsLoteVisivel");
+      this.tbPesoPorContentor.DataBindings.Add("Visible", this.viewModel, "IsLoteVisivel");
+      this.lbDescartes.DataBindings.Add("Visible", this.viewModel, "IsLoteVisivel");
+      this.pnDescartes.DataBindings.Add("Visible", this.viewModel, "IsLoteVisivel");
+      this.label8.DataBindings.Add("Visible", this.viewModel, "IsValorUnitarioVisivel");
+      this.tbValorUnitario.DataBindings.Add("Visible", this.viewModel, "IsValorUnitarioVisivel");
+      this.lkDesvincularDeterminacaoDeUmidade.DataBindings.Add("Visible", this.viewModel, "IsDeterminacaoDeUmidadeVinculada");
+
+      // The save buttons follow the form's own properties, which the opener may set after creating the form.
+      this.btSalvar.DataBindings.Add("Visible", this, "IsSalvamentoVisivel");
+      this.btSalvarGerarPdf.DataBindings.Add("Visible", this, "IsSalvamentoVisivel");
+      this.btSalvarEmMemoria.DataBindings.Add("Visible", this, "IsSalvamentoEmMemoriaVisivel");
+    }
+
+    /// <summary>
+    /// Read-only: every input is disabled and cancel, renamed, is the only way out.
+    /// </summary>
+    public override void AplicaModoConsulta()
+    {
+      foreach (Control control in new Control[] { this.panelEsquerdo, this.panelDireito })
+        control.Enabled = false;
+      this.btSalvar.Visible = false;
+      this.btSalvarGerarPdf.Visible = false;
+      this.btSalvarEmMemoria.Visible = false;
+      this.btCancelar.Text = "Fechar";
+    }
+
+    /// <summary>
+    /// Lists the item's lots and returns the one chosen, or null.
+    /// </summary>
+    public LoteDeEstoqueDTO SelecionaLoteDeEstoque(ItemDeEstoqueDTO itemDeEstoque)
+    {
+      try
+      {
+        this.showWaitCursor();
+        var lotes = Estoques2.ListaLotesDeEstoque(Login.SessionId, itemDeEstoque.Id);
+        this.showDefaultCursor();
+        if (!lotes.Any())
+        {
+          this.showInfo($"Nenhum lote de {itemDeEstoque.Nome} encontrado!");
+          return null;
+        }
+        var lista = new Domain.selectable.ExtendedSelectableList();
+        lista.AddRange(lotes.Select(l => new Domain.selectable.ExtendedSelectableItem { Id = l.Id, Caption = l.Numero + (l.DataDeValidade.HasValue ? $" (validade {l.DataDeValidade:dd/MM/yyyy})" : string.Empty), Data = l }));
+        var item = this.SelecionaItem("Seleção de lote", $"Selecione o lote de {itemDeEstoque.Nome}", lista);
+        return item?.Data as LoteDeEstoqueDTO;
+      }
+      catch (Exception ex)
+      {
+        this.showMessage(ex);
+        return null;
+      }
+      finally
+      {
+        this.showDefaultCursor();
+      }
+    }
+
+    public bool EditaLoteDeEstoque(LoteDeEstoqueDTO lote, bool isModoConsulta)
+    {
+      using (var view = new LoteDeEstoqueView(lote, isModoConsulta))
+        return view.ShowDialog(this) == DialogResult.OK;
+    }
+
+    /// <summary>
+    /// Data sources come before the bindings, since the lookups bind SelectedId against the lists set first.
+    /// </summary>
+    private void view_Load(object sender, EventArgs e)
+    {
+      this.AtribuiDataSources();
+      this.AtribuiDataBindings();
+      if (this.viewModel.IsModoConsulta)
+        this.AplicaModoConsulta();
+    }
+
+    private void bindNumero(NumericTextBox textBox, string propriedade)
+    {
+      var binding = new Binding("Value", this.viewModel, propriedade, true, DataSourceUpdateMode.OnValidation);
+      var tipo = this.viewModel.GetType().GetProperty(propriedade).PropertyType;
+      var tipoBase = Nullable.GetUnderlyingType(tipo) ?? tipo;
+      binding.Format += (s, e) => e.Value = e.Value == null || e.Value is DBNull ? null : (object) (decimal?) Convert.ToDecimal(e.Value);
+      binding.Parse += (s, e) => e.Value = e.Value == null || e.Value is DBNull ? (tipo == tipoBase && tipo != typeof (string) ? Activator.CreateInstance(tipo) : null) : Convert.ChangeType(e.Value, tipoBase);
+      textBox.DataBindings.Add(binding);
+    }
+
+    private void lookupPesagem_DataSourceNeeded(object sender, EventArgs e)
+    {
+      this.lookupPesagem.DataSource = this.viewModel.Pesagens;
+    }
+
+    private void lookupLavoura_DataSourceNeeded(object sender, EventArgs e)
+    {
+      try
+      {
+        this.viewModel.carregaLavouras();
+        this.lookupLavoura.DataSource = this.viewModel.Lavouras;
+      }
+      catch (Exception ex)
+      {
+        this.showMessage(ex);
+      }
+    }
+
+    private void btSalvar_Click(object sender, EventArgs e)
+    {
+      this.ValidateChildren();
+      this.viewModel.SalvaRomaneio();
+    }
+
+    private void btSalvarGerarPdf_Click(object sender, EventArgs e)
+    {
+      this.ValidateChildren();
+      this.viewModel.SalvaRomaneioEGeraPdf();
+    }
+
+    private void btSalvarEmMemoria_Click(object sender, EventArgs e)
+    {
+      this.ValidateChildren();
+      this.viewModel.SalvaRomaneioEmMemoria();
+    }
+
+    private void btSelecionarLote_Click(object sender, EventArgs e) => this.viewModel.SelecionaLote();
+
+    private void btIncluirLote_Click(object sender, EventArgs e) => this.viewModel.IncluiLote();
+
+    private void btSelecionarContaFrete_Click(object sender, EventArgs e) => this.viewModel.SelecionaContaFrete();
+
+    private void btSelecionarCentroDeCustos_Click(object sender, EventArgs e) => this.viewModel.SelecionaCentroDeCustos();
+
+    private void btLimparCentroDeCustos_Click(object sender, EventArgs e) => this.viewModel.LimpaCentroDeCustos();
+
+    private void btAtribuirHoraDaEntrada_Click(object sender, EventArgs e) => this.viewModel.AtribuiHoraDaEntrada();
+
+    private void lkRecalcularDescontos_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) => this.viewModel.RecalculaDescontos();
+
+    private void lkImportarDeterminacaoDeUmidade_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) => this.viewModel.ImportaDeterminacaoDeUmidade();
+
+    private void lkDesvincularDeterminacaoDeUmidade_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e) => this.viewModel.DesvinculaDeterminacaoDeUmidade();
+
+    private void ckDeclarouSojaIntacta_Click(object sender, EventArgs e)
+    {
+      // Written at once, so the test fields hide or show on the click itself.
+      this.ckDeclarouSojaIntacta.DataBindings["Checked"].WriteValue();
+    }
+
+    private void tbHoraDaEntrada_Validated(object sender, EventArgs e)
+    {
+      // Shows the hour as the view model kept it (e.g. 0830 becomes 08:30).
+      this.tbHoraDaEntrada.Text = this.viewModel.HoraDaEntrada;
+    }
+
+    private void tbNumeroRomaneioOrigem_Validating(object sender, CancelEventArgs e)
+    {
+      this.tbNumeroRomaneioOrigem.DataBindings["Value"].WriteValue();
+      this.viewModel.VerificaNumerosDeDocumentos();
+    }
+
+    private void tbNumeroNotaFiscalOrigem_Validating(object sender, CancelEventArgs e)
+    {
+      this.tbNumeroNotaFiscalOrigem.DataBindings["Value"].WriteValue();
+      this.viewModel.VerificaNumerosDeDocumentos();
+    }
+
+    private void numericTextBox_Validating(object sender, CancelEventArgs e)
+    {
+      // An empty box counts as zero.
+      var textbox = sender as TextBox;
+      if (string.IsNullOrEmpty(textbox.Text))
+        textbox.Text = "0";
+    }
+
+    private void gridClassificacao_DataError(object sender, DataGridViewDataErrorEventArgs e)
+    {
+      this.showMessage("Informação inválida!");
     }
   }
 }

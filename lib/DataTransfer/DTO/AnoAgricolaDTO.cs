@@ -10,5 +10,6 @@ namespace DataTransfer.DTO
         public DateTime DataInicial { get; set; }
         public DateTime DataFinal { get; set; }
         public bool Ativo { get; set; }
+        public int AnoInicial => DataInicial.Year;
     }
 }

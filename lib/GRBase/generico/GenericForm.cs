@@ -21,6 +21,7 @@ namespace GRBase.generico
         public virtual void AtribuiDataSources() { }
         public virtual void AtribuiDataBindings() { }
         public virtual void AtribuiPermissoes() { }
+        public virtual void AplicaModoConsulta() { }
 
         public void showWaitCursor() { Cursor.Current = Cursors.WaitCursor; UseWaitCursor = true; }
         public void showDefaultCursor() { UseWaitCursor = false; Cursor.Current = Cursors.Default; }
@@ -33,6 +34,21 @@ namespace GRBase.generico
         {
             showDefaultCursor();
             Mensagem.Exibe(this, mensagem, Text, MessageBoxButtons.OK, icone);
+        }
+
+        /// <summary>Asks the user to choose one item of the list; null when cancelled.</summary>
+        public Domain.selectable.ExtendedSelectableItem SelecionaItem(string titulo, string mensagem, Domain.selectable.ExtendedSelectableList itens)
+        {
+            showDefaultCursor();
+            using (var dialogo = new GRBase.selecao.FSelecionaItem(titulo, mensagem, itens))
+                return dialogo.ShowDialog(this) == DialogResult.OK ? dialogo.ItemSelecionado : null;
+        }
+
+        /// <summary>Closes the dialog, with OK when resultado is true, Cancel otherwise.</summary>
+        public void Fecha(bool resultado)
+        {
+            DialogResult = resultado ? DialogResult.OK : DialogResult.Cancel;
+            Close();
         }
 
         public bool Confirma(string pergunta) => Mensagem.Exibe(this, pergunta, Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;

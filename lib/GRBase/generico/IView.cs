@@ -10,5 +10,7 @@ namespace GRBase.generico
         void showInfo(string mensagem);
         void showWaitCursor();
         void showDefaultCursor();
+        void Fecha(bool resultado);
+        Domain.selectable.ExtendedSelectableItem SelecionaItem(string titulo, string mensagem, Domain.selectable.ExtendedSelectableList itens);
     }
 }

@@ -1,0 +1,28 @@
+// Stand-in for the server's grain service: classification tables, drivers and destinations kept in the store.
+using System.Collections.Generic;
+using System.Linq;
+using DataTransfer.DTO;
+
+namespace WebserviceClients.Services
+{
+    public static partial class Graos
+    {
+        public static List<TabelaDeClassificacaoDeGraosDTO> ListaTabelasDeClassificacaoDeGraos(string sessionId)
+        {
+            Servidor.Usuario(sessionId);
+            return Servidor.Copia(Servidor.Tabela<TabelaDeClassificacaoDeGraosDTO>("tabelasDeClassificacao"));
+        }
+
+        public static List<MotoristaDTO> ListaMotoristas(string sessionId)
+        {
+            Servidor.Usuario(sessionId);
+            return Servidor.Copia(Servidor.Tabela<MotoristaDTO>("motoristas")).OrderBy(m => m.Nome).ToList();
+        }
+
+        public static List<string> ListaLocaisDeDestinoDosRomaneios(string sessionId)
+        {
+            Servidor.Usuario(sessionId);
+            return Romaneios().Select(r => r.NomeDoLocalDeDestino).Where(n => !string.IsNullOrEmpty(n)).Distinct().OrderBy(n => n).ToList();
+        }
+    }
+}

@@ -573,8 +573,6 @@ namespace FensaFen.ViewModels
 			}
 		}
 
-		public string NumeroDoRomaneio => romaneio.Id == 0 ? "Romaneio novo" : $"Romaneio {romaneio.Id}";
-
 		#endregion
 
 		#region Visibilidades
@@ -1000,7 +998,6 @@ namespace FensaFen.ViewModels
 				romaneio.Id = Graos.SalvaRomaneioDeEntrada(Login.SessionId, romaneio);
 				foreach (var desconto in romaneio.Descontos)
 					desconto.IdRomaneio = romaneio.Id;
-				notify(nameof(NumeroDoRomaneio));
 				return true;
 			}
 			catch (Exception e)

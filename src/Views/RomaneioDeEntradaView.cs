@@ -334,7 +334,8 @@ namespace FensaFen.Views
     {
       this.lookupAnoAgricola.DataBindings.Add("SelectedId", this.viewModel, "IdAnoAgricola", true, DataSourceUpdateMode.OnPropertyChanged);
       this.lookupAnoAgricola.TextBox.DataBindings.Add("Text", this.viewModel, "NomeDoAnoAgricola");
-      this.cbSafra.DataBindings.Add("SelectedItem", this.viewModel, "Safra", true, DataSourceUpdateMode.OnPropertyChanged);
+      this.cbSafra.DataBindings.Add("SelectedItem", this.viewModel, "Safra", true, DataSourceUpdateMode.OnValidation);
+      this.cbSafra.SelectedIndexChanged += (s, e) => this.cbSafra.DataBindings["SelectedItem"].WriteValue();
       this.tbDataDaEntrada.TextBox.DataBindings.Add("Text", this.viewModel, "DataDaEntrada", true, DataSourceUpdateMode.OnValidation);
       this.tbHoraDaEntrada.DataBindings.Add("Text", this.viewModel, "HoraDaEntrada", true, DataSourceUpdateMode.OnValidation);
       this.lookupItemDeEstoque.DataBindings.Add("SelectedId", this.viewModel, "IdItemDeEstoque", true, DataSourceUpdateMode.OnPropertyChanged);
@@ -361,9 +362,8 @@ namespace FensaFen.Views
       this.tbDescricaoDoLote.DataBindings.Add("Text", this.viewModel, "DescricaoDoLote");
       this.tbContaContabil.DataBindings.Add("Text", this.viewModel, "DescricaoDaContaContabilFrete");
       this.tbCentroDeCustos.DataBindings.Add("Text", this.viewModel, "NomeDoCentroDeCustos");
-      this.lbRomaneio.DataBindings.Add("Text", this.viewModel, "NumeroDoRomaneio");
 
-      // The number boxes carry their value in Value (decimal?); each binding converts it to the view model's type.
+      // Each number box shows its value in the box's format and reads it back as the view model's type.
       this.bindNumero(this.tbNumeroRomaneioOrigem, "NumeroRomaneioOrigem");
       this.bindNumero(this.tbNumeroNotaFiscalOrigem, "NumeroNotaFiscalOrigem");
       this.bindNumero(this.tbPesoBruto, "PesoBruto");
@@ -409,6 +409,25 @@ namespace FensaFen.Views
       this.btSalvar.DataBindings.Add("Visible", this, "IsSalvamentoVisivel");
       this.btSalvarGerarPdf.DataBindings.Add("Visible", this, "IsSalvamentoVisivel");
       this.btSalvarEmMemoria.DataBindings.Add("Visible", this, "IsSalvamentoEmMemoriaVisivel");
+
+      // A change told by the view model (or the form) is read again by every binding of that property.
+      this.viewModel.PropertyChanged += (s, e) => this.releBindings(this.viewModel, e.PropertyName);
+      this.PropertyChanged += (s, e) => this.releBindings(this, e.PropertyName);
+    }
+
+    private void releBindings(object fonte, string propriedade)
+    {
+      foreach (var binding in this.bindings(this).Where(b => b.DataSource == fonte && b.BindingMemberInfo.BindingField == propriedade))
+        binding.ReadValue();
+    }
+
+    private System.Collections.Generic.IEnumerable<Binding> bindings(Control control)
+    {
+      foreach (Binding binding in control.DataBindings)
+        yield return binding;
+      foreach (Control filho in control.Controls)
+        foreach (var binding in this.bindings(filho))
+          yield return binding;
     }
 
     /// <summary>
@@ -474,11 +493,19 @@ namespace FensaFen.Views
 
     private void bindNumero(NumericTextBox textBox, string propriedade)
     {
-      var binding = new Binding("Value", this.viewModel, propriedade, true, DataSourceUpdateMode.OnValidation);
+      var binding = new Binding("Text", this.viewModel, propriedade, true, DataSourceUpdateMode.OnValidation);
       var tipo = this.viewModel.GetType().GetProperty(propriedade).PropertyType;
       var tipoBase = Nullable.GetUnderlyingType(tipo) ?? tipo;
-      binding.Format += (s, e) => e.Value = e.Value == null || e.Value is DBNull ? null : (object) (decimal?) Convert.ToDecimal(e.Value);
-      binding.Parse += (s, e) => e.Value = e.Value == null || e.Value is DBNull ? (tipo == tipoBase && tipo != typeof (string) ? Activator.CreateInstance(tipo) : null) : Convert.ChangeType(e.Value, tipoBase);
+      var formato = !string.IsNullOrEmpty(textBox.CustomFormat) ? textBox.CustomFormat : (textBox.AllowGroupSeparator ? "N" : "F") + textBox.AllowedDecimalPlaces;
+      binding.Format += (s, e) => e.Value = e.Value == null || e.Value is DBNull ? string.Empty : Convert.ToDecimal(e.Value).ToString(formato);
+      binding.Parse += (s, e) =>
+      {
+        var texto = Convert.ToString(e.Value).Trim();
+        if (!decimal.TryParse(texto, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.CurrentCulture, out var numero))
+          e.Value = tipo != tipoBase || tipo == typeof (string) ? null : Activator.CreateInstance(tipo);
+        else
+          e.Value = Convert.ChangeType(numero, tipoBase);
+      };
       textBox.DataBindings.Add(binding);
     }
 
@@ -550,13 +577,13 @@ namespace FensaFen.Views
 
     private void tbNumeroRomaneioOrigem_Validating(object sender, CancelEventArgs e)
     {
-      this.tbNumeroRomaneioOrigem.DataBindings["Value"].WriteValue();
+      this.tbNumeroRomaneioOrigem.DataBindings["Text"].WriteValue();
       this.viewModel.VerificaNumerosDeDocumentos();
     }
 
     private void tbNumeroNotaFiscalOrigem_Validating(object sender, CancelEventArgs e)
     {
-      this.tbNumeroNotaFiscalOrigem.DataBindings["Value"].WriteValue();
+      this.tbNumeroNotaFiscalOrigem.DataBindings["Text"].WriteValue();
       this.viewModel.VerificaNumerosDeDocumentos();
     }
 

@@ -9,6 +9,7 @@ namespace DataTransfer.DTO
         public string Dominio { get; set; }
         public List<Equivalencia> Equivalencias { get; set; } = new List<Equivalencia>();
 
+        [Newtonsoft.Json.JsonIgnore]
         public bool ContemAlteracoes => Equivalencias.Any(e => e.IsAlterada);
 
         /// <summary>The equivalence of the value in the field; a new, empty one is added when there is none.</summary>

@@ -1,0 +1,138 @@
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using DataTransfer.DTO;
+using Domain.entity;
+using Facilities.Caches;
+using Facilities.classes;
+using FensaFen.Builders;
+using FensaFen.Views;
+using GRBase.components;
+using Presentation.Infra.Lookup;
+using WebserviceClients;
+using WebserviceClients.Services;
+using Xunit;
+
+// The screens share one process and one static store: the test classes must not run at the same time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace FensaFen.Tests
+{
+    public class RomaneioDeEntradaViewTests
+    {
+        private static T Controle<T>(Form form, string nome) where T : Control => (T)form.Controls.Find(nome, true).Single();
+
+        private static void Seleciona(Form form, string lookup, int id) => Controle<LookupTextBox>(form, lookup).Seleciona(new LookupItem(id, id.ToString()));
+
+        /// <summary>Opens the editor as 049's "Incluir entrada" does.</summary>
+        private static RomaneioDeEntradaView AbreNovo(RomaneioDeEntradaDTO romaneio)
+        {
+            var view = new RomaneioDeEntradaView(romaneio, new LavourasDoAnoSafraECulturaDTO(), false);
+            view.Show();
+            Application.DoEvents();
+            return view;
+        }
+
+        [Fact]
+        public void IncluiRomaneioDeEntradaComClassificacaoESalvaComoRomaneioDaLavoura()
+        {
+            Tela.Entra();
+            var romaneio = new RomaneioDeEntradaDTO();
+            var view = AbreNovo(romaneio);
+
+            Seleciona(view, "lookupAnoAgricola", 2);
+            Controle<ComboBox>(view, "cbSafra").SelectedItem = "Verão";
+            Controle<DateTextBox>(view, "tbDataDaEntrada").TextBox.Text = "20/10/2025";
+            view.ValidateChildren();
+            Controle<TextBox>(view, "tbHoraDaEntrada").Text = "0930";
+            Seleciona(view, "lookupItemDeEstoque", 10);
+            Seleciona(view, "lookupLocalDeArmazenagem", 1);
+            Seleciona(view, "lookupLavoura", 2);
+            Controle<TextBox>(view, "tbPesoBruto").Text = "45000";
+            Controle<TextBox>(view, "tbTara").Text = "15000";
+            Controle<MaskedTextBox>(view, "tbPlacaDoVeiculo1").Text = "ABC1D23";
+            Seleciona(view, "lookupMotorista", 1);
+            view.ValidateChildren();
+            var grid = Controle<DataGridView>(view, "gridClassificacao");
+            grid.Rows[0].Cells["PercentagemObservada"].Value = 16.5m;
+            grid.Rows[1].Cells["PercentagemObservada"].Value = 2m;
+
+            // Table SOJA - PADRÃO is taken for the item: moisture 16.5 over 14 at 1.5 per point = 3.75 % of 30,000.
+            Assert.Equal("30,000", Controle<TextBox>(view, "tbPesoLiquido").Text);
+            Assert.Equal(1125, (int)grid.Rows[0].Cells["PesoDesconto"].Value);
+
+            Controle<Button>(view, "btSalvar").PerformClick();
+
+            Assert.Equal(DialogResult.OK, view.DialogResult);
+            var salvo = Servidor.Tabela<Romaneio>("romaneios").Single(r => r.Id == romaneio.Id);
+            Assert.Equal(("LAVOURA", "ARMAZENAGEM", 0), (salvo.TipoDeOrigem, salvo.Finalidade, salvo.PesoLiquidoOrigem));
+            Assert.Equal((2, "T02", "FAZENDA SANTA RITA"), (salvo.IdLavoura, salvo.CodigoDoTalhao, salvo.NomeDaFazenda));
+            Assert.Equal((45000, 15000, 30000), (salvo.PesoBrutoDestino, salvo.TaraDestino, salvo.PesoLiquidoDestino));
+            Assert.Equal(1125 + 289, salvo.PesoDescontadoNoDestino);
+            Assert.Equal(30000 - 1414, salvo.PesoLiquidoFinalDestino);
+            Assert.Equal(new System.DateTime(2025, 10, 20, 9, 30, 0), (System.DateTime)(object)salvo.DataDaEntrada);
+            Assert.Equal(("ABC-1D23", "JOÃO DA SILVA", "Agropecuária Campo Bom Ltda"), (salvo.PlacaDoVeiculo1, salvo.NomeDoMotorista, salvo.NomeDoProdutor));
+        }
+
+        [Fact]
+        public void AlteraRomaneioDeEntradaSalvo()
+        {
+            Tela.Entra();
+            var id = Graos.SalvaRomaneioDeEntrada(Login.SessionId, new RomaneioDeEntradaDTO
+            {
+                IdProdutor = 1, IdAnoAgricola = 2, Safra = "Verão", IdItemDeEstoque = 10, IdLocalDeArmazenagem = 1, TipoDeOrigem = "LAVOURA", IdLavoura = 1,
+                DataDaEntrada = new System.DateTime(2025, 10, 21, 8, 0, 0), PesoBruto = 40000, Tara = 14000, PesoLiquido = 26000, PesoLimpoESeco = 26000,
+                PlacaDoVeiculo1 = "ABC-1D23", NomeDoMotorista = "PEDRO SOUZA", IdMotorista = 2
+            });
+            var quantos = Servidor.Tabela<Romaneio>("romaneios").Count;
+
+            // As 049's "Alterar" does for an entry slip.
+            var romaneio = Graos.ConsultaRomaneioDeEntrada(Login.SessionId, id);
+            var view = AbreNovo(romaneio);
+            Controle<TextBox>(view, "tbTara").Text = "15000";
+            view.ValidateChildren();
+            Controle<Button>(view, "btSalvar").PerformClick();
+
+            Assert.Equal(quantos, Servidor.Tabela<Romaneio>("romaneios").Count);
+            var salvo = Servidor.Tabela<Romaneio>("romaneios").Single(r => r.Id == id);
+            Assert.Equal((15000, 25000, 25000), (salvo.TaraDestino, salvo.PesoLiquidoDestino, salvo.PesoLiquidoFinalDestino));
+            Assert.Equal("Alteração", Servidor.Tabela<Transacao>("transacoes").Last().Operacao);
+        }
+
+        [Fact]
+        public void RecusaRomaneioSemOsCamposObrigatorios()
+        {
+            Tela.Entra();
+            var quantos = Servidor.Tabela<Romaneio>("romaneios").Count;
+            var view = AbreNovo(new RomaneioDeEntradaDTO());
+
+            Controle<Button>(view, "btSalvar").PerformClick();
+
+            Assert.Contains("Lavoura não informada!", Tela.Mensagens.Single());
+            Assert.Contains("Motorista não informado!", Tela.Mensagens.Single());
+            Assert.Equal(quantos, Servidor.Tabela<Romaneio>("romaneios").Count);
+            Assert.True(view.Visible);
+            view.Close();
+        }
+
+        [Fact]
+        public void PdfDoRomaneioDeEntradaTrazPesosEDescontos()
+        {
+            Tela.Entra();
+            var romaneio = new RomaneioDeEntradaDTO
+            {
+                Id = 77, IdProdutor = 1, NomeDoProdutor = "Agropecuária Campo Bom Ltda", NomeDoItemDeEstoque = "SOJA EM GRÃOS", IdLavoura = 2,
+                PesoLiquido = 30000, PesoDesconto = 1414, PesoLimpoESeco = 28586,
+                Descontos = { new RomaneioDeEntradaDTO.Desconto { NomeDoParametro = "UMIDADE", PercentagemObservada = 16.5m, PercentagemDesconto = 3.75m, PesoDesconto = 1125 } }
+            };
+            var lavoura = new LavourasDoAnoSafraECulturaDTO.LavouraDTO { NomeDaFazenda = "FAZENDA SANTA RITA", CodigoDoTalhao = "T02", NomeDoTalhao = "TALHÃO DO RIO", NomeDaVariedade = "NS 5959" };
+
+            var pdf = RomaneioDeEntradaPdfBuilder.GeraPdf(romaneio, Cache.EmpresaCache.Consulta(1), lavoura, null, null);
+
+            var conteudo = Encoding.GetEncoding(1252).GetString(new iTextSharp.text.pdf.PdfReader(pdf.ToArray()).GetPageContent(1));
+            foreach (var texto in new[] { "ROMANEIO", "(77)", "(ENTRADA)", "(SOJA EM GRÃOS)", "FAZENDA SANTA RITA - T02 - TALHÃO DO RIO - NS 5959", "(UMIDADE)", "(16.50)", "(3.75)", "(1,125)", "(30,000)", "(1,414)", "(28,586)" })
+                Assert.Contains(texto, conteudo);
+            Assert.DoesNotContain("Ticket de pesagem", conteudo);
+        }
+    }
+}

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 namespace FensaFen
 {
-    public partial class FEditaRomaneio : IxsaVan.generico.GenericFormModal
+    public partial class FEditaRomaneio : GRBase.generico.GenericFormModal
     {
         #region Mapeamento
         /// <summary>
@@ -42,43 +42,43 @@ namespace FensaFen
             this.btSelecionarLote = new System.Windows.Forms.Button();
             this.btSalvar = new System.Windows.Forms.Button();
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.lookupPesagem = new IxsaVan.components.LookupTextBox();
+            this.lookupPesagem = new GRBase.components.LookupTextBox();
             this.label31 = new System.Windows.Forms.Label();
             this.label47 = new System.Windows.Forms.Label();
             this.tbDataDaSaida = new System.Windows.Forms.DateTimePicker();
             this.label26 = new System.Windows.Forms.Label();
-            this.tbDiferencaPesosLiquidosFinais = new IxsaVan.components.NumericTextBox();
+            this.tbDiferencaPesosLiquidosFinais = new GRBase.components.NumericTextBox();
             this.label8 = new System.Windows.Forms.Label();
-            this.tbNumeroNotaFiscalOrigem = new IxsaVan.components.NumericTextBox();
-            this.tbNumeroRomaneioDestino = new IxsaVan.components.NumericTextBox();
+            this.tbNumeroNotaFiscalOrigem = new GRBase.components.NumericTextBox();
+            this.tbNumeroRomaneioDestino = new GRBase.components.NumericTextBox();
             this.label22 = new System.Windows.Forms.Label();
-            this.tbPesoBrutoDestino = new IxsaVan.components.NumericTextBox();
+            this.tbPesoBrutoDestino = new GRBase.components.NumericTextBox();
             this.label12 = new System.Windows.Forms.Label();
-            this.tbTaraDestino = new IxsaVan.components.NumericTextBox();
+            this.tbTaraDestino = new GRBase.components.NumericTextBox();
             this.tbDataDaEntrada = new System.Windows.Forms.DateTimePicker();
             this.label9 = new System.Windows.Forms.Label();
-            this.tbPesoLiquidoDestino = new IxsaVan.components.NumericTextBox();
-            this.tbNumeroNotaFiscalDestino = new IxsaVan.components.NumericTextBox();
+            this.tbPesoLiquidoDestino = new GRBase.components.NumericTextBox();
+            this.tbNumeroNotaFiscalDestino = new GRBase.components.NumericTextBox();
             this.label17 = new System.Windows.Forms.Label();
-            this.tbInscricaoEstadual = new IxsaVan.components.NumericTextBox();
-            this.tbPesoDescontadoNoDestino = new IxsaVan.components.NumericTextBox();
+            this.tbInscricaoEstadual = new GRBase.components.NumericTextBox();
+            this.tbPesoDescontadoNoDestino = new GRBase.components.NumericTextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.label18 = new System.Windows.Forms.Label();
-            this.tbPesoLiquidoFinalDestino = new IxsaVan.components.NumericTextBox();
+            this.tbPesoLiquidoFinalDestino = new GRBase.components.NumericTextBox();
             this.label19 = new System.Windows.Forms.Label();
             this.label20 = new System.Windows.Forms.Label();
             this.label21 = new System.Windows.Forms.Label();
-            this.tbNumeroRomaneioOrigem = new IxsaVan.components.NumericTextBox();
-            this.tbPesoBrutoOrigem = new IxsaVan.components.NumericTextBox();
-            this.tbPesoLiquidoFinalOrigem = new IxsaVan.components.NumericTextBox();
-            this.tbTaraOrigem = new IxsaVan.components.NumericTextBox();
-            this.tbPesoDescontadoNaOrigem = new IxsaVan.components.NumericTextBox();
-            this.tbPesoLiquidoOrigem = new IxsaVan.components.NumericTextBox();
-            this.tbComprimento = new IxsaVan.components.NumericTextBox();
+            this.tbNumeroRomaneioOrigem = new GRBase.components.NumericTextBox();
+            this.tbPesoBrutoOrigem = new GRBase.components.NumericTextBox();
+            this.tbPesoLiquidoFinalOrigem = new GRBase.components.NumericTextBox();
+            this.tbTaraOrigem = new GRBase.components.NumericTextBox();
+            this.tbPesoDescontadoNaOrigem = new GRBase.components.NumericTextBox();
+            this.tbPesoLiquidoOrigem = new GRBase.components.NumericTextBox();
+            this.tbComprimento = new GRBase.components.NumericTextBox();
             this.label29 = new System.Windows.Forms.Label();
-            this.tbLargura = new IxsaVan.components.NumericTextBox();
+            this.tbLargura = new GRBase.components.NumericTextBox();
             this.label28 = new System.Windows.Forms.Label();
-            this.tbAltura = new IxsaVan.components.NumericTextBox();
+            this.tbAltura = new GRBase.components.NumericTextBox();
             this.label27 = new System.Windows.Forms.Label();
             this.rbEstimativa = new System.Windows.Forms.RadioButton();
             this.rbCubagem = new System.Windows.Forms.RadioButton();
@@ -95,7 +95,7 @@ namespace FensaFen
             this.groupBox5 = new System.Windows.Forms.GroupBox();
             this.lbPrecoDePauta = new System.Windows.Forms.Label();
             this.cbTabelas = new System.Windows.Forms.ComboBox();
-            this.tbPrecoDePauta = new IxsaVan.components.NumericTextBox();
+            this.tbPrecoDePauta = new GRBase.components.NumericTextBox();
             this.label30 = new System.Windows.Forms.Label();
             this.cbSafras = new System.Windows.Forms.ComboBox();
             this.label4 = new System.Windows.Forms.Label();
@@ -119,27 +119,27 @@ namespace FensaFen
             this.tbCentroDeCustos = new System.Windows.Forms.TextBox();
             this.label14 = new System.Windows.Forms.Label();
             this.label46 = new System.Windows.Forms.Label();
-            this.tbValorLiquidoFrete = new IxsaVan.components.NumericTextBox();
-            this.tbValorDescontoFrete = new IxsaVan.components.NumericTextBox();
+            this.tbValorLiquidoFrete = new GRBase.components.NumericTextBox();
+            this.tbValorDescontoFrete = new GRBase.components.NumericTextBox();
             this.label44 = new System.Windows.Forms.Label();
-            this.tbPesoBaseDescontoFrete = new IxsaVan.components.NumericTextBox();
+            this.tbPesoBaseDescontoFrete = new GRBase.components.NumericTextBox();
             this.label43 = new System.Windows.Forms.Label();
             this.label42 = new System.Windows.Forms.Label();
-            this.tbValorBrutoFrete = new IxsaVan.components.NumericTextBox();
+            this.tbValorBrutoFrete = new GRBase.components.NumericTextBox();
             this.label41 = new System.Windows.Forms.Label();
             this.label40 = new System.Windows.Forms.Label();
             this.label39 = new System.Windows.Forms.Label();
-            this.tbPesoBaseFrete = new IxsaVan.components.NumericTextBox();
+            this.tbPesoBaseFrete = new GRBase.components.NumericTextBox();
             this.label36 = new System.Windows.Forms.Label();
             this.rbFretePesoDestino = new System.Windows.Forms.RadioButton();
             this.rbFretePesoOrigem = new System.Windows.Forms.RadioButton();
             this.label35 = new System.Windows.Forms.Label();
-            this.tbNumeroDoConhecimento = new IxsaVan.components.NumericTextBox();
+            this.tbNumeroDoConhecimento = new GRBase.components.NumericTextBox();
             this.tbSerieDoConhecimento = new System.Windows.Forms.TextBox();
             this.label13 = new System.Windows.Forms.Label();
             this.lbPrecoReferenciaDescontoFrete = new System.Windows.Forms.Label();
-            this.tbPrecoReferenciaDescontoFrete = new IxsaVan.components.NumericTextBox();
-            this.tbFretePorTonelada = new IxsaVan.components.NumericTextBox();
+            this.tbPrecoReferenciaDescontoFrete = new GRBase.components.NumericTextBox();
+            this.tbFretePorTonelada = new GRBase.components.NumericTextBox();
             this.label10 = new System.Windows.Forms.Label();
             this.label5 = new System.Windows.Forms.Label();
             this.tbNomeDaTransportadora = new System.Windows.Forms.TextBox();

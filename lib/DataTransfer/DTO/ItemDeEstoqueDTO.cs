@@ -5,5 +5,8 @@ namespace DataTransfer.DTO
     {
         public int Id { get; set; }
         public string Nome { get; set; }
+        public int? IdCultura { get; set; }
+        public bool ControlarEstoquePorLote { get; set; }
+        public decimal PrecoReferenciaDescontoFrete { get; set; }
     }
 }

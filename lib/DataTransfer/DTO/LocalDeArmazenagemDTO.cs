@@ -5,5 +5,8 @@ namespace DataTransfer.DTO
     {
         public int Id { get; set; }
         public string Nome { get; set; }
+        public int IdEmpresa { get; set; }
+        public string InscricaoEstadual { get; set; }
+        public bool ControlarEstoquePorLote { get; set; }
     }
 }

@@ -1,0 +1,74 @@
+// Stand-in for the server's stock service: stock items, lots, storage places and the scale's weighing tickets.
+using System.Collections.Generic;
+using System.Linq;
+using DataTransfer.DTO;
+using Domain.entity;
+using Domain.exception;
+
+namespace WebserviceClients.Services
+{
+    public static partial class Estoques2
+    {
+        public static List<ItemDeEstoqueDTO> ListaItensDeEstoque(string sessionId)
+        {
+            Servidor.Usuario(sessionId);
+            return Servidor.Copia(Servidor.Tabela<ItemDeEstoqueDTO>("itensDeEstoque"));
+        }
+
+        public static List<LocalDeArmazenagemDTO> ListaLocaisDeArmazenagem(string sessionId)
+        {
+            Servidor.Usuario(sessionId);
+            return Servidor.Copia(Servidor.Tabela<LocalDeArmazenagemDTO>("locaisDeArmazenagem"));
+        }
+
+        public static List<LoteDeEstoqueDTO> ListaLotes(string sessionId, int idItemDeEstoque)
+        {
+            Servidor.Usuario(sessionId);
+            return Servidor.Copia(Servidor.Tabela<LoteDeEstoqueDTO>("lotes").Where(l => l.IdItemDeEstoque == idItemDeEstoque).OrderBy(l => l.Numero).ToList());
+        }
+
+        public static LoteDeEstoqueDTO SalvaLote(string sessionId, LoteDeEstoqueDTO lote)
+        {
+            Servidor.Usuario(sessionId);
+            if (Servidor.Tabela<LoteDeEstoqueDTO>("lotes").Any(l => l.Id != lote.Id && l.IdItemDeEstoque == lote.IdItemDeEstoque && l.Numero == lote.Numero))
+                throw new ValidacaoException($"Lote {lote.Numero} já cadastrado!");
+            return Servidor.Salva(sessionId, "lotes", lote);
+        }
+
+        public static PesagemDTO ConsultaPesagem(string sessionId, int id)
+        {
+            Servidor.Usuario(sessionId);
+            return Servidor.Copia(Servidor.Tabela<PesagemDTO>("pesagens").FirstOrDefault(p => p.Id == id)) ?? throw new ValidacaoException($"Pesagem {id} não encontrada!");
+        }
+
+        /// <summary>
+        /// The tickets of a product a slip can take: those of the movement type (exits for slips leaving a warehouse, entries otherwise)
+        /// not linked to another slip, plus the one the slip already has.
+        /// </summary>
+        public static SumariosDePesagensDTO ListaSumariosDePesagensParaRomaneio(string sessionId, int idItemDeEstoque, string tipoDeMovimentacao, int? idPesagemAtual)
+        {
+            Servidor.Usuario(sessionId);
+            var usadas = Servidor.Tabela<Romaneio>("romaneios").Where(r => r.IdPesagem != null).Select(r => r.IdPesagem.Value).ToList();
+            return new SumariosDePesagensDTO
+            {
+                Pesagens = Servidor.Tabela<PesagemDTO>("pesagens")
+                    .Where(p => p.Id == idPesagemAtual || (p.IdItemDeEstoque == idItemDeEstoque && p.TipoDeMovimentacao == tipoDeMovimentacao && !usadas.Contains(p.Id)))
+                    .OrderByDescending(p => p.DataEHoraDaEmissaoDoTicket)
+                    .Select(p => new SumariosDePesagensDTO.Pesagem
+                    {
+                        IdPesagem = p.Id,
+                        NumeroDoTicket = p.NumeroDoTicket,
+                        DataEHoraDaEmissaoDoTicket = p.DataEHoraDaEmissaoDoTicket ?? default,
+                        TipoDeMovimentacao = p.TipoDeMovimentacao,
+                        PrimeiraPlaca = p.PrimeiraPlaca,
+                        SegundaPlaca = p.SegundaPlaca,
+                        PesoBruto = p.PesoNaEntrada ?? 0,
+                        Tara = p.PesoNaSaida ?? 0,
+                        PesoLiquido = p.PesoLiquido ?? 0,
+                        NomeDoMotorista = p.NomeDoMotorista,
+                        LavouraDeOrigem = p.IdFazenda == null ? null : new SumariosDePesagensDTO.Origem { IdFazenda = p.IdFazenda, IdLavoura = p.IdLavoura }
+                    }).ToList()
+            };
+        }
+    }
+}

@@ -135,7 +135,6 @@ namespace FensaFen
         public override void AtribuiDataBindings()
         {
             var ao = DataSourceUpdateMode.OnPropertyChanged;
-            var av = DataSourceUpdateMode.OnValidation;
 
             cbAnosAgricolas.DataBindings.Add("SelectedValue", this, nameof(IdAnoAgricola), true, ao);
             cbSafras.DataBindings.Add("SelectedValue", this, nameof(Safra), true, ao);
@@ -147,7 +146,7 @@ namespace FensaFen
             cbLocaisDeOrigem.DataBindings.Add("SelectedValue", this, nameof(IdLocalOrigem), true, ao);
             cbTabelas.DataBindings.Add("SelectedValue", this, nameof(IdTabelaDeClassificacao), true, ao);
             cbLocaisDeDestino.DataBindings.Add("SelectedValue", this, nameof(NomeDoLocalDeDestino), true, ao);
-            cbMotoristas.DataBindings.Add("Text", this, nameof(NomeDoMotorista), true, av);
+            cbMotoristas.DataBindings.Add("Text", this, nameof(NomeDoMotorista), true, ao);
             tbPrecoDePauta.DataBindings.Add("Value", this, nameof(PrecoDePauta), true, ao);
 
             tbNomeDoProdutor.DataBindings.Add("Text", this, nameof(NomeDoProdutor));
@@ -157,41 +156,41 @@ namespace FensaFen
             tbNomeDaTransportadora.DataBindings.Add("Text", Romaneio, nameof(Romaneio.NomeDaTransportadora), true, DataSourceUpdateMode.Never);
             tbDescricaoDoLote.DataBindings.Add("Text", this, nameof(DescricaoDoLote), true, DataSourceUpdateMode.Never);
 
-            tbNumeroRomaneioOrigem.DataBindings.Add("Value", this, nameof(NumeroRomaneioOrigem), true, av);
-            tbNumeroRomaneioDestino.DataBindings.Add("Value", this, nameof(NumeroRomaneioDestino), true, av);
-            tbNumeroNotaFiscalOrigem.DataBindings.Add("Value", this, nameof(NumeroNotaFiscalOrigem), true, av);
-            tbNumeroNotaFiscalDestino.DataBindings.Add("Value", this, nameof(NumeroNotaFiscalDestino), true, av);
+            tbNumeroRomaneioOrigem.DataBindings.Add("Value", this, nameof(NumeroRomaneioOrigem), true, ao);
+            tbNumeroRomaneioDestino.DataBindings.Add("Value", this, nameof(NumeroRomaneioDestino), true, ao);
+            tbNumeroNotaFiscalOrigem.DataBindings.Add("Value", this, nameof(NumeroNotaFiscalOrigem), true, ao);
+            tbNumeroNotaFiscalDestino.DataBindings.Add("Value", this, nameof(NumeroNotaFiscalDestino), true, ao);
             tbDataDaSaida.DataBindings.Add("Value", this, nameof(DataDaSaida), true, ao);
             tbDataDaEntrada.DataBindings.Add("Value", this, nameof(DataDaEntrada), true, ao);
 
-            tbPesoBrutoOrigem.DataBindings.Add("Value", this, nameof(PesoBrutoOrigem), true, av);
-            tbTaraOrigem.DataBindings.Add("Value", this, nameof(TaraOrigem), true, av);
-            tbPesoLiquidoOrigem.DataBindings.Add("Value", this, nameof(PesoLiquidoOrigem), true, av);
-            tbPesoDescontadoNaOrigem.DataBindings.Add("Value", this, nameof(PesoDescontadoNaOrigem), true, av);
-            tbPesoLiquidoFinalOrigem.DataBindings.Add("Value", this, nameof(PesoLiquidoFinalOrigem), true, av);
-            tbPesoBrutoDestino.DataBindings.Add("Value", this, nameof(PesoBrutoDestino), true, av);
-            tbTaraDestino.DataBindings.Add("Value", this, nameof(TaraDestino), true, av);
-            tbPesoLiquidoDestino.DataBindings.Add("Value", this, nameof(PesoLiquidoDestino), true, av);
-            tbPesoDescontadoNoDestino.DataBindings.Add("Value", this, nameof(PesoDescontadoNoDestino), true, av);
-            tbPesoLiquidoFinalDestino.DataBindings.Add("Value", this, nameof(PesoLiquidoFinalDestino), true, av);
+            tbPesoBrutoOrigem.DataBindings.Add("Value", this, nameof(PesoBrutoOrigem), true, ao);
+            tbTaraOrigem.DataBindings.Add("Value", this, nameof(TaraOrigem), true, ao);
+            tbPesoLiquidoOrigem.DataBindings.Add("Value", this, nameof(PesoLiquidoOrigem), true, ao);
+            tbPesoDescontadoNaOrigem.DataBindings.Add("Value", this, nameof(PesoDescontadoNaOrigem), true, ao);
+            tbPesoLiquidoFinalOrigem.DataBindings.Add("Value", this, nameof(PesoLiquidoFinalOrigem), true, ao);
+            tbPesoBrutoDestino.DataBindings.Add("Value", this, nameof(PesoBrutoDestino), true, ao);
+            tbTaraDestino.DataBindings.Add("Value", this, nameof(TaraDestino), true, ao);
+            tbPesoLiquidoDestino.DataBindings.Add("Value", this, nameof(PesoLiquidoDestino), true, ao);
+            tbPesoDescontadoNoDestino.DataBindings.Add("Value", this, nameof(PesoDescontadoNoDestino), true, ao);
+            tbPesoLiquidoFinalDestino.DataBindings.Add("Value", this, nameof(PesoLiquidoFinalDestino), true, ao);
             tbDiferencaPesosLiquidosFinais.DataBindings.Add("Value", this, nameof(DiferencaPesosLiquidosFinais), true, DataSourceUpdateMode.Never);
 
             rbPesagem.DataBindings.Add("Checked", this, nameof(MetodoPesagem), true, ao);
             rbCubagem.DataBindings.Add("Checked", this, nameof(MetodoCubagem), true, ao);
             rbEstimativa.DataBindings.Add("Checked", this, nameof(MetodoEstimativa), true, ao);
-            tbAltura.DataBindings.Add("Value", this, nameof(AlturaParaCubagem), true, av);
-            tbLargura.DataBindings.Add("Value", this, nameof(LarguraParaCubagem), true, av);
-            tbComprimento.DataBindings.Add("Value", this, nameof(ComprimentoParaCubagem), true, av);
+            tbAltura.DataBindings.Add("Value", this, nameof(AlturaParaCubagem), true, ao);
+            tbLargura.DataBindings.Add("Value", this, nameof(LarguraParaCubagem), true, ao);
+            tbComprimento.DataBindings.Add("Value", this, nameof(ComprimentoParaCubagem), true, ao);
 
             lookupPesagem.DataBindings.Add("SelectedId", this, nameof(IdPesagem), true, ao);
             lookupPesagem.TextBox.DataBindings.Add("Text", this, nameof(DescricaoDaPesagem), true, DataSourceUpdateMode.Never);
 
-            tbPlacaDoVeiculo1.DataBindings.Add("Text", this, nameof(PlacaDoVeiculo1), true, av);
-            tbPlacaDoVeiculo2.DataBindings.Add("Text", this, nameof(PlacaDoVeiculo2), true, av);
-            tbNumeroDoConhecimento.DataBindings.Add("Text", this, nameof(NumeroDoConhecimento), true, av);
-            tbSerieDoConhecimento.DataBindings.Add("Text", this, nameof(SerieDoConhecimento), true, av);
-            tbFretePorTonelada.DataBindings.Add("Value", this, nameof(FretePorTonelada), true, av);
-            tbPrecoReferenciaDescontoFrete.DataBindings.Add("Value", this, nameof(PrecoReferenciaDescontoFrete), true, av);
+            tbPlacaDoVeiculo1.DataBindings.Add("Text", this, nameof(PlacaDoVeiculo1), true, ao);
+            tbPlacaDoVeiculo2.DataBindings.Add("Text", this, nameof(PlacaDoVeiculo2), true, ao);
+            tbNumeroDoConhecimento.DataBindings.Add("Text", this, nameof(NumeroDoConhecimento), true, ao);
+            tbSerieDoConhecimento.DataBindings.Add("Text", this, nameof(SerieDoConhecimento), true, ao);
+            tbFretePorTonelada.DataBindings.Add("Value", this, nameof(FretePorTonelada), true, ao);
+            tbPrecoReferenciaDescontoFrete.DataBindings.Add("Value", this, nameof(PrecoReferenciaDescontoFrete), true, ao);
             tbPesoBaseFrete.DataBindings.Add("Value", Romaneio, nameof(Romaneio.PesoBaseFrete), true, DataSourceUpdateMode.Never);
             tbPesoBaseDescontoFrete.DataBindings.Add("Value", Romaneio, nameof(Romaneio.PesoBaseDescontoFrete), true, DataSourceUpdateMode.Never);
             tbValorBrutoFrete.DataBindings.Add("Value", Romaneio, nameof(Romaneio.ValorBrutoFrete), true, DataSourceUpdateMode.Never);
@@ -200,9 +199,9 @@ namespace FensaFen
             rbFretePesoDestino.Checked = Romaneio.FormaDeCalculoFrete != "PESO ORIGEM";
             rbFretePesoOrigem.Checked = Romaneio.FormaDeCalculoFrete == "PESO ORIGEM";
 
-            tbObservacoes.DataBindings.Add("Text", this, nameof(Observacoes), true, av);
+            tbObservacoes.DataBindings.Add("Text", this, nameof(Observacoes), true, ao);
             ckDeclarouSojaIntacta.DataBindings.Add("Checked", this, nameof(DeclarouSojaIntacta), true, ao);
-            tbNumeroTesteSojaIntacta.DataBindings.Add("Text", Romaneio, nameof(Romaneio.NumeroTesteSojaIntacta), true, av);
+            tbNumeroTesteSojaIntacta.DataBindings.Add("Text", Romaneio, nameof(Romaneio.NumeroTesteSojaIntacta), true, ao);
             ckTesteSojaIntactaPositivo.DataBindings.Add("Checked", Romaneio, nameof(Romaneio.TesteSojaIntactaPositivo), true, ao);
         }
 

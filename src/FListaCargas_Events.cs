@@ -21,6 +21,7 @@ using FensaFen.Interfaces;
 using PdfUtility;
 using Presentation.Infra.Filtro;
 using WebserviceClients;
+using Services = WebserviceClients.Services;
 using WebserviceClients.Rest;
 
 namespace FensaFen

@@ -8,6 +8,7 @@ using FensaFen.ViewModels;
 using FensaFen.Views;
 using Presentation.Infra.Filtro;
 using WebserviceClients;
+using Services = WebserviceClients.Services;
 using DataTransfer.DTO;
 using Domain.entity;
 using Domain.selectable;

@@ -66,11 +66,8 @@ namespace FensaFen.Builders
                     return null;
                 }
 
-                // The stored bytes are decoded through System.Drawing and handed to iTextSharp as
-                // a bitmap, so any format that System.Drawing can read is accepted.
-                return iTextSharp.text.Image.GetInstance(
-                    System.Drawing.Image.FromStream(new System.IO.MemoryStream(bytes)),
-                    System.Drawing.Imaging.ImageFormat.Bmp);
+                // The stored bytes are handed to iTextSharp as they are, so any format it reads is accepted.
+                return iTextSharp.text.Image.GetInstance(bytes);
             }
 
             this.table = new PdfPTable(1);
@@ -266,7 +263,7 @@ namespace FensaFen.Builders
             };
 
             table.DefaultCell.BackgroundColor = TABLE_HEADER_BACKGROUND_COLOR;
-            table.DefaultCell.BorderColor = Color.BLACK;
+            table.DefaultCell.BorderColor = BaseColor.Black;
             table.DefaultCell.BorderWidth = 0.5f;
             table.DefaultCell.VerticalAlignment = VERTICAL_ALIGN_CENTER;
             table.DefaultCell.HorizontalAlignment = HORIZONTAL_ALIGN_LEFT;

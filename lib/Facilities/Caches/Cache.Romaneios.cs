@@ -8,5 +8,7 @@ namespace Facilities.Caches
         public static LocalDeArmazenagemCache LocalDeArmazenagemCache { get; } = new LocalDeArmazenagemCache();
         public static ClienteFornecedorCache ClienteFornecedorCache { get; } = new ClienteFornecedorCache();
         public static ContaContabilCache ContaContabilCache { get; } = new ContaContabilCache();
+        public static UnidadeDeMedidaCache UnidadeDeMedidaCache { get; } = new UnidadeDeMedidaCache();
+        public static UnidadeDeNegocioCache UnidadeDeNegocioCache { get; } = new UnidadeDeNegocioCache();
     }
 }

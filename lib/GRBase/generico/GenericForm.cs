@@ -35,6 +35,13 @@ namespace GRBase.generico
             Mensagem.Exibe(this, mensagem, Text, MessageBoxButtons.OK, icone);
         }
 
+        /// <summary>Lets the user mark the values a column filter keeps; false when cancelled.</summary>
+        public bool SelecionaOpcoesDeAutoFiltro(Domain.selectable.SelectableList opcoes)
+        {
+            using (var view = new GRBase.selecao.FSelecionaOpcoes(opcoes))
+                return view.ShowDialog(this) == DialogResult.OK;
+        }
+
         public bool Confirma(string pergunta) => Mensagem.Exibe(this, pergunta, Text, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes;
 
         /// <summary>

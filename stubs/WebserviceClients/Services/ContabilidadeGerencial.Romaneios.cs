@@ -13,6 +13,12 @@ namespace WebserviceClients.Services
             return Servidor.Copia(Servidor.Tabela<EmpresaDTO>("empresas"));
         }
 
+        public static List<UnidadeDeNegocioDTO> ListaUnidadesDeNegocio(string sessionId)
+        {
+            Servidor.Usuario(sessionId);
+            return Servidor.Copia(Servidor.Tabela<UnidadeDeNegocioDTO>("unidadesDeNegocio"));
+        }
+
         public static List<ContaContabilDTO> ListaContasContabeis(string sessionId)
         {
             Servidor.Usuario(sessionId);

@@ -15,6 +15,12 @@ namespace WebserviceClients.Services
             return Servidor.Copia(Servidor.Tabela<ItemDeEstoqueDTO>("itensDeEstoque"));
         }
 
+        public static List<UnidadeDeMedidaDTO> ListaUnidadesDeMedida(string sessionId)
+        {
+            Servidor.Usuario(sessionId);
+            return Servidor.Copia(Servidor.Tabela<UnidadeDeMedidaDTO>("unidadesDeMedida"));
+        }
+
         public static List<LocalDeArmazenagemDTO> ListaLocaisDeArmazenagem(string sessionId)
         {
             Servidor.Usuario(sessionId);

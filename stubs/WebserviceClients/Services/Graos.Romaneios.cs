@@ -38,6 +38,80 @@ namespace WebserviceClients.Services
                 .Where(n => !string.IsNullOrWhiteSpace(n)).Distinct().OrderBy(n => n).ToList();
         }
 
+        /// <summary>The years (newest first), harvests and products of the stored slips.</summary>
+        public static ArvoreDeCargasDTO ConsultaArvoreDeCargas(string sessionId)
+        {
+            Servidor.Usuario(sessionId);
+            var anos = Servidor.Tabela<AnoAgricolaDTO>("anosAgricolas");
+            return new ArvoreDeCargasDTO
+            {
+                Anos = Romaneios().GroupBy(r => r.IdAnoAgricola)
+                    .Select(g => new { Ano = anos.FirstOrDefault(a => a.Id == g.Key), Romaneios = g })
+                    .OrderByDescending(a => a.Ano?.DataInicial)
+                    .Select(a => new ArvoreDeCargasDTO.Ano
+                    {
+                        Id = a.Romaneios.Key,
+                        Nome = a.Ano?.AnoFormatado ?? a.Romaneios.Key.ToString(),
+                        Safras = a.Romaneios.GroupBy(r => r.Safra).OrderBy(s => s.Key).Select(s => new ArvoreDeCargasDTO.Safra
+                        {
+                            Nome = s.Key,
+                            Produtos = s.GroupBy(r => new { r.IdItemDeEstoque, r.NomeDoItemDeEstoque }).OrderBy(p => p.Key.NomeDoItemDeEstoque)
+                                .Select(p => new ArvoreDeCargasDTO.Produto { Id = p.Key.IdItemDeEstoque, Nome = p.Key.NomeDoItemDeEstoque }).ToList()
+                        }).ToList()
+                    }).ToList()
+            };
+        }
+
+        /// <summary>The slips of a year, harvest and product, oldest exit first, as the list shows them.</summary>
+        public static RomaneiosDTO ListaCargasPorAnoSafraProduto(string sessionId, int idAnoAgricola, string safra, int idItemDeEstoque)
+        {
+            Servidor.Usuario(sessionId);
+            var pesagens = Servidor.Tabela<PesagemDTO>("pesagens");
+            return new RomaneiosDTO
+            {
+                Itens = Romaneios().Where(r => r.IdAnoAgricola == idAnoAgricola && r.Safra == safra && r.IdItemDeEstoque == idItemDeEstoque)
+                    .OrderBy(r => r.DataDaSaida).ThenBy(r => r.Id)
+                    .Select(r => new RomaneiosDTO.Item
+                    {
+                        Id = r.Id,
+                        DataDaSaida = r.DataDaSaida,
+                        DataDaEntrada = r.DataDaEntrada,
+                        DataEHoraDaEntrada = r.DataDaEntrada,
+                        NumeroDoTicket = pesagens.FirstOrDefault(p => p.Id == r.IdPesagem)?.NumeroDoTicket,
+                        NumeroRomaneioOrigem = r.NumeroRomaneioOrigem,
+                        NumeroNotaFiscalOrigem = r.NumeroNotaFiscalOrigem,
+                        PlacaDoVeiculo1 = r.PlacaDoVeiculo1,
+                        NumeroRomaneioDestino = r.NumeroRomaneioDestino,
+                        NumeroNotaFiscalDestino = r.NumeroNotaFiscalDestino,
+                        TipoDeOrigem = r.TipoDeOrigem,
+                        Finalidade = r.Finalidade,
+                        IdDeterminacaoDeUmidade = r.IdDeterminacaoDeUmidade,
+                        NomeDoLocalDeOrigem = r.NomeDoLocalDeOrigem,
+                        NomeDoLocalDeDestino = r.NomeDoLocalDeDestino,
+                        CodigoDoTalhao = r.CodigoDoTalhao,
+                        NomeDoTalhao = r.NomeDoTalhao,
+                        NomeDaCultura = r.NomeDaCultura,
+                        NomeDaVariedade = r.NomeDaVariedade,
+                        NumeroDoLote = r.Lote?.Numero,
+                        PesoLiquidoOrigem = r.PesoLiquidoOrigem,
+                        PesoDescontadoOrigem = r.PesoDescontadoNaOrigem,
+                        PesoLiquidoFinalOrigem = r.PesoLiquidoFinalOrigem,
+                        PesoLiquidoDestino = r.PesoLiquidoDestino,
+                        PesoDescontadoDestino = r.PesoDescontadoNoDestino,
+                        PesoLiquidoFinalDestino = r.PesoLiquidoFinalDestino,
+                        DiferencaPesosLiquidosFinais = r.DiferencaPesosLiquidosFinais,
+                        NomeDoCliente = r.NomeDoCliente,
+                        DescricaoDoContrato = r.CaptionDoContrato,
+                        NomeDoProdutor = r.NomeDoProdutor,
+                        IdFatura = r.IdFatura,
+                        IdAutorizacaoDePagamentoDoFrete = r.IdAutorizacaoDePagamentoDoFrete,
+                        DeclarouSojaIntacta = r.DeclarouSojaIntacta,
+                        NumeroTesteSojaIntacta = r.NumeroTesteSojaIntacta,
+                        TesteSojaIntactaPositivo = r.TesteSojaIntactaPositivo
+                    }).ToList()
+            };
+        }
+
         public static Romaneio ConsultaRomaneio(string sessionId, int id)
         {
             Servidor.Usuario(sessionId);

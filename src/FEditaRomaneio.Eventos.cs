@@ -149,7 +149,7 @@ namespace FensaFen
             cbMotoristas.DataBindings.Add("Text", this, nameof(NomeDoMotorista), true, ao);
             tbPrecoDePauta.DataBindings.Add("Value", this, nameof(PrecoDePauta), true, ao);
 
-            tbNomeDoProdutor.DataBindings.Add("Text", this, nameof(NomeDoProdutor));
+            tbNomeDoProdutor.DataBindings.Add("Text", this, nameof(NomeDoProdutor), true, DataSourceUpdateMode.Never);
             tbInscricaoEstadual.DataBindings.Add("Text", Romaneio, nameof(Romaneio.InscricaoEstadual), true, DataSourceUpdateMode.Never);
             tbNomeDoCliente.DataBindings.Add("Text", Romaneio, nameof(Romaneio.NomeDoCliente), true, DataSourceUpdateMode.Never);
             tbCaptionDoContrato.DataBindings.Add("Text", Romaneio, nameof(Romaneio.CaptionDoContrato), true, DataSourceUpdateMode.Never);

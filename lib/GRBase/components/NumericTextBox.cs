@@ -22,6 +22,32 @@ namespace GRBase.components
         public NumericTextBox()
         {
             TextAlign = HorizontalAlignment.Right;
+            DataBindings.CollectionChanged += (s, e) =>
+            {
+                if (e.Action == CollectionChangeAction.Add && e.Element is Binding b && b.PropertyName == nameof(Value))
+                {
+                    b.Format += formataValor;
+                    b.Parse += converteValor;
+                    if (b.BindingManagerBase != null) b.ReadValue();
+                }
+            };
+        }
+
+        /// <summary>A bound number of any type (int, long, decimal, nullable or not) shows as a decimal.</summary>
+        private static void formataValor(object sender, ConvertEventArgs e)
+        {
+            e.Value = e.Value == null || e.Value is DBNull ? null : (object)Convert.ToDecimal(e.Value, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>The decimal typed goes back as the bound property's type; empty is null, or 0 where null can't be held.</summary>
+        private static void converteValor(object sender, ConvertEventArgs e)
+        {
+            var anulavel = Nullable.GetUnderlyingType(e.DesiredType);
+            var tipo = anulavel ?? e.DesiredType;
+            if (e.Value == null || e.Value is DBNull)
+                e.Value = anulavel != null || !tipo.IsValueType ? null : Activator.CreateInstance(tipo);
+            else if (tipo != typeof(object) && tipo != typeof(string))
+                e.Value = Convert.ChangeType(e.Value, tipo, CultureInfo.InvariantCulture);
         }
 
         [Bindable(true), Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]

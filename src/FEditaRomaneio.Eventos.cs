@@ -254,6 +254,7 @@ namespace FensaFen
         {
             try
             {
+                releBindings(e.PropertyName);
                 switch (e.PropertyName)
                 {
                     case nameof(IdAnoAgricola):
@@ -281,6 +282,9 @@ namespace FensaFen
                     case nameof(TipoDeOrigem):
                     case nameof(Finalidade):
                         atualizaVisibilidades();
+                        break;
+                    case nameof(IdPesagem):
+                        releBindings(nameof(DescricaoDaPesagem));
                         break;
                     case nameof(IdTabelaDeClassificacao):
                         trocaTabelaDeClassificacao(IdTabelaDeClassificacao);
@@ -345,6 +349,23 @@ namespace FensaFen
                 showMessage(ex);
             }
         }
+
+        /// <summary>
+        /// Shows the new value in the controls bound to the property (Mono's bindings don't listen to the form's PropertyChanged);
+        /// the control being typed in is left alone.
+        /// </summary>
+        private void releBindings(string propriedade)
+        {
+            foreach (var binding in ligacoes.Where(b => b.BindingMemberInfo.BindingField == propriedade && !b.Control.ContainsFocus))
+                binding.ReadValue();
+        }
+
+        private List<Binding> ligacoes => ligacoesDoFormulario ?? (ligacoesDoFormulario = todasAsLigacoes(this).Where(b => b.DataSource == (object)this).ToList());
+
+        private List<Binding> ligacoesDoFormulario;
+
+        private static IEnumerable<Binding> todasAsLigacoes(Control pai) =>
+            pai.Controls.Cast<Control>().SelectMany(c => c.DataBindings.Cast<Binding>().Concat(todasAsLigacoes(c)));
 
         private void adapta(List<RomaneioDeEntradaDTO.Desconto> origens, BindingList<DescontoEmRomaneio> destinos)
         {

@@ -18,7 +18,7 @@ namespace DataTransfer.DTO
         public class Variavel
         {
             public int Id { get; set; }
-            public string Nome { get; set; }
+            public string Nome { get; set; } = string.Empty;
             public int Precedencia { get; set; }
             public decimal Tolerancia { get; set; }
             public bool DeduzirTolerancia { get; set; }

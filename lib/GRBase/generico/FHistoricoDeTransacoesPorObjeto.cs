@@ -11,6 +11,7 @@ namespace GRBase.generico
     {
         public DataGridView grid = new DataGridView { Dock = DockStyle.Fill, AutoGenerateColumns = false, ReadOnly = true, AllowUserToAddRows = false, RowHeadersVisible = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect, MultiSelect = false };
         public TextBox tbConteudo = new TextBox { Dock = DockStyle.Bottom, Height = 140, Multiline = true, ReadOnly = true, ScrollBars = ScrollBars.Both, WordWrap = true };
+        public Button btFechar = new Button { Text = "&Fechar", Dock = DockStyle.Bottom, DialogResult = DialogResult.Cancel };
 
         public FHistoricoDeTransacoesPorObjeto(string objeto, int idObjeto, string descricao)
         {
@@ -22,6 +23,8 @@ namespace GRBase.generico
             grid.Columns.Add(new DataGridViewTextBoxColumn { DataPropertyName = "Objeto", HeaderText = "Objeto", AutoSizeMode = DataGridViewAutoSizeColumnMode.Fill });
             Controls.Add(grid);
             Controls.Add(tbConteudo);
+            Controls.Add(btFechar);
+            CancelButton = btFechar;
             grid.SelectionChanged += (s, e) => tbConteudo.Text = (grid.CurrentRow?.DataBoundItem as WebserviceClients.Transacao)?.Conteudo;
             Load += (s, e) =>
             {

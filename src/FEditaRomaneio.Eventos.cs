@@ -884,7 +884,7 @@ namespace FensaFen
         {
             try
             {
-                var lote = seleciona("Lotes", Services.Estoques2.ListaLotes(Login.SessionId, Romaneio.IdItemDeEstoque), l => l.Id, l => l.Numero);
+                var lote = seleciona("Lotes", Services.Estoques2.ListaLotesDeEstoque(Login.SessionId, Romaneio.IdItemDeEstoque), l => l.Id, l => l.Numero);
                 if (lote == null)
                     return;
                 Romaneio.Lote = lote;
@@ -910,7 +910,7 @@ namespace FensaFen
                     view.AcceptButton = ok;
                     if (view.ShowDialog(this) != DialogResult.OK || string.IsNullOrWhiteSpace(numero.Text))
                         return;
-                    Romaneio.Lote = Services.Estoques2.SalvaLote(Login.SessionId, new LoteDeEstoqueDTO { IdItemDeEstoque = Romaneio.IdItemDeEstoque, Numero = numero.Text.Trim() });
+                    Romaneio.Lote = Services.Estoques2.SalvaLoteDeEstoque(Login.SessionId, new LoteDeEstoqueDTO { IdItemDeEstoque = Romaneio.IdItemDeEstoque, Numero = numero.Text.Trim() });
                     tbDescricaoDoLote.DataBindings[0].ReadValue();
                 }
             }

@@ -8,5 +8,6 @@ namespace DataTransfer.DTO
         public int IdEmpresa { get; set; }
         public string InscricaoEstadual { get; set; }
         public bool ControlarEstoquePorLote { get; set; }
+        public bool ArmazenaGraos { get; set; }
     }
 }

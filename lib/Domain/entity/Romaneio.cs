@@ -103,5 +103,18 @@ namespace Domain.entity
             NumeroNotaFiscalOrigem = NumeroNotaFiscalOrigem,
             NumeroNotaFiscalDestino = NumeroNotaFiscalDestino
         };
+        public decimal ValorUnitario { get; set; }
+        public int? IdMotorista { get; set; }
+        public int? IdContaContabilFrete { get; set; }
+        public string DescricaoDaContaContabilFrete { get; set; }
+        public int? IdCentroDeCustos { get; set; }
+        public string NomeDoCentroDeCustos { get; set; }
+        public decimal PMSUmido { get; set; }
+        public decimal PMSSeco { get; set; }
+        public int? NumeroDeContentores { get; set; }
+        public int? PesoPorContentor { get; set; }
+        public int? QuantidadeDescartePreLimpeza { get; set; }
+        public int? QuantidadeDescarteDeColheita { get; set; }
+        public int? QuantidadeDescarteDeEmbalamento { get; set; }
     }
 }

@@ -15,6 +15,8 @@ namespace Facilities.Caches
 
         public List<EmpresaDTO> Empresas { get { Garante(); return itens; } }
 
+        public List<EmpresaDTO> EmpresasAtivas => Empresas.Where(e => e.Ativa).ToList();
+
         public EmpresaDTO Consulta(int? id) => id == null ? null : Empresas.FirstOrDefault(e => e.Id == id);
     }
 }

@@ -15,6 +15,8 @@ namespace Facilities.Caches
 
         public List<ItemDeEstoqueDTO> Itens { get { Garante(); return itens; } }
 
+        public List<ItemDeEstoqueDTO> ProdutosAgricolas => Itens.Where(i => i.IdCultura != null).ToList();
+
         public ItemDeEstoqueDTO Consulta(int? id) => id == null ? null : Itens.FirstOrDefault(i => i.Id == id);
     }
 }

@@ -26,6 +26,11 @@ namespace GRBase.components
         public event EventHandler LookupOpening;
         public event EventHandler SelectedIdChanged;
 
+        public delegate void DataSourceNeededHandler(object sender, EventArgs e);
+
+        /// <summary>Raised before the list opens, so the owner can supply the DataSource for the form's state at that moment.</summary>
+        public event DataSourceNeededHandler DataSourceNeeded;
+
         public LookupTextBox()
         {
             Height = 21;
@@ -69,6 +74,7 @@ namespace GRBase.components
         {
             if (!Enabled || TextBox.ReadOnly && !TextBox.Enabled) return;
             LookupOpening?.Invoke(this, EventArgs.Empty);
+            DataSourceNeeded?.Invoke(this, EventArgs.Empty);
             lista.DataSource = Itens.ToList();
             lista.DisplayMember = "Caption";
             dropDown.Items[0].Size = new System.Drawing.Size(Width, LookupHeight);

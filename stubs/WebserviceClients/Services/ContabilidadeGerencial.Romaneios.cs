@@ -1,4 +1,4 @@
-// Stand-in for the server's management accounting service: companies, accounts, cost centres and the entries posted from cargo slips.
+// Stand-in for the server's management accounting service: business units, advance accounts and the entries posted from cargo slips.
 using System.Collections.Generic;
 using System.Linq;
 using DataTransfer.DTO;
@@ -7,33 +7,15 @@ namespace WebserviceClients.Services
 {
     public static partial class ContabilidadeGerencial
     {
-        public static List<EmpresaDTO> ListaEmpresas(string sessionId)
-        {
-            Servidor.Usuario(sessionId);
-            return Servidor.Copia(Servidor.Tabela<EmpresaDTO>("empresas"));
-        }
-
         public static List<UnidadeDeNegocioDTO> ListaUnidadesDeNegocio(string sessionId)
         {
             Servidor.Usuario(sessionId);
             return Servidor.Copia(Servidor.Tabela<UnidadeDeNegocioDTO>("unidadesDeNegocio"));
         }
 
-        public static List<ContaContabilDTO> ListaContasContabeis(string sessionId)
-        {
-            Servidor.Usuario(sessionId);
-            return Servidor.Copia(Servidor.Tabela<ContaContabilDTO>("contasContabeis"));
-        }
-
         /// <summary>The analytic accounts of advances (codes under 1.1.4, "adiantamentos").</summary>
         public static List<ContaContabilDTO> ListaContasDeAdiantamento(string sessionId) =>
             ListaContasContabeis(sessionId).Where(c => c.Analitica && c.Codigo.StartsWith("1.1.4")).ToList();
-
-        public static List<CentroDeCustosDTO> ListaCentrosDeCustos(string sessionId)
-        {
-            Servidor.Usuario(sessionId);
-            return Servidor.Copia(Servidor.Tabela<CentroDeCustosDTO>("centrosDeCustos"));
-        }
 
         /// <summary>The entry posted from a record ("Romaneio", "FreteDeGraos"...), with the account and cost centre names; null when there is none.</summary>
         public static LancamentoContabilDTO ConsultaLancamentoContabilPorOrigem(string sessionId, string origem, int idOrigem)

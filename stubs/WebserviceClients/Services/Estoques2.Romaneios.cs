@@ -1,4 +1,4 @@
-// Stand-in for the server's stock service: stock items, lots, storage places and the scale's weighing tickets.
+// Stand-in for the server's stock service: units of measure, a weighing ticket and the tickets a cargo slip can take.
 using System.Collections.Generic;
 using System.Linq;
 using DataTransfer.DTO;
@@ -9,36 +9,10 @@ namespace WebserviceClients.Services
 {
     public static partial class Estoques2
     {
-        public static List<ItemDeEstoqueDTO> ListaItensDeEstoque(string sessionId)
-        {
-            Servidor.Usuario(sessionId);
-            return Servidor.Copia(Servidor.Tabela<ItemDeEstoqueDTO>("itensDeEstoque"));
-        }
-
         public static List<UnidadeDeMedidaDTO> ListaUnidadesDeMedida(string sessionId)
         {
             Servidor.Usuario(sessionId);
             return Servidor.Copia(Servidor.Tabela<UnidadeDeMedidaDTO>("unidadesDeMedida"));
-        }
-
-        public static List<LocalDeArmazenagemDTO> ListaLocaisDeArmazenagem(string sessionId)
-        {
-            Servidor.Usuario(sessionId);
-            return Servidor.Copia(Servidor.Tabela<LocalDeArmazenagemDTO>("locaisDeArmazenagem"));
-        }
-
-        public static List<LoteDeEstoqueDTO> ListaLotes(string sessionId, int idItemDeEstoque)
-        {
-            Servidor.Usuario(sessionId);
-            return Servidor.Copia(Servidor.Tabela<LoteDeEstoqueDTO>("lotes").Where(l => l.IdItemDeEstoque == idItemDeEstoque).OrderBy(l => l.Numero).ToList());
-        }
-
-        public static LoteDeEstoqueDTO SalvaLote(string sessionId, LoteDeEstoqueDTO lote)
-        {
-            Servidor.Usuario(sessionId);
-            if (Servidor.Tabela<LoteDeEstoqueDTO>("lotes").Any(l => l.Id != lote.Id && l.IdItemDeEstoque == lote.IdItemDeEstoque && l.Numero == lote.Numero))
-                throw new ValidacaoException($"Lote {lote.Numero} já cadastrado!");
-            return Servidor.Salva(sessionId, "lotes", lote);
         }
 
         public static PesagemDTO ConsultaPesagem(string sessionId, int id)

@@ -1,4 +1,4 @@
-// Stand-in for the server's finance service: customers, suppliers, carriers and their advances.
+// Stand-in for the server's finance service: the advances paid to carriers and drivers.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,12 +8,6 @@ namespace WebserviceClients.Services
 {
     public static partial class Financeiro
     {
-        public static List<ClienteFornecedorDTO> ListaClientesFornecedores(string sessionId)
-        {
-            Servidor.Usuario(sessionId);
-            return Servidor.Copia(Servidor.Tabela<ClienteFornecedorDTO>("clientesFornecedores"));
-        }
-
         /// <summary>The advances still open of a supplier (carrier) or of a driver, by name.</summary>
         public static List<AdiantamentoDTO> ListaAdiantamentos(string sessionId, int? idFornecedor, string nomeDoMotorista)
         {

@@ -11,12 +11,6 @@ namespace WebserviceClients.Services
 {
     public static partial class Graos
     {
-        public static List<TabelaDeClassificacaoDeGraosDTO> ListaTabelasDeClassificacaoDeGraos(string sessionId)
-        {
-            Servidor.Usuario(sessionId);
-            return Servidor.Copia(Servidor.Tabela<TabelaDeClassificacaoDeGraosDTO>("tabelasDeClassificacao"));
-        }
-
         /// <summary>The registered drivers and the names already typed on slips.</summary>
         public static List<MotoristaDTO> ListaMotoristas(string sessionId)
         {

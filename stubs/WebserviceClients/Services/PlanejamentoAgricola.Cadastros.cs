@@ -1,4 +1,4 @@
-// Stand-in for the server's farm planning service: cultures, farms and fields.
+// Stand-in for the server's crop planning service: cultures, farms and fields kept in the store.
 using System.Collections.Generic;
 using System.Linq;
 using DataTransfer.DTO;
@@ -20,15 +20,17 @@ namespace WebserviceClients.Services
             return Servidor.Copia(Servidor.Tabela<Fazenda>("fazendas"));
         }
 
-        /// <summary>The fields with the names of their company and culture.</summary>
+        /// <summary>The fields with the names of their company and culture joined.</summary>
         public static List<Lavoura> ListaLavouras(string sessionId)
         {
             Servidor.Usuario(sessionId);
+            var culturas = Servidor.Tabela<CulturaDTO>("culturas");
+            var empresas = Servidor.Tabela<EmpresaDTO>("empresas");
             var lavouras = Servidor.Copia(Servidor.Tabela<Lavoura>("lavouras"));
             foreach (var lavoura in lavouras)
             {
-                lavoura.NomeDaEmpresa = Servidor.Tabela<EmpresaDTO>("empresas").FirstOrDefault(e => e.Id == lavoura.IdEmpresa)?.Nome;
-                lavoura.NomeDaCultura = Servidor.Tabela<CulturaDTO>("culturas").FirstOrDefault(c => c.Id == lavoura.IdCultura)?.Nome;
+                lavoura.NomeDaCultura = culturas.FirstOrDefault(c => c.Id == lavoura.IdCultura)?.Nome;
+                lavoura.NomeDaEmpresa = empresas.FirstOrDefault(e => e.Id == lavoura.IdEmpresa)?.Nome;
             }
             return lavouras;
         }

@@ -36,6 +36,13 @@ namespace GRBase.generico
             Mensagem.Exibe(this, mensagem, Text, MessageBoxButtons.OK, icone);
         }
 
+        /// <summary>Lets the user mark the values a column filter keeps; false when cancelled.</summary>
+        public bool SelecionaOpcoesDeAutoFiltro(Domain.selectable.SelectableList opcoes)
+        {
+            using (var view = new GRBase.selecao.FSelecionaOpcoes(opcoes))
+                return view.ShowDialog(this) == DialogResult.OK;
+        }
+
         /// <summary>Asks the user to choose one item of the list; null when cancelled.</summary>
         public Domain.selectable.ExtendedSelectableItem SelecionaItem(string titulo, string mensagem, Domain.selectable.ExtendedSelectableList itens)
         {

@@ -19,8 +19,6 @@ namespace WebserviceClients.Services
             return Servidor.Copia(Servidor.Tabela<ContaContabilDTO>("contasContabeis"));
         }
 
-        public static List<ContaContabilDTO> ListaContasDeAdiantamento(string sessionId) => ListaContasContabeis(sessionId).Where(c => c.Analitica).ToList();
-
         public static List<CentroDeCustosDTO> ListaCentrosDeCustos(string sessionId)
         {
             Servidor.Usuario(sessionId);

@@ -12,17 +12,5 @@ namespace WebserviceClients.Services
             Servidor.Usuario(sessionId);
             return Servidor.Copia(Servidor.Tabela<TabelaDeClassificacaoDeGraosDTO>("tabelasDeClassificacao"));
         }
-
-        public static List<MotoristaDTO> ListaMotoristas(string sessionId)
-        {
-            Servidor.Usuario(sessionId);
-            return Servidor.Copia(Servidor.Tabela<MotoristaDTO>("motoristas")).OrderBy(m => m.Nome).ToList();
-        }
-
-        public static List<string> ListaLocaisDeDestinoDosRomaneios(string sessionId)
-        {
-            Servidor.Usuario(sessionId);
-            return Romaneios().Select(r => r.NomeDoLocalDeDestino).Where(n => !string.IsNullOrEmpty(n)).Distinct().OrderBy(n => n).ToList();
-        }
     }
 }

@@ -25,7 +25,7 @@ namespace FensaFen.RomaneioServices
             try
             {
                 view.showWaitCursor();
-                linhas = File.ReadAllLines(fileName).Where(l => !string.IsNullOrWhiteSpace(l)).ToList();
+                linhas = File.ReadAllLines(fileName, System.Text.Encoding.GetEncoding("ISO-8859-1")).Where(l => !string.IsNullOrWhiteSpace(l)).ToList();
             }
             catch (System.Exception e)
             {

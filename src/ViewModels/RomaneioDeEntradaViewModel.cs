@@ -531,7 +531,7 @@ namespace FensaFen.ViewModels
 			}
 		}
 
-		public int? PesoPorContentor
+		public decimal? PesoPorContentor
 		{
 			get => romaneio.PesoPorContentor;
 			set
@@ -601,7 +601,7 @@ namespace FensaFen.ViewModels
 			{
 				if (romaneio.IdLavoura == null)
 					return null;
-				carregaLavouras();
+				CarregaLavouras();
 				return lavouras.Lavouras.FirstOrDefault(l => l.Id == romaneio.IdLavoura);
 			}
 		}
@@ -614,7 +614,7 @@ namespace FensaFen.ViewModels
 		/// The fields of the slip's crop year, harvest and culture. The list given by the caller is kept and read again from the
 		/// server only when the year, harvest or culture differ from the ones it holds.
 		/// </summary>
-		public void carregaLavouras()
+		public void CarregaLavouras()
 		{
 			var idCultura = ItemDeEstoque?.IdCultura ?? 0;
 			if (lavouras.IdAnoAgricola != romaneio.IdAnoAgricola || lavouras.Safra != romaneio.Safra || lavouras.IdCultura != idCultura || lavouras.Lavouras == null)

@@ -518,7 +518,7 @@ namespace FensaFen.Views
     {
       try
       {
-        this.viewModel.carregaLavouras();
+        this.viewModel.CarregaLavouras();
         this.lookupLavoura.DataSource = this.viewModel.Lavouras;
       }
       catch (Exception ex)

@@ -54,7 +54,7 @@ namespace DataTransfer.DTO
         public bool TesteSojaIntactaPositivo { get; set; }
         public LoteDeEstoqueDTO Lote { get; set; }
         public int? NumeroDeContentores { get; set; }
-        public int? PesoPorContentor { get; set; }
+        public decimal? PesoPorContentor { get; set; }
         public int? QuantidadeDescartePreLimpeza { get; set; }
         public int? QuantidadeDescarteDeColheita { get; set; }
         public int? QuantidadeDescarteDeEmbalamento { get; set; }

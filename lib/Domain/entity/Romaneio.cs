@@ -112,7 +112,7 @@ namespace Domain.entity
         public decimal PMSUmido { get; set; }
         public decimal PMSSeco { get; set; }
         public int? NumeroDeContentores { get; set; }
-        public int? PesoPorContentor { get; set; }
+        public decimal? PesoPorContentor { get; set; }
         public int? QuantidadeDescartePreLimpeza { get; set; }
         public int? QuantidadeDescarteDeColheita { get; set; }
         public int? QuantidadeDescarteDeEmbalamento { get; set; }

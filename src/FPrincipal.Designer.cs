@@ -18,6 +18,7 @@ namespace FensaFen
             this.menuStrip = new System.Windows.Forms.MenuStrip();
             this.mnGraos = new System.Windows.Forms.ToolStripMenuItem();
             this.mnMovimentacaoDeGraos = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnListaCargas = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -33,7 +34,8 @@ namespace FensaFen
             // mnGraos
             // 
             this.mnGraos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.mnMovimentacaoDeGraos});
+            this.mnMovimentacaoDeGraos,
+            this.mnListaCargas});
             this.mnGraos.Name = "mnGraos";
             this.mnGraos.Size = new System.Drawing.Size(50, 20);
             this.mnGraos.Text = "Grãos";
@@ -44,6 +46,13 @@ namespace FensaFen
             this.mnMovimentacaoDeGraos.Size = new System.Drawing.Size(320, 22);
             this.mnMovimentacaoDeGraos.Text = "059 - Movimentação de grãos";
             this.mnMovimentacaoDeGraos.Click += new System.EventHandler(this.mnMovimentacaoDeGraos_Click);
+            // 
+            // mnListaCargas
+            // 
+            this.mnListaCargas.Name = "mnListaCargas";
+            this.mnListaCargas.Size = new System.Drawing.Size(320, 22);
+            this.mnListaCargas.Text = "049 - Cargas de grãos";
+            this.mnListaCargas.Click += new System.EventHandler(this.mnListaCargas_Click);
             // 
             // FPrincipal
             // 
@@ -65,5 +74,6 @@ namespace FensaFen
         private System.Windows.Forms.MenuStrip menuStrip;
         private System.Windows.Forms.ToolStripMenuItem mnGraos;
         private System.Windows.Forms.ToolStripMenuItem mnMovimentacaoDeGraos;
+        private System.Windows.Forms.ToolStripMenuItem mnListaCargas;
     }
 }

@@ -17,5 +17,7 @@ namespace FensaFen
         }
 
         private void mnMovimentacaoDeGraos_Click(object sender, EventArgs e) => abre(new FMovimentacaoDeGraos());
+
+        private void mnListaCargas_Click(object sender, EventArgs e) => abre(new FListaCargas());
     }
 }

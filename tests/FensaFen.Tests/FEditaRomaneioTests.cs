@@ -31,6 +31,69 @@ namespace FensaFen.Tests
             return form;
         }
 
+        /// <summary>Runs the action once on the dialog of type T as soon as it is shown (the dialogs are modal).</summary>
+        private static void AoAbrir<T>(Action<T> acao) where T : Form
+        {
+            EventHandler ocioso = null;
+            ocioso = (s, e) =>
+            {
+                var dialogo = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (dialogo == null) return;
+                Application.Idle -= ocioso;
+                acao(dialogo);
+            };
+            Application.Idle += ocioso;
+        }
+
+        private static void Confirma(ComboBox combo, object valor)
+        {
+            combo.SelectedValue = valor;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(combo, new object[] { EventArgs.Empty });
+        }
+
+        [Fact]
+        public void IncluiPela049ComPesosEDescontosESalva()
+        {
+            Tela.Entra();
+            var lista = FListaCargasTests.Abre049();
+            AoAbrir<FEditaRomaneio>(form =>
+            {
+                Controle<ComboBox>(form, "cbAnosAgricolas").SelectedValue = 1;
+                Controle<ComboBox>(form, "cbSafras").SelectedValue = "Verão";
+                Controle<ComboBox>(form, "cbItensDeEstoque").SelectedValue = 10;
+                Controle<ComboBox>(form, "cbTabelas").SelectedValue = 1;
+                Confirma(Controle<ComboBox>(form, "cbFazendas"), 2);
+                Confirma(Controle<ComboBox>(form, "cbLavouras"), 6);
+                Controle<ComboBox>(form, "cbLocaisDeDestino").SelectedValue = "SILO SEDE";
+                Digita(form, "tbPesoBrutoOrigem", 46000);
+                Digita(form, "tbTaraOrigem", 16000);
+                Digita(form, "tbPesoBrutoDestino", 45900);
+                Digita(form, "tbTaraDestino", 16000);
+                AoAbrir<Views.DescontosEmRomaneioView>(descontos =>
+                {
+                    descontos.grid.Rows[0].Cells[1].Value = 16m;
+                    descontos.btOk.PerformClick();
+                    if (descontos.Visible) descontos.Close();
+                });
+                Controle<Button>(form, "btEditarDescontosDestino").PerformClick();
+                Controle<Button>(form, "btSalvar").PerformClick();
+                if (form.Visible) form.Close();
+            });
+            FListaCargasTests.Item(lista, "btIncluir").PerformClick();
+
+            var novo = Servidor.Tabela<Romaneio>("romaneios").Single(r => r.Id == 403);
+            // Origin 30000 net; destination 29900 with 3% moisture discount (897) gives 29003.
+            Assert.Equal(30000, novo.PesoLiquidoFinalOrigem);
+            Assert.Equal(897, novo.PesoDescontadoNoDestino);
+            Assert.Equal(29003, novo.PesoLiquidoFinalDestino);
+            Assert.Equal("FAZENDA BOA VISTA", novo.NomeDaFazenda);
+            Assert.Equal("Agropecuária Campo Bom Ltda", novo.NomeDoProdutor);
+            var linha = FListaCargasTests.Linhas(lista).Single(l => l.Id == 403);
+            Assert.Equal(29003, linha.PesoLiquidoFinalDestino);
+            Assert.Equal(30900 + 29750 + 28809 + 34800 + 29003, FListaCargasTests.Linhas(lista).Last().PesoLiquidoFinalDestino);
+            lista.MdiParent.Close();
+        }
+
         [Fact]
         public void MudarOPesoRecalculaLiquidoDescontosPelaTabelaEFrete()
         {

@@ -10,8 +10,8 @@ namespace GRBase.components
 {
     public class LookupTextBox : UserControl
     {
-        private readonly ListBox lista = new ListBox { IntegralHeight = false };
-        private readonly ToolStripDropDown dropDown = new ToolStripDropDown { AutoSize = false, Padding = Padding.Empty };
+        private readonly ListBox lista = new ListBox { IntegralHeight = false, Dock = DockStyle.Fill };
+        private readonly Form dropDown = new Form { FormBorderStyle = FormBorderStyle.None, ShowInTaskbar = false, StartPosition = FormStartPosition.Manual, TopMost = true };
         private readonly Button botao = new Button { Text = "▼", Dock = DockStyle.Right, Width = 20, TabStop = false };
         private object dataSource;
         private int? selectedId;
@@ -36,7 +36,8 @@ namespace GRBase.components
             Height = 21;
             Controls.Add(TextBox);
             Controls.Add(botao);
-            dropDown.Items.Add(new ToolStripControlHost(lista) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty });
+            dropDown.Controls.Add(lista);
+            dropDown.Deactivate += (s, e) => dropDown.Hide();
             botao.Click += (s, e) => Abre();
             TextBox.KeyDown += (s, e) => { if (e.KeyCode == Keys.F4 || (e.Alt && e.KeyCode == Keys.Down)) Abre(); };
             lista.Click += (s, e) => Escolhe();
@@ -77,9 +78,9 @@ namespace GRBase.components
             DataSourceNeeded?.Invoke(this, EventArgs.Empty);
             lista.DataSource = Itens.ToList();
             lista.DisplayMember = "Caption";
-            dropDown.Items[0].Size = new System.Drawing.Size(Width, LookupHeight);
-            dropDown.Size = new System.Drawing.Size(Width, LookupHeight);
-            dropDown.Show(this, 0, Height);
+            dropDown.Bounds = new System.Drawing.Rectangle(PointToScreen(new System.Drawing.Point(0, Height)), new System.Drawing.Size(Width, LookupHeight));
+            if (!dropDown.Visible) dropDown.Show(FindForm());
+            dropDown.Activate();
             lista.Focus();
         }
 
@@ -94,7 +95,7 @@ namespace GRBase.components
         private void Escolhe()
         {
             var item = lista.SelectedItem as LookupItem;
-            dropDown.Close();
+            dropDown.Hide();
             if (item != null) Seleciona(item);
         }
     }

@@ -175,9 +175,14 @@ namespace FensaFen
             tbPesoLiquidoFinalDestino.DataBindings.Add("Value", this, nameof(PesoLiquidoFinalDestino), true, ao);
             tbDiferencaPesosLiquidosFinais.DataBindings.Add("Value", this, nameof(DiferencaPesosLiquidosFinais), true, DataSourceUpdateMode.Never);
 
-            rbPesagem.DataBindings.Add("Checked", this, nameof(MetodoPesagem), true, ao);
-            rbCubagem.DataBindings.Add("Checked", this, nameof(MetodoCubagem), true, ao);
-            rbEstimativa.DataBindings.Add("Checked", this, nameof(MetodoEstimativa), true, ao);
+            // The method buttons only set their own flag when checked (Mono unchecks the other buttons first,
+            // and writing their false flags back would check the old button again).
+            rbPesagem.DataBindings.Add("Checked", this, nameof(MetodoPesagem), true, DataSourceUpdateMode.Never);
+            rbCubagem.DataBindings.Add("Checked", this, nameof(MetodoCubagem), true, DataSourceUpdateMode.Never);
+            rbEstimativa.DataBindings.Add("Checked", this, nameof(MetodoEstimativa), true, DataSourceUpdateMode.Never);
+            rbPesagem.CheckedChanged += (s, e) => { if (rbPesagem.Checked) MetodoPesagem = true; };
+            rbCubagem.CheckedChanged += (s, e) => { if (rbCubagem.Checked) MetodoCubagem = true; };
+            rbEstimativa.CheckedChanged += (s, e) => { if (rbEstimativa.Checked) MetodoEstimativa = true; };
             tbAltura.DataBindings.Add("Value", this, nameof(AlturaParaCubagem), true, ao);
             tbLargura.DataBindings.Add("Value", this, nameof(LarguraParaCubagem), true, ao);
             tbComprimento.DataBindings.Add("Value", this, nameof(ComprimentoParaCubagem), true, ao);
@@ -323,9 +328,9 @@ namespace FensaFen
                     case nameof(MetodoEstimativa):
                         if (MetodoPesagem) calculaPesoLiquidoOrigem();
                         if (MetodoCubagem) calculaCubagem();
-                        NotifyPropertyChanged(nameof(MetodoPesagem));
-                        NotifyPropertyChanged(nameof(MetodoCubagem));
-                        NotifyPropertyChanged(nameof(MetodoEstimativa));
+                        releBindings(nameof(MetodoPesagem));
+                        releBindings(nameof(MetodoCubagem));
+                        releBindings(nameof(MetodoEstimativa));
                         calculaFrete();
                         atualizaVisibilidades();
                         break;

@@ -129,6 +129,24 @@ namespace FensaFen.Tests
         }
 
         [Fact]
+        public void CubagemDaOPesoDeOrigemPeloPesoEspecificoDaCultura()
+        {
+            Tela.Entra();
+            var romaneio = Services.Graos.ConsultaRomaneio(Login.SessionId, 401);
+            var form = Abre(romaneio);
+            Controle<RadioButton>(form, "rbCubagem").PerformClick();
+            Application.DoEvents();
+            Digita(form, "tbLargura", 2.5m);
+            Digita(form, "tbAltura", 1.5m);
+            Digita(form, "tbComprimento", 12m);
+            // 2.5 x 1.5 x 12 = 45 m³ of soy at 0.75 = 33.75, rounded to 34; the gross and tare no longer count.
+            Assert.Equal("CUBAGEM", romaneio.MetodoDePesagem);
+            Assert.Equal(34, romaneio.PesoLiquidoOrigem);
+            Assert.Equal(34, romaneio.PesoLiquidoFinalOrigem);
+            form.Close();
+        }
+
+        [Fact]
         public void CampoObrigatorioVazioEDocumentoDuplicadoSaoRecusados()
         {
             Tela.Entra();

@@ -41,6 +41,7 @@ namespace Presentation.Infra.Filtro
             if (lista is global::Infra.Type.ExtendedBindingList<T> extendida)
             {
                 extendida.Replace(novas);
+                (lista as ListaOrdenavel<T>)?.ReaplicaOrdem();
                 return;
             }
             lista.Clear();

@@ -58,6 +58,7 @@ namespace Presentation.Infra.Filtro
         {
             var mantidos = filtros.ToDictionary(f => f.Key, f => new HashSet<string>(f.Value.SelectedCaptions()));
             FilteredData.Replace(OriginalData.Where(item => mantidos.All(f => f.Value.Contains(FilterManager<T>.Valor(item, f.Key)))));
+            FilteredData.ReaplicaOrdem();
         }
 
         public void ClearFilters()
@@ -75,16 +76,27 @@ namespace Presentation.Infra.Filtro
 
     public class ListaOrdenavel<T> : ExtendedBindingList<T>
     {
+        private string ordenadaPor;
+        private ListSortDirection direcao;
+
         /// <summary>Sorts by the property; the last row, the totals row, stays last.</summary>
         public void Sort(string propriedade, ListSortDirection direcao)
         {
             var info = typeof(T).GetProperty(propriedade);
             if (info == null || Count < 2) return;
+            ordenadaPor = propriedade;
+            this.direcao = direcao;
             var total = this[Count - 1];
             var linhas = this.Take(Count - 1);
             var ordenadas = (direcao == ListSortDirection.Descending ? linhas.OrderByDescending(l => info.GetValue(l)) : linhas.OrderBy(l => info.GetValue(l))).ToList();
             ordenadas.Add(total);
             Replace(ordenadas);
+        }
+
+        /// <summary>After the rows were replaced (filter, search), sorts them again as the user last sorted them.</summary>
+        public void ReaplicaOrdem()
+        {
+            if (ordenadaPor != null) Sort(ordenadaPor, direcao);
         }
     }
 }

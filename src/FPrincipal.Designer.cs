@@ -26,6 +26,7 @@ namespace FensaFen
             this.mnCustosDeArmazenagem = new System.Windows.Forms.ToolStripMenuItem();
             this.mnTabelasDeCustosDeRecepcao = new System.Windows.Forms.ToolStripMenuItem();
             this.mnClassificacoesDeProdutos = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnListaCargas = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -49,7 +50,8 @@ namespace FensaFen
             this.mnRelatorioDeEvolucaoDeColheita,
             this.mnCustosDeArmazenagem,
             this.mnTabelasDeCustosDeRecepcao,
-            this.mnClassificacoesDeProdutos});
+            this.mnClassificacoesDeProdutos,
+            this.mnListaCargas});
             this.mnGraos.Name = "mnGraos";
             this.mnGraos.Size = new System.Drawing.Size(50, 20);
             this.mnGraos.Text = "Grãos";
@@ -111,6 +113,12 @@ namespace FensaFen
             this.mnClassificacoesDeProdutos.Size = new System.Drawing.Size(320, 22);
             this.mnClassificacoesDeProdutos.Text = "217 - Classificações de produtos";
             this.mnClassificacoesDeProdutos.Click += new System.EventHandler(this.mnClassificacoesDeProdutos_Click);
+            // mnListaCargas
+            // 
+            this.mnListaCargas.Name = "mnListaCargas";
+            this.mnListaCargas.Size = new System.Drawing.Size(320, 22);
+            this.mnListaCargas.Text = "049 - Cargas de grãos";
+            this.mnListaCargas.Click += new System.EventHandler(this.mnListaCargas_Click);
             // 
             // FPrincipal
             // 
@@ -140,5 +148,6 @@ namespace FensaFen
         private System.Windows.Forms.ToolStripMenuItem mnCustosDeArmazenagem;
         private System.Windows.Forms.ToolStripMenuItem mnTabelasDeCustosDeRecepcao;
         private System.Windows.Forms.ToolStripMenuItem mnClassificacoesDeProdutos;
+        private System.Windows.Forms.ToolStripMenuItem mnListaCargas;
     }
 }

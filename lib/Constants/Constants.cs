@@ -1,4 +1,4 @@
-// Framework: the module's fixed lists of values.
+// Framework: the fixed option lists of the reception and storage costs.
 using System.Collections.Generic;
 
 namespace Constants

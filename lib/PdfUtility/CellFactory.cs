@@ -1,4 +1,5 @@
 // Framework: makes the bordered cells of the PDF tables, in the default font.
+using Facilities.Enums;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
 

@@ -30,13 +30,13 @@ namespace FensaFen.Tests
             var form = abreSoja2024(out var grid);
             var cargas = linhas(grid);
 
-            // 2024/2025 soja: slips 801 to 805 of the seed, from fields 1 to 3; the summary row last.
-            Assert.Equal(new int?[] { 801, 802, 803, 804, 805, null }, cargas.Select(c => c.NumeroRomaneio));
+            // 2024/2025 soja: slips 801 to 805 of the seed, from fields 11 to 13, and 401 from field 5; the summary row last.
+            Assert.Equal(new int?[] { 801, 802, 803, 401, 804, 805, null }, cargas.Select(c => c.NumeroRomaneio));
             var t02 = cargas.Single(c => c.NumeroRomaneio == 803);
             Assert.Equal(("FAZENDA SANTA RITA", "T02", "NS 5959", 85.0m), (t02.Fazenda, t02.Talhao, t02.Variedade, t02.Area));
             Assert.Equal((28500, 490, 28010), (t02.PesoLiquido, t02.PesoDescontado, t02.PesoLimpoSeco));
             var sumario = Assert.IsType<CargasPorLavouraViewModel.SumarioVM>(cargas.Last());
-            Assert.Equal((151700, 2610, 149090), (sumario.PesoLiquido, sumario.PesoDescontado, sumario.PesoLimpoSeco));
+            Assert.Equal((181700, 3801, 177899), (sumario.PesoLiquido, sumario.PesoDescontado, sumario.PesoLimpoSeco));
 
             ((ComboBox)form.Controls.Find("cbCultura", true).Single()).SelectedValue = 2;
             Application.DoEvents();
@@ -65,8 +65,8 @@ namespace FensaFen.Tests
             filtrar.DropDownItems.Cast<ToolStripItem>().Single(i => (string)i.Tag == "Fazenda").PerformClick();
 
             var cargas = linhas(grid);
-            Assert.Equal(new int?[] { 801, 802, 803, null }, cargas.Select(c => c.NumeroRomaneio));
-            Assert.Equal(31200 + 30000 + 28500, cargas.Last().PesoLiquido);
+            Assert.Equal(new int?[] { 801, 802, 803, 401, null }, cargas.Select(c => c.NumeroRomaneio));
+            Assert.Equal(31200 + 30000 + 28500 + 30000, cargas.Last().PesoLiquido);
             filtrar.ShowDropDown();
             Assert.True(((ToolStripMenuItem)filtrar.DropDownItems.Cast<ToolStripItem>().Single(i => (string)i.Tag == "Fazenda")).Checked);
             filtrar.HideDropDown();
@@ -78,7 +78,7 @@ namespace FensaFen.Tests
 
             form.Controls.Find("txtBusca", true).Single().Text = "";
             ((ToolStrip)form.Controls.Find("tsDireitaSuperior", true).Single()).Items["btAtualizar"].PerformClick();
-            Assert.Equal(6, linhas(grid).Length);
+            Assert.Equal(7, linhas(grid).Length);
             Assert.Empty(Tela.Mensagens);
             form.Close();
         }

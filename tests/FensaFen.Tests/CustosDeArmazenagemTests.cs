@@ -64,17 +64,17 @@ namespace FensaFen.Tests
             calcula(form);
 
             // SILO SEDE, soja, table 1 (slips without moisture fall in its first band: R$ 12.00/t),
-            // R$ 1.50/t/fortnight, 0.1 % loss. Opening stock: slips 9 and 10 (2024) = 60,650 kg.
+            // R$ 1.50/t/fortnight, 0.1 % loss. Opening stock: slips 9, 10, 801, 802, 803 and 401 in, 402 out (2024) = 142,599 kg.
             var l = linhas(form);
             Assert.Equal(new[] { "1ª Out/2025", "2ª Out/2025", "1ª Nov/2025", "2ª Nov/2025", "TOTAL" }, l.Select(c => c.Quinzena));
-            // 1ª Out: slips 1 and 2 enter (31,850 + 30,420); base 122,920; loss 123; reception 62.27 t x 12 = 747.24; storage 122.92 t x 1.5 = 184.38.
-            Assert.Equal((62270, 0, 122920, 123, 747.24m, 184.38m, 931.62m, 122797), (l[0].Entradas, l[0].Saidas, l[0].BaseDeCalculo, l[0].QuebraTecnica, l[0].CustoRecepcao, l[0].CustoArmazenagem, l[0].CustoTotal, l[0].Estoque));
-            // 2ª Out: nothing moves; base 122,797; loss 123; storage 184.1955 -> 184.20.
-            Assert.Equal((122797, 123, 184.20m, 122674), (l[1].BaseDeCalculo, l[1].QuebraTecnica, l[1].CustoArmazenagem, l[1].Estoque));
-            // 1ª Nov: slip 4 leaves with 35,000 kg; base 87,674; loss 88; storage 131.511 -> 131.51.
-            Assert.Equal((35000, 87674, 88, 131.51m, 87586), (l[2].Saidas, l[2].BaseDeCalculo, l[2].QuebraTecnica, l[2].CustoArmazenagem, l[2].Estoque));
-            Assert.Equal((87586, 88, 131.38m, 87498), (l[3].BaseDeCalculo, l[3].QuebraTecnica, l[3].CustoArmazenagem, l[3].Estoque));
-            Assert.Equal((62270, 35000, 422, 747.24m, 631.47m, 1378.71m), (l[4].Entradas, l[4].Saidas, l[4].QuebraTecnica, l[4].CustoRecepcao, l[4].CustoArmazenagem, l[4].CustoTotal));
+            // 1ª Out: slips 1 and 2 enter (31,850 + 30,420); base 204,869; loss 205; reception 62.27 t x 12 = 747.24; storage 204.869 t x 1.5 = 307.30.
+            Assert.Equal((62270, 0, 204869, 205, 747.24m, 307.30m, 1054.54m, 204664), (l[0].Entradas, l[0].Saidas, l[0].BaseDeCalculo, l[0].QuebraTecnica, l[0].CustoRecepcao, l[0].CustoArmazenagem, l[0].CustoTotal, l[0].Estoque));
+            // 2ª Out: nothing moves; base 204,664; loss 205; storage 306.996 -> 307.00.
+            Assert.Equal((204664, 205, 307.00m, 204459), (l[1].BaseDeCalculo, l[1].QuebraTecnica, l[1].CustoArmazenagem, l[1].Estoque));
+            // 1ª Nov: slip 4 leaves with 35,000 kg; base 169,459; loss 169; storage 254.1885 -> 254.19.
+            Assert.Equal((35000, 169459, 169, 254.19m, 169290), (l[2].Saidas, l[2].BaseDeCalculo, l[2].QuebraTecnica, l[2].CustoArmazenagem, l[2].Estoque));
+            Assert.Equal((169290, 169, 253.94m, 169121), (l[3].BaseDeCalculo, l[3].QuebraTecnica, l[3].CustoArmazenagem, l[3].Estoque));
+            Assert.Equal((62270, 35000, 748, 747.24m, 1122.43m, 1869.67m), (l[4].Entradas, l[4].Saidas, l[4].QuebraTecnica, l[4].CustoRecepcao, l[4].CustoArmazenagem, l[4].CustoTotal));
             Assert.Equal(4, Servidor.Tabela<CustoDeArmazenagemDTO>("custosDeArmazenagem").Count);
             form.Close();
         }
@@ -90,7 +90,7 @@ namespace FensaFen.Tests
             botao(form, "mnLancarQuebrasTecnicas").PerformClick();
 
             var quebra = Servidor.Tabela<QuebraTecnicaLancada>("quebrasTecnicas").Single();
-            Assert.Equal((123, new DateTime(2025, 10, 15)), (quebra.Quantidade, quebra.Data));
+            Assert.Equal((205, new DateTime(2025, 10, 15)), (quebra.Quantidade, quebra.Data));
             Assert.Equal(quebra.Id, Servidor.Tabela<CustoDeArmazenagemDTO>("custosDeArmazenagem").Single(c => c.Quinzena.ToString() == "2025-10-1").IdQuebraTecnica);
             Assert.Equal("Sim", linhas(form)[0].BaixouQuebraTecnica);
             Assert.Equal("Não", linhas(form)[1].BaixouQuebraTecnica);

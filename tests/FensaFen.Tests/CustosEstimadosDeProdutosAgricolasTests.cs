@@ -44,19 +44,19 @@ namespace FensaFen.Tests
             // Without a saved filter: the earliest active crop year (2024/2025) and the first harvest; milho has no stored cost there.
             Assert.Equal(1, viewModel.IdAnoAgricola);
             Assert.Equal("Verão", viewModel.Safra);
-            Assert.Equal(new[] { "MILHO EM GRÃOS", "SOJA EM GRÃOS" }, viewModel.Custos.Select(c => c.NomeProduto));
-            Assert.Equal(new[] { 0m, 88.00m }, viewModel.Custos.Select(c => c.CustoUnitario));
+            Assert.Equal(new[] { "MILHO EM GRÃOS", "SEMENTE DE SOJA", "SOJA EM GRÃOS" }, viewModel.Custos.Select(c => c.NomeProduto));
+            Assert.Equal(new[] { 0m, 0m, 88.00m }, viewModel.Custos.Select(c => c.CustoUnitario));
 
             var custos = viewModel.Custos;
             viewModel.IdAnoAgricola = 2;
             Assert.Same(custos, viewModel.Custos);
-            Assert.Equal(new[] { 52.30m, 95.50m }, viewModel.Custos.Select(c => c.CustoUnitario));
+            Assert.Equal(new[] { 52.30m, 0m, 95.50m }, viewModel.Custos.Select(c => c.CustoUnitario));
             Assert.Equal("2025/2026", viewModel.DescricoesDosFiltros["Ano agrícola: "]);
 
             viewModel.Ordena("CustoUnitario");
-            Assert.Equal(new[] { 52.30m, 95.50m }, viewModel.Custos.Select(c => c.CustoUnitario));
+            Assert.Equal(new[] { 0m, 52.30m, 95.50m }, viewModel.Custos.Select(c => c.CustoUnitario));
             viewModel.Ordena("CustoUnitario");
-            Assert.Equal(new[] { 95.50m, 52.30m }, viewModel.Custos.Select(c => c.CustoUnitario));
+            Assert.Equal(new[] { 95.50m, 52.30m, 0m }, viewModel.Custos.Select(c => c.CustoUnitario));
 
             // The filter is kept in the preferences: the next opening shows 2025/2026 again.
             Assert.Equal(2, abre().IdAnoAgricola);
@@ -84,8 +84,8 @@ namespace FensaFen.Tests
             Assert.False(viewModel.IsSalvamentoHabilitado);
             Assert.Equal(50.75m, guardado(2, "Inverno", 11).CustoUnitario);
             Assert.Equal(91.20m, guardado(2, "Inverno", 10).CustoUnitario);
-            // milho 2025/2026 Inverno was stored (replaced), soja was not (added).
-            Assert.Equal(new[] { "Alteração", "Inclusão" }, Servidor.Tabela<Transacao>("transacoes")
+            // milho 2025/2026 Inverno was stored (replaced), soja and the soybean seed were not (added).
+            Assert.Equal(new[] { "Alteração", "Inclusão", "Inclusão" }, Servidor.Tabela<Transacao>("transacoes")
                 .Where(t => t.Objeto == "custosEstimadosDeProdutosAgricolas").Select(t => t.Operacao));
             Assert.Equal(91.20m, abre().Custos.Single(c => c.IdProduto == 10).CustoUnitario);
         }

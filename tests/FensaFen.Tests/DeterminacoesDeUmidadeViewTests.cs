@@ -47,7 +47,8 @@ namespace FensaFen.Tests
             // The third reading's moisture line reads "ERRO %": the value stays empty, the rest of the reading is kept.
             Assert.Null(lidas[2].Umidade);
             Assert.Equal(24.2m, lidas[2].Temperatura);
-            Assert.Equal(4, Servidor.Tabela<DeterminacaoDeUmidadeDTO>("determinacoesDeUmidade").Count);
+            // The four imported readings join the one already stored (sample 101, used by an entry slip).
+            Assert.Equal(5, Servidor.Tabela<DeterminacaoDeUmidadeDTO>("determinacoesDeUmidade").Count);
 
             viewModel.ImportaDeterminacoes(amostra);
             Assert.Equal("Das 4 determinações lidas do arquivo, 4 já constam no sistema!", Tela.Mensagens.Single());

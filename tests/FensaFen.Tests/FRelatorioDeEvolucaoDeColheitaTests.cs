@@ -32,16 +32,16 @@ namespace FensaFen.Tests
             var form = Tela.Abre<FRelatorioDeEvolucaoDeColheita>("107");
             var grid = Controle<DataGridView>(form, "grid");
 
-            // 2024/2025 Verão, soja: fields 1 (20 ha, 20 harvested), 2 (15 ha, 8) and 3 (25 ha, 0); slips 201+202 from field 1, 203 from field 2.
+            // 2024/2025 Verão, soja: fields 1 (20 ha, 20 harvested), 2 (15 ha, 8) and 3 (25 ha, 25); slips 801+802 from field 1, 803 from field 2, 804+805 from field 3.
             var soja = Linhas(grid).Single();
             Assert.Equal("SOJA EM GRÃOS", soja.Descricao);
             Assert.Equal(60m, soja.AreaPlantada);
-            Assert.Equal(28m, soja.AreaColhida);
-            Assert.Equal(46.67m, Math.Round(soja.PercentagemColhida, 2));
+            Assert.Equal(53m, soja.AreaColhida);
+            Assert.Equal(88.33m, Math.Round(soja.PercentagemColhida, 2));
             Assert.Equal(20 * 3600m + 15 * 3300m + 25 * 3500m, soja.ProducaoEstimada);
-            Assert.Equal(33000m + 31800m + 27600m, soja.ProducaoEfetiva);
-            Assert.Equal(3300m, soja.ProdutividadeEfetiva);
-            Assert.Equal(55m, soja.ProdutividadeEfetivaEmSacas);
+            Assert.Equal(30650m + 29480m + 28010m + 32400m + 28550m, soja.ProducaoEfetiva);
+            Assert.Equal(2813.02m, Math.Round(soja.ProdutividadeEfetiva, 2));
+            Assert.Equal(46.88m, Math.Round(soja.ProdutividadeEfetivaEmSacas, 2));
             Assert.Equal("30/09/2024", soja.DataMedia);
             Assert.Equal("Área\nPlantada\n(ha)", grid.Columns["AreaPlantada"].HeaderText);
 
@@ -49,7 +49,7 @@ namespace FensaFen.Tests
             Assert.Equal(new[] { 1, 2, 3, 4, 5, 3, 4, 5, 4, 5 }, Linhas(grid).Select(l => l.Nivel));
             var talhaoSede = Linhas(grid)[6];
             Assert.Equal("T01 - SEDE", talhaoSede.Descricao);
-            Assert.Equal(3240m, talhaoSede.ProdutividadeEfetiva);
+            Assert.Equal((30650m + 29480m) / 20, talhaoSede.ProdutividadeEfetiva);
 
             // Clicking the Santa Rita farm row collapses it with its plots and fields; clicking again opens one level.
             ClicaNaLinha(form, grid, 5);
@@ -70,11 +70,11 @@ namespace FensaFen.Tests
             Servidor.Salva(Login.SessionId, "romaneios", new Romaneio
             {
                 IdEmpresa = 1, IdAnoAgricola = 1, Safra = "Verão", IdItemDeEstoque = 10, TipoDeOrigem = "LAVOURA", Finalidade = "ARMAZENAGEM",
-                IdLocalDeArmazenagem = 1, NomeDaFazenda = "FAZENDA BOA VISTA", IdLavoura = 3, PesoLiquidoFinalOrigem = 30100, PesoLiquidoFinalDestino = 30000
+                IdLocalDeArmazenagem = 1, NomeDaFazenda = "FAZENDA BOA VISTA", IdLavoura = 13, PesoLiquidoFinalOrigem = 30100, PesoLiquidoFinalDestino = 30000
             });
-            Assert.Equal(92400m, Linhas(grid).Single().ProducaoEfetiva);
+            Assert.Equal(149090m, Linhas(grid).Single().ProducaoEfetiva);
             Controle<ToolStripButton>(form, "btAtualizar").PerformClick();
-            Assert.Equal(122400m, Linhas(grid).Single().ProducaoEfetiva);
+            Assert.Equal(179090m, Linhas(grid).Single().ProducaoEfetiva);
             Assert.Empty(Tela.Mensagens);
             form.Close();
         }

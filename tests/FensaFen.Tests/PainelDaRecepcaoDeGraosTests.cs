@@ -41,7 +41,7 @@ namespace FensaFen.Tests
                 Periodo = $"{romaneios.Min(r => r.DataDaEntrada):dd/MM/yyyy} a {romaneios.Max(r => r.DataDaEntrada):dd/MM/yyyy}",
                 Painel = new PainelDaRecepcaoDeGraosDTO
                 {
-                    QuadroPorData = quadro(romaneios, r => r.DataDaEntrada.Value.ToString("dd/MM/yyyy")),
+                    QuadroPorData = quadro(romaneios, r => r.DataDaEntrada.ToString("dd/MM/yyyy")),
                     QuadroPorProdutor = quadro(romaneios, r => extras[r.Id][0]),
                     QuadroPorFazenda = quadro(romaneios, r => r.NomeDaFazenda),
                     QuadroPorTalhao = quadro(romaneios, r => extras[r.Id][1]),
@@ -60,7 +60,7 @@ namespace FensaFen.Tests
                     Descricao = grupo.Key,
                     NumeroDeCargas = grupo.Count(),
                     IntervaloEntreCargas = grupo.Count() < 2 ? TimeSpan.Zero
-                        : TimeSpan.FromTicks((grupo.Max(r => r.DataDaEntrada.Value) - grupo.Min(r => r.DataDaEntrada.Value)).Ticks / (grupo.Count() - 1)),
+                        : TimeSpan.FromTicks((grupo.Max(r => r.DataDaEntrada) - grupo.Min(r => r.DataDaEntrada)).Ticks / (grupo.Count() - 1)),
                     Peso = grupo.Sum(r => r.PesoLiquidoFinalDestino)
                 });
             return resultado;

@@ -8,5 +8,9 @@ namespace DataTransfer.DTO
         public bool IsCliente { get; set; }
         public bool IsFornecedor { get; set; }
         public bool Ativo { get; set; }
+
+        public string NomeFantasia { get; set; }
+
+        public bool Transportadora { get; set; }
     }
 }

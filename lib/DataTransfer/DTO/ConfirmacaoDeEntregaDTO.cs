@@ -23,5 +23,7 @@ namespace DataTransfer.DTO
                 public int? QuantidadeDesconto { get; set; }
             }
         }
+
+        public int Id { get; set; }
     }
 }

@@ -11,5 +11,13 @@ namespace DataTransfer.DTO
         public string Nome { get; set; }
         public bool Sintetica { get; set; }
         public bool ExigeUnidadeDeNegocios { get; set; }
+
+        public string Codigo { get; set; }
+
+        public bool ExigeCentroDeCustos { get; set; }
+
+        public bool Analitica { get; set; }
+
+        public string Caption => $"{Codigo} - {Nome}";
     }
 }

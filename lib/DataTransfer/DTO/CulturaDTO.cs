@@ -5,5 +5,11 @@ namespace DataTransfer.DTO
     {
         public int Id { get; set; }
         public string Nome { get; set; }
+
+        public int? IdContaCulturasEmFormacao { get; set; }
+
+        public int? IdContaCmv { get; set; }
+
+        public double PesoEspecifico { get; set; }
     }
 }

@@ -2,6 +2,7 @@
 using System;
 using System.ComponentModel;
 using System.Dynamic;
+using System.Runtime.CompilerServices;
 
 namespace DataTransfer.DTO
 {

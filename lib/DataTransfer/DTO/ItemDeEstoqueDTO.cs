@@ -8,5 +8,9 @@ namespace DataTransfer.DTO
         public int? IdCultura { get; set; }
         public string Tipo { get; set; } = Constants.VO.TipoDeEstoqueVO.ProdutoAgricola;
         public bool Ativo { get; set; } = true;
+
+        public bool ControlarEstoquePorLote { get; set; }
+
+        public decimal PrecoReferenciaDescontoFrete { get; set; }
     }
 }

@@ -7,5 +7,11 @@ namespace DataTransfer.DTO
         public string Nome { get; set; }
         public bool ArmazenaGraos { get; set; } = true;
         public bool CalculaCustosDeArmazenagem { get; set; } = true;
+
+        public int IdEmpresa { get; set; }
+
+        public string InscricaoEstadual { get; set; }
+
+        public bool ControlarEstoquePorLote { get; set; }
     }
 }

@@ -20,5 +20,11 @@ namespace DataTransfer.DTO
         public int? PesoNaEntrada { get; set; }
         public int? PesoNaSaida { get; set; }
         public int? PesoLiquido { get; set; }
+
+        public string TipoDeMovimentacao { get; set; }
+
+        public int IdItemDeEstoque { get; set; }
+
+        public int? IdLavoura { get; set; }
     }
 }

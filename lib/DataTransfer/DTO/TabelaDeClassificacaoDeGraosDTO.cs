@@ -37,7 +37,8 @@ namespace DataTransfer.DTO
         public class Variavel
         {
             public int Id { get; set; }
-            public string Nome { get; set; }
+            public string Nome { get; set; } = string.Empty;
+            public int Precedencia { get; set; }
             public decimal Tolerancia { get; set; }
             public bool DeduzirTolerancia { get; set; }
             public bool ToleranciaConjunta { get; set; }
@@ -49,6 +50,7 @@ namespace DataTransfer.DTO
         /// <summary>A discount range: up to the reading Tolerancia, each point above the previous range costs Desconto percent.</summary>
         public class Parametro
         {
+            public int Id { get; set; }
             public decimal Tolerancia { get; set; }
             public decimal Desconto { get; set; }
         }

@@ -5,5 +5,13 @@ namespace Domain.entity
     {
         public string Nome { get; set; }
         public int Ativa { get; set; }
+
+        public int Id { get; set; }
+
+        public int IdEmpresa { get; set; }
+
+        public string InscricaoEstadual { get; set; }
+
+        public string Caption => Nome;
     }
 }

@@ -9,6 +9,7 @@ namespace Domain.selectable
         public int? Id { get; set; }
         public string Caption { get; set; }
         public bool Selected { get; set; }
+        public object Data { get; set; }
     }
 
     public class SelectableList : List<SelectableItem>

@@ -17,6 +17,6 @@ namespace Facilities.Caches
 
         public List<AnoAgricolaDTO> AnosAgricolasAtivos => AnosAgricolas.Where(a => a.Ativo).ToList();
 
-        public AnoAgricolaDTO Consulta(int id) => AnosAgricolas.FirstOrDefault(a => a.Id == id);
+        public AnoAgricolaDTO Consulta(int? id) => AnosAgricolas.FirstOrDefault(a => a.Id == id);
     }
 }

@@ -1,4 +1,4 @@
-// Framework: the local cache of reference data read once per session (farms, grading tables, scales).
+// Framework: the local cache of reference data read once per session (the scales).
 using System.Collections.Generic;
 using DataTransfer.DTO;
 using DataTransfer.Proxy;
@@ -10,13 +10,7 @@ namespace Facilities.Caches
 {
     public static partial class CacheLocal
     {
-        private static List<Fazenda> fazendas;
-        private static List<TabelaDeClassificacaoDeGraosDTO> tabelasDeClassificacaoDeGraos;
         private static List<BalancaProxy> balancas;
-
-        public static List<Fazenda> Fazendas => fazendas ??= PlanejamentoAgricola.ListaFazendas(Login.SessionId);
-
-        public static List<TabelaDeClassificacaoDeGraosDTO> TabelasDeClassificacaoDeGraos => tabelasDeClassificacaoDeGraos ??= Graos.ListaTabelasDeClassificacaoDeGraos(Login.SessionId);
 
         public static List<BalancaProxy> Balancas => balancas ??= Estoques2.ListaBalancas(Login.SessionId);
     }

@@ -18,5 +18,9 @@ namespace Facilities.Caches
         public List<ClienteFornecedorDTO> FornecedoresAtivos => ClientesFornecedores.Where(c => c.IsFornecedor && c.Ativo).ToList();
 
         public ClienteFornecedorDTO Consulta(int? id) => id == null ? null : ClientesFornecedores.FirstOrDefault(c => c.Id == id);
+
+        private List<ClienteFornecedorDTO> itens = new List<ClienteFornecedorDTO>();
+
+        public List<ClienteFornecedorDTO> Transportadoras => ClientesFornecedores.Where(c => c.Transportadora).ToList();
     }
 }

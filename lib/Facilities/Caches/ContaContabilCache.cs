@@ -16,5 +16,7 @@ namespace Facilities.Caches
         public List<ContaContabilDTO> Contas { get { Garante(); return contas; } }
 
         public ContaContabilDTO ConsultaContaPorId(int id) => Contas.FirstOrDefault(c => c.Id == id);
+
+        private List<ContaContabilDTO> itens = new List<ContaContabilDTO>();
     }
 }

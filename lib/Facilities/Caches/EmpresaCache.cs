@@ -17,6 +17,8 @@ namespace Facilities.Caches
 
         public List<EmpresaDTO> EmpresasAtivas => Empresas.Where(e => e.Ativa).ToList();
 
-        public EmpresaDTO Consulta(int id) => Empresas.FirstOrDefault(e => e.Id == id);
+        public EmpresaDTO Consulta(int? id) => Empresas.FirstOrDefault(e => e.Id == id);
+
+        private List<EmpresaDTO> itens = new List<EmpresaDTO>();
     }
 }

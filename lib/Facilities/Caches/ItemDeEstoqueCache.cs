@@ -21,6 +21,8 @@ namespace Facilities.Caches
         /// <summary>The active agricultural products (the grains).</summary>
         public List<ItemDeEstoqueDTO> Produtos => ItensAtivos.Where(i => i.Tipo == TipoDeEstoqueVO.ProdutoAgricola).ToList();
 
-        public ItemDeEstoqueDTO Consulta(int id) => Itens.FirstOrDefault(i => i.Id == id);
+        public ItemDeEstoqueDTO Consulta(int? id) => Itens.FirstOrDefault(i => i.Id == id);
+
+        public List<ItemDeEstoqueDTO> ProdutosAgricolas => Itens.Where(i => i.IdCultura != null).ToList();
     }
 }

@@ -18,6 +18,8 @@ namespace Facilities.Caches
         /// <summary>The places the user may work with (every place of the company here).</summary>
         public List<LocalDeArmazenagemDTO> LocaisPermitidos => Locais.ToList();
 
-        public LocalDeArmazenagemDTO Consulta(int id) => Locais.FirstOrDefault(l => l.Id == id);
+        public LocalDeArmazenagemDTO Consulta(int? id) => Locais.FirstOrDefault(l => l.Id == id);
+
+        private List<LocalDeArmazenagemDTO> itens = new List<LocalDeArmazenagemDTO>();
     }
 }

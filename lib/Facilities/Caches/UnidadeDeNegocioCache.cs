@@ -19,5 +19,7 @@ namespace Facilities.Caches
         public List<UnidadeDeNegocioDTO> UnidadesFilhasAtivas => Unidades.Where(u => u.Ativa && u.IdUnidadeMae.HasValue).ToList();
 
         public UnidadeDeNegocioDTO Consulta(int? id) => Unidades.FirstOrDefault(u => u.Id == id);
+
+        private List<UnidadeDeNegocioDTO> itens = new List<UnidadeDeNegocioDTO>();
     }
 }

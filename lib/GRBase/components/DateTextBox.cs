@@ -1,38 +1,39 @@
-// Framework: a date entry ("dd/MM/yyyy") with a calendar button.
+// Framework: a date box (dd/MM/yyyy) with a calendar button.
+using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace GRBase.components
 {
     public class DateTextBox : UserControl
     {
-        public TextBox TextBox { get; } = new TextBox { Dock = DockStyle.Fill, MaxLength = 10 };
-        private readonly Button btCalendario = new Button { Text = "▾", Dock = DockStyle.Right, Width = 20, FlatStyle = FlatStyle.Flat, TabStop = false };
-        private readonly MonthCalendar calendario = new MonthCalendar { MaxSelectionCount = 1, Visible = false };
+        private readonly TextBox textBox = new TextBox { Dock = DockStyle.Fill, MaxLength = 10 };
+        private readonly Button btCalendario = new Button { Dock = DockStyle.Right, Width = 20, Text = "…", TabStop = false, FlatStyle = FlatStyle.Flat };
 
         public DateTextBox()
         {
-            Size = new Size(104, 21);
-            Controls.Add(TextBox);
+            Controls.Add(textBox);
             Controls.Add(btCalendario);
-            btCalendario.Click += (s, e) =>
-            {
-                if (System.DateTime.TryParse(TextBox.Text, out var data)) calendario.SetDate(data);
-                var form = FindForm();
-                if (form == null) return;
-                if (calendario.Parent != form) form.Controls.Add(calendario);
-                calendario.Location = form.PointToClient(PointToScreen(new Point(0, Height)));
-                calendario.Visible = true;
-                calendario.BringToFront();
-                calendario.Focus();
-            };
-            calendario.Leave += (s, e) => calendario.Visible = false;
-            calendario.DateSelected += (s, e) =>
-            {
-                calendario.Visible = false;
-                TextBox.Text = e.Start.ToString("dd/MM/yyyy");
-                TextBox.Focus();
-            };
+            Height = 21;
+            btCalendario.Click += btCalendario_Click;
+        }
+
+        public TextBox TextBox => textBox;
+
+        public DateTime? Value => DateTime.TryParseExact(textBox.Text, "dd/MM/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out var data) ? data : (DateTime?)null;
+
+        private void btCalendario_Click(object sender, EventArgs e)
+        {
+            var calendario = new MonthCalendar { MaxSelectionCount = 1 };
+            if (Value.HasValue) calendario.SetDate(Value.Value);
+            var form = new Form { FormBorderStyle = FormBorderStyle.FixedToolWindow, StartPosition = FormStartPosition.Manual, ShowInTaskbar = false, Text = "Data" };
+            form.Controls.Add(calendario);
+            form.ClientSize = calendario.Size;
+            form.Location = PointToScreen(new Point(0, Height));
+            calendario.DateSelected += (s, a) => { textBox.Text = a.Start.ToString("dd/MM/yyyy"); form.Close(); };
+            form.ShowDialog(FindForm());
+            textBox.Focus();
         }
     }
 }

@@ -94,11 +94,11 @@ namespace GRBase.generico
             Mensagem.Exibe(this, mensagem, Text, MessageBoxButtons.OK, icone);
         }
 
-        /// <summary>Closes the dialog with OK (true) or Cancel; a screen that is not a dialog just closes.</summary>
+        /// <summary>Closes the form with the result OK (true) or Cancel.</summary>
         public void Fecha(bool resultado)
         {
-            if (Modal) DialogResult = resultado ? DialogResult.OK : DialogResult.Cancel;
-            else Close();
+            DialogResult = resultado ? DialogResult.OK : DialogResult.Cancel;
+            Close();
         }
 
         public bool EditaPeriodo(DataTransfer.DTO.Quinzena quinzenaInicial, DataTransfer.DTO.Quinzena quinzenaFinal)
@@ -118,9 +118,12 @@ namespace GRBase.generico
         }
 
         /// <summary>Lets the user pick one item of the list; null when cancelled.</summary>
-        public Domain.selectable.SelectableItem SelecionaItem(string titulo, Domain.selectable.ExtendedSelectableList itens)
+        public Domain.selectable.SelectableItem SelecionaItem(string titulo, Domain.selectable.ExtendedSelectableList itens) => SelecionaItem(titulo, null, itens);
+
+        /// <summary>Lets the user pick one item of the list, under the message; null when cancelled.</summary>
+        public Domain.selectable.SelectableItem SelecionaItem(string titulo, string mensagem, Domain.selectable.ExtendedSelectableList itens)
         {
-            using (var dialogo = new GRBase.selecao.FSelecionaItem(titulo, itens))
+            using (var dialogo = new GRBase.selecao.FSelecionaItem(titulo, mensagem, itens))
                 return dialogo.ShowDialog(this) == DialogResult.OK ? dialogo.ItemSelecionado : null;
         }
 

@@ -21,6 +21,7 @@ namespace GRBase.generico
         bool EditaPeriodo(DataTransfer.DTO.Quinzena quinzenaInicial, DataTransfer.DTO.Quinzena quinzenaFinal);
         DataTransfer.DTO.ContaContabilDTO SelecionaContaContabil(bool isSinteticaPermitida);
         Domain.selectable.SelectableItem SelecionaItem(string titulo, Domain.selectable.ExtendedSelectableList itens);
+        Domain.selectable.SelectableItem SelecionaItem(string titulo, string mensagem, Domain.selectable.ExtendedSelectableList itens);
         bool EditaPeriodo(BasicPeriodoDTO periodo);
         List<int> SelecionaMultiplosItens(string titulo, ExtendedSelectableList opcoes, List<int> idsSelecionados, bool selecaoObrigatoria);
     }

@@ -1,4 +1,4 @@
-// Framework: dialog to pick one item of a list, with a search box.
+// Framework: dialog to pick one item of a list, under an optional message, with a search box.
 using System;
 using System.Linq;
 using System.Windows.Forms;
@@ -16,8 +16,14 @@ namespace GRBase.selecao
 
         public SelectableItem ItemSelecionado { get; private set; }
 
-        public FSelecionaItem(string titulo, ExtendedSelectableList itens)
+        public Label lbMensagem = new Label { Dock = DockStyle.Top, Height = 36, Padding = new Padding(6) };
+
+        public FSelecionaItem(string titulo, ExtendedSelectableList itens) : this(titulo, null, itens) { }
+
+        public FSelecionaItem(string titulo, string mensagem, ExtendedSelectableList itens)
         {
+            lbMensagem.Text = mensagem;
+            lbMensagem.Visible = mensagem != null;
             this.itens = itens;
             Text = titulo;
             StartPosition = FormStartPosition.CenterParent;
@@ -29,6 +35,7 @@ namespace GRBase.selecao
             botoes.Controls.AddRange(new Control[] { btCancelar, btOk });
             Controls.Add(lbItens);
             Controls.Add(tbLocalizar);
+            Controls.Add(lbMensagem);
             Controls.Add(botoes);
             filtra();
             tbLocalizar.TextChanged += (s, e) => filtra();

@@ -1,4 +1,4 @@
-// Framework: parsing of typed dates and times.
+// Framework: conversions of the texts read from files and typed in boxes (numbers, dates, times).
 using System;
 using System.Globalization;
 using System.Linq;
@@ -8,6 +8,10 @@ namespace Infra.TypeExtension
     public static class StringExtensions
     {
         private static readonly CultureInfo brasil = new CultureInfo("pt-BR");
+
+        public static string Left(this string texto, int tamanho) => texto == null ? null : texto.Length <= tamanho ? texto : texto.Substring(0, tamanho);
+
+        public static int ToInt(this string texto) => int.Parse(texto.Trim(), NumberStyles.Integer | NumberStyles.AllowThousands, CultureInfo.CurrentCulture);
 
         /// <summary>A date typed as "dd/MM/yyyy", "dd/MM/yy" or digits only ("ddMMyyyy", "ddMMyy").</summary>
         public static DateTime FormatAndParse(this string texto)

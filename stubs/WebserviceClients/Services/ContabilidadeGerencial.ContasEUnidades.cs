@@ -6,12 +6,6 @@ namespace WebserviceClients.Services
 {
     public static partial class ContabilidadeGerencial
     {
-        public static List<ContaContabilDTO> ListaContasContabeis(string sessionId)
-        {
-            Servidor.Usuario(sessionId);
-            return Servidor.Copia(Servidor.Tabela<ContaContabilDTO>("contasContabeis"));
-        }
-
         public static List<UnidadeDeNegocioDTO> ListaUnidadesDeNegocio(string sessionId)
         {
             Servidor.Usuario(sessionId);

@@ -13,7 +13,7 @@ namespace WebserviceClients.Services
         {
             var balancas = Servidor.Tabela<BalancaProxy>("balancas");
             var pesagens = Servidor.Copia(Servidor.Tabela<PesagemDTO>("pesagens"));
-            foreach (var p in pesagens) p.PrefixoDaBalanca = balancas.FirstOrDefault(b => b.Id == p.IdBalanca)?.Prefixo;
+            foreach (var p in pesagens) p.PrefixoDaBalanca = balancas.FirstOrDefault(b => b.Id == p.IdBalanca)?.Prefixo ?? p.PrefixoDaBalanca;
             return pesagens;
         }
 

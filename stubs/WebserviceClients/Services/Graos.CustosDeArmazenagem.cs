@@ -39,9 +39,9 @@ namespace WebserviceClients.Services
         private const string TransferenciasDeRetencoes = "transferenciasDeRetencoes";
         private const string Monetaria = "Monetária";
 
-        private static bool entraNoLocal(Romaneio r, int idLocal) => r.Finalidade == "ARMAZENAGEM" && r.IdLocalDeArmazenagem == idLocal && r.DataDaEntrada.HasValue;
+        private static bool entraNoLocal(Romaneio r, int idLocal) => r.Finalidade == "ARMAZENAGEM" && r.IdLocalDeArmazenagem == idLocal;
 
-        private static bool saiDoLocal(Romaneio r, int idLocal) => r.TipoDeOrigem == "ARMAZÉM" && r.IdLocalOrigem == idLocal && r.DataDaSaida.HasValue;
+        private static bool saiDoLocal(Romaneio r, int idLocal) => r.TipoDeOrigem == "ARMAZÉM" && r.IdLocalOrigem == idLocal;
 
         /// <summary>The places that calculate storage costs, each with the products that entered it or have costs there.</summary>
         public static CustosDeArmazenagemTree CarregaArvoreDeCustosDeArmazenagem(string sessionId)
@@ -109,15 +109,15 @@ namespace WebserviceClients.Services
             DateTime inicio = parametros.QuinzenaInicial.DataInicial;
             foreach (int idLocal in parametros.IdsLocaisDeArmazenagem)
             {
-                int saldo = romaneios.Where(r => entraNoLocal(r, idLocal) && r.DataDaEntrada.Value.Date < inicio).Sum(r => r.PesoLiquidoFinalDestino)
-                            - romaneios.Where(r => saiDoLocal(r, idLocal) && r.DataDaSaida.Value.Date < inicio).Sum(r => r.PesoLiquidoFinalOrigem)
+                int saldo = romaneios.Where(r => entraNoLocal(r, idLocal) && r.DataDaEntrada.Date < inicio).Sum(r => r.PesoLiquidoFinalDestino)
+                            - romaneios.Where(r => saiDoLocal(r, idLocal) && r.DataDaSaida.Date < inicio).Sum(r => r.PesoLiquidoFinalOrigem)
                             - custos.Where(c => c.IdLocalDeArmazenagem == idLocal && c.IdItemDeEstoque == parametros.IdItemDeEstoque && parametros.QuinzenaInicial.MaiorQue(c.Quinzena))
                                     .Sum(c => c.QuebraTecnica + c.RetencaoTotal);
                 for (var quinzena = parametros.QuinzenaInicial.Clona(); !quinzena.MaiorQue(parametros.QuinzenaFinal); quinzena = quinzena.Proxima())
                 {
-                    var entradas = romaneios.Where(r => entraNoLocal(r, idLocal) && quinzena.Contem(r.DataDaEntrada.Value)).ToList();
+                    var entradas = romaneios.Where(r => entraNoLocal(r, idLocal) && quinzena.Contem(r.DataDaEntrada)).ToList();
                     int pesoDasEntradas = entradas.Sum(r => r.PesoLiquidoFinalDestino);
-                    int pesoDasSaidas = romaneios.Where(r => saiDoLocal(r, idLocal) && quinzena.Contem(r.DataDaSaida.Value)).Sum(r => r.PesoLiquidoFinalOrigem);
+                    int pesoDasSaidas = romaneios.Where(r => saiDoLocal(r, idLocal) && quinzena.Contem(r.DataDaSaida)).Sum(r => r.PesoLiquidoFinalOrigem);
                     int baseDeCalculo = saldo + pesoDasEntradas - pesoDasSaidas;
                     var anterior = custos.FirstOrDefault(c => c.IdLocalDeArmazenagem == idLocal && c.IdItemDeEstoque == parametros.IdItemDeEstoque && c.Quinzena.Indice == quinzena.Indice);
                     if (pesoDasEntradas == 0 && pesoDasSaidas == 0 && baseDeCalculo <= 0)
@@ -130,7 +130,7 @@ namespace WebserviceClients.Services
                     decimal custoRecepcao = 0, retencaoRecepcao = 0;
                     foreach (var romaneio in entradas)
                     {
-                        var faixa = faixas.FirstOrDefault(f => (romaneio.Umidade ?? 0) <= f.Umidade) ?? faixas.Last();
+                        var faixa = faixas.FirstOrDefault(f => umidade(romaneio) <= f.Umidade) ?? faixas.Last();
                         if (parametros.FormaDeCobrancaDosCustosDeRecepcao == Monetaria) custoRecepcao += romaneio.PesoLiquidoFinalDestino / 1000m * faixa.CustoPorTonelada;
                         else retencaoRecepcao += romaneio.PesoLiquidoFinalDestino * faixa.PercDeRetencao / 100m;
                     }
@@ -260,5 +260,9 @@ namespace WebserviceClients.Services
                 Servidor.Salva(sessionId, CustosDeArmazenagem, custo);
             }
         }
+
+        /// <summary>The moisture the slip was graded with at its destination (0 where it has no moisture reading).</summary>
+        private static decimal umidade(Romaneio romaneio) =>
+            romaneio.DescontosNoDestino?.FirstOrDefault(d => string.Equals(d.NomeDoParametro, "UMIDADE", StringComparison.OrdinalIgnoreCase))?.PercentagemObservada ?? 0;
     }
 }

@@ -1,4 +1,4 @@
-// Stand-in for the server's grain service: the classification report (079), one row per stored slip with its stored readings and discounts.
+// Stand-in for the server's grain service: the classification report (079), one row per stored slip with its readings and discounts (the slip's own, or those of dados/descontosEmRomaneios.json for slips entered without them).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -8,7 +8,7 @@ using Domain.view;
 
 namespace WebserviceClients.Services
 {
-    public class DescontoEmRomaneio
+    public class DescontoDaCarga
     {
         public string Tipo { get; set; }
         public string Local { get; set; }
@@ -30,7 +30,7 @@ namespace WebserviceClients.Services
         public int? PMSUmido { get; set; }
         public int? PMSSeco { get; set; }
         public decimal PercRetencao { get; set; }
-        public List<DescontoEmRomaneio> Descontos { get; set; } = new List<DescontoEmRomaneio>();
+        public List<DescontoDaCarga> Descontos { get; set; } = new List<DescontoDaCarga>();
     }
 
     public static partial class Graos
@@ -75,16 +75,27 @@ namespace WebserviceClients.Services
                 PercRetencao = classificacao.PercRetencao,
                 Retencao = (int)Math.Round(romaneio.PesoLiquidoFinalDestino * classificacao.PercRetencao / 100, MidpointRounding.AwayFromZero)
             };
-            foreach (var desconto in classificacao.Descontos)
+            var descontos = romaneio.DescontosNaOrigem.Count + romaneio.DescontosNoDestino.Count == 0 ? classificacao.Descontos
+                : romaneio.DescontosNaOrigem.Select(d => descontoDaCarga(d, "Origem")).Concat(romaneio.DescontosNoDestino.Select(d => descontoDaCarga(d, "Destino"))).ToList();
+            foreach (var desconto in descontos.Where(d => typeof(ViewDescontoPorCarga).GetProperty(d.Tipo + d.Local) != null))
             {
                 typeof(ViewDescontoPorCarga).GetProperty(desconto.Tipo + desconto.Local).SetValue(linha, desconto.Percentual);
                 typeof(ViewDescontoPorCarga).GetProperty("Desconto" + desconto.Tipo + desconto.Local).SetValue(linha, desconto.Peso);
             }
-            linha.PesoDescontadoNaOrigem = classificacao.Descontos.Where(d => d.Local == "Origem").Sum(d => d.Peso);
-            linha.PesoDescontadoNoDestino = classificacao.Descontos.Where(d => d.Local == "Destino").Sum(d => d.Peso);
+            linha.PesoDescontadoNaOrigem = descontos.Where(d => d.Local == "Origem").Sum(d => d.Peso);
+            linha.PesoDescontadoNoDestino = descontos.Where(d => d.Local == "Destino").Sum(d => d.Peso);
             linha.PesoLiquidoOrigem = linha.PesoLiquidoFinalOrigem + linha.PesoDescontadoNaOrigem;
             linha.PesoLiquidoDestino = linha.PesoLiquidoFinalDestino + linha.PesoDescontadoNoDestino;
             return linha;
         }
+
+        /// <summary>A discount the slip itself holds, named as the report's columns are ("ARDIDOS E AVARIADOS" is ArdidosEAvariados).</summary>
+        private static DescontoDaCarga descontoDaCarga(DescontoEmRomaneio desconto, string local) => new DescontoDaCarga
+        {
+            Tipo = string.Concat((desconto.NomeDoParametro ?? "").Split(' ').Where(p => p.Length > 0).Select(p => p.Substring(0, 1).ToUpper() + p.Substring(1).ToLower())),
+            Local = local,
+            Percentual = desconto.PercentagemObservada,
+            Peso = desconto.PesoDesconto
+        };
     }
 }

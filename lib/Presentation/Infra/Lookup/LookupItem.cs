@@ -7,7 +7,7 @@ namespace Presentation.Infra.Lookup
         public string Descricao { get; set; }
         public object Data { get; set; }
 
-        public LookupItem(int id, string descricao, object data)
+        public LookupItem(int id, string descricao, object data = null)
         {
             Id = id;
             Descricao = descricao;

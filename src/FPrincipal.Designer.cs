@@ -43,15 +43,15 @@ namespace FensaFen
             // 
             this.mnGraos.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mnMovimentacaoDeGraos,
-            this.mnCustosEstimadosDeProdutosAgricolas,
-            this.mnRelatorioDeClassificacao,
-            this.mnCargasPorLavoura,
-            this.mnDeterminacoesDeUmidade,
             this.mnRelatorioDeEvolucaoDeColheita,
+            this.mnRelatorioDeClassificacao,
+            this.mnListaCargas,
+            this.mnClassificacoesDeProdutos,
             this.mnCustosDeArmazenagem,
             this.mnTabelasDeCustosDeRecepcao,
-            this.mnClassificacoesDeProdutos,
-            this.mnListaCargas});
+            this.mnCargasPorLavoura,
+            this.mnDeterminacoesDeUmidade,
+            this.mnCustosEstimadosDeProdutosAgricolas});
             this.mnGraos.Name = "mnGraos";
             this.mnGraos.Size = new System.Drawing.Size(50, 20);
             this.mnGraos.Text = "Grãos";

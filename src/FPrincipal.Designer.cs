@@ -27,6 +27,7 @@ namespace FensaFen
             this.mnTabelasDeCustosDeRecepcao = new System.Windows.Forms.ToolStripMenuItem();
             this.mnClassificacoesDeProdutos = new System.Windows.Forms.ToolStripMenuItem();
             this.mnListaCargas = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnFretesDeGraos = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -51,7 +52,8 @@ namespace FensaFen
             this.mnCustosDeArmazenagem,
             this.mnTabelasDeCustosDeRecepcao,
             this.mnClassificacoesDeProdutos,
-            this.mnListaCargas});
+            this.mnListaCargas,
+            this.mnFretesDeGraos});
             this.mnGraos.Name = "mnGraos";
             this.mnGraos.Size = new System.Drawing.Size(50, 20);
             this.mnGraos.Text = "Grãos";
@@ -120,6 +122,13 @@ namespace FensaFen
             this.mnListaCargas.Text = "049 - Cargas de grãos";
             this.mnListaCargas.Click += new System.EventHandler(this.mnListaCargas_Click);
             // 
+            // mnFretesDeGraos
+            // 
+            this.mnFretesDeGraos.Name = "mnFretesDeGraos";
+            this.mnFretesDeGraos.Size = new System.Drawing.Size(320, 22);
+            this.mnFretesDeGraos.Text = "Fretes de grãos";
+            this.mnFretesDeGraos.Click += new System.EventHandler(this.mnFretesDeGraos_Click);
+            // 
             // FPrincipal
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -149,5 +158,6 @@ namespace FensaFen
         private System.Windows.Forms.ToolStripMenuItem mnTabelasDeCustosDeRecepcao;
         private System.Windows.Forms.ToolStripMenuItem mnClassificacoesDeProdutos;
         private System.Windows.Forms.ToolStripMenuItem mnListaCargas;
+        private System.Windows.Forms.ToolStripMenuItem mnFretesDeGraos;
     }
 }

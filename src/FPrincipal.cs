@@ -40,5 +40,6 @@ namespace FensaFen
         private void mnTabelasDeCustosDeRecepcao_Click(object sender, EventArgs e) => abre(new Views.TabelasDeCustosDeRecepcaoView());
         private void mnClassificacoesDeProdutos_Click(object sender, EventArgs e) => abre(new Views.ClassificacoesDeProdutosView());
         private void mnListaCargas_Click(object sender, EventArgs e) => abre(new FListaCargas());
+        private void mnFretesDeGraos_Click(object sender, EventArgs e) => abre(new Views.FretesDeGraosView());
     }
 }

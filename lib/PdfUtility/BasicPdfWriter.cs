@@ -21,6 +21,19 @@ namespace PdfUtility
         public static readonly Font ARIAL_8_BOLD = FontFactory.GetFont(FontFactory.HELVETICA, 8, Font.BOLD);
         public static readonly Font ARIAL_10_BOLD = FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 10, Font.NORMAL);
         public static readonly BaseColor TABLE_HEADER_BACKGROUND_COLOR = new BaseColor(230, 230, 230);
+        public static readonly Font ARIAL_6_NORMAL = FontFactory.GetFont(FontFactory.HELVETICA, 6, Font.NORMAL);
+        public static readonly Font ARIAL_6_BOLD = FontFactory.GetFont(FontFactory.HELVETICA, 6, Font.BOLD);
+        public static readonly BaseColor TABLE_HEADER_BORDER_COLOR = BaseColor.Gray;
+        public static readonly BaseColor TABLE_BODY_BORDER_COLOR = BaseColor.LightGray;
+        public static readonly BaseColor TABLE_BODY_BACKGROUND_COLOR = BaseColor.White;
+        public const float TABLE_HEADER_BORDER_WIDTH = 0.5f;
+        public const float TABLE_BODY_BORDER_WIDTH = 0.5f;
+        public const string NUMERIC_ONLY_CELL_FORMAT = "#,##0";
+        public const string NUMERIC_2_DIGITS_CELL_FORMAT = "#,##0.00";
+        public const string DATE_CELL_FORMAT = "dd/MM/yyyy";
+        public const string TEXT_CELL_FORMAT = "";
+
+        private static readonly Rectangle[] pageSizes = { PageSize.A4, PageSize.Letter, PageSize.Legal, PageSize.A3 };
 
         protected string reportTitle;
         protected Font currentFont = ARIAL_8_NORMAL;
@@ -66,6 +79,15 @@ namespace PdfUtility
             table.DefaultCell.HorizontalAlignment = alinhamentoHorizontal;
             table.AddCell(new Phrase(texto, currentFont));
         }
+
+        /// <summary>Adds a cell with the text in the current font, laid out as the table's default cell.</summary>
+        protected void AddCell(string texto)
+        {
+            table.AddCell(new Phrase(texto ?? string.Empty, currentFont));
+        }
+
+        /// <summary>The paper of the option (0 A4, 1 Letter, 2 Legal, 3 A3, as PdfBuilder numbers them); A4 when unknown.</summary>
+        protected Rectangle getPageSize(int option) => option >= 0 && option < pageSizes.Length ? pageSizes[option] : PageSize.A4;
 
         public MemoryStream GetMemoryStream()
         {

@@ -1,7 +1,8 @@
 using Domain.entity;
 using Domain.selectable;
 using DataTransfer.DTO;
-using Facilities.Caches;
+using Cache = Facilities.Caches.Cache;
+using CacheBase = Facilities.Caches.CacheBase;
 using Facilities.classes;
 using GRBase.viewModel;
 using FensaFen.Interfaces;
@@ -56,7 +57,7 @@ namespace FensaFen.ViewModels
                     textoParaBusca = value;
                     // The search runs right after the change notice. Setting the same text again
                     // does nothing, so clearing an already empty search does not rebuild the list.
-                    NotifyPropertyChanged(cm.TextoParaBusca);
+                    NotifyPropertyChanged(nameof(TextoParaBusca));
                     buscaFretes();
                 }
             }
@@ -98,7 +99,7 @@ namespace FensaFen.ViewModels
                     // since the rows read names from the nested objects it fills.
                     fretes.Denormaliza();
                     carregaFretes();
-                    NotifyPropertyChanged(cm.IdAnoAgricola);
+                    NotifyPropertyChanged(nameof(IdAnoAgricola));
                 }
             }
         }
@@ -122,7 +123,7 @@ namespace FensaFen.ViewModels
                     recuperaFretes();
                     fretes.Denormaliza();
                     carregaFretes();
-                    NotifyPropertyChanged(cm.Safra);
+                    NotifyPropertyChanged(nameof(Safra));
                 }
             }
         }

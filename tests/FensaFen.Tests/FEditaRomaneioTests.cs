@@ -81,14 +81,14 @@ namespace FensaFen.Tests
             });
             FListaCargasTests.Item(lista, "btIncluir").PerformClick();
 
-            var novo = Servidor.Tabela<Romaneio>("romaneios").Single(r => r.Id == 807);
+            var novo = Servidor.Tabela<Romaneio>("romaneios").Single(r => r.Id == 905);
             // Origin 30000 net; destination 29900 with 3% moisture discount (897) gives 29003.
             Assert.Equal(30000, novo.PesoLiquidoFinalOrigem);
             Assert.Equal(897, novo.PesoDescontadoNoDestino);
             Assert.Equal(29003, novo.PesoLiquidoFinalDestino);
             Assert.Equal("FAZENDA BOA VISTA", novo.NomeDaFazenda);
             Assert.Equal("Agropecuária Campo Bom Ltda", novo.NomeDoProdutor);
-            var linha = FListaCargasTests.Linhas(lista).Single(l => l.Id == 807);
+            var linha = FListaCargasTests.Linhas(lista).Single(l => l.Id == 905);
             Assert.Equal(29003, linha.PesoLiquidoFinalDestino);
             Assert.Equal(30900 + 29750 + 30650 + 29480 + 28010 + 32400 + 28550 + 28809 + 34800 + 29003, FListaCargasTests.Linhas(lista).Last().PesoLiquidoFinalDestino);
             lista.MdiParent.Close();

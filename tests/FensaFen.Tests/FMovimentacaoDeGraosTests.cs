@@ -15,16 +15,16 @@ namespace FensaFen.Tests
             var grid = form.Controls.Find("grid", true).OfType<DataGridView>().Single();
             var linhas = grid.Rows.Cast<DataGridViewRow>().Select(r => (ViewMovimentacaoDeGraos)r.DataBoundItem).ToList();
 
-            // 2025/2026 Verão: slips 1 to 6 of the seed; soja from Santa Rita is slips 1 and 2.
-            Assert.Equal(6, linhas.Count);
+            // 2025/2026 Verão: slips 1 to 6 and 901 to 904 (milho delivered from the cooperative) of the seed; soja from Santa Rita is slips 1 and 2.
+            Assert.Equal(7, linhas.Count);
             var sojaSantaRita = linhas.Single(l => l.NomeItemDeEstoque == "SOJA EM GRÃOS" && l.LocalDeOrigem == "FAZENDA SANTA RITA");
             Assert.Equal(32000 + 30500, sojaSantaRita.PesoLiquidoFinalOrigem);
             Assert.Equal(31850 + 30420, sojaSantaRita.PesoLiquidoFinalDestino);
             var total = linhas.Last();
             Assert.Equal(0, total.IdAnoAgricola);
-            Assert.Equal(179000, total.PesoLiquidoFinalOrigem);
-            Assert.Equal(178240, total.PesoLiquidoFinalDestino);
-            Assert.Equal(760, total.DiferencaOrigemDestino);
+            Assert.Equal(302000, total.PesoLiquidoFinalOrigem);
+            Assert.Equal(300740, total.PesoLiquidoFinalDestino);
+            Assert.Equal(1260, total.DiferencaOrigemDestino);
 
             form.Safra = "Inverno";
             linhas = grid.Rows.Cast<DataGridViewRow>().Select(r => (ViewMovimentacaoDeGraos)r.DataBoundItem).ToList();

@@ -12,5 +12,9 @@ namespace DataTransfer.DTO
         public string NomeFantasia { get; set; }
 
         public bool Transportadora { get; set; }
+
+        public string CnpjCpf { get; set; }
+
+        public string FormaDeCobranca { get; set; }
     }
 }

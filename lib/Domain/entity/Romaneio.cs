@@ -43,6 +43,7 @@ namespace Domain.entity
         public string NomeDoCliente { get; set; }
         public int? IdContrato { get; set; }
         public string CaptionDoContrato { get; set; }
+        public string NumeroDoContrato { get; set; }
         public int? IdTabelaDeClassificacao { get; set; }
         public decimal PrecoDePauta { get; set; }
         public string MetodoDePesagem { get; set; }

@@ -44,6 +44,8 @@ namespace Facilities.classes
 
         public bool IsFiltered(string propriedade) => propriedade != null && filtros.TryGetValue(propriedade, out SelectableList opcoes) && opcoes.Any(o => !o.Selected);
 
+        public bool IsFiltered() => filtros.Keys.Any(IsFiltered);
+
         public void ApplyFilters()
         {
             var mantidos = filtros.ToDictionary(f => f.Key, f => new HashSet<string>(f.Value.SelectedCaptions()));

@@ -81,6 +81,13 @@ namespace GRBase.generico
                 view.ShowDialog();
         }
 
+        /// <summary>Shows an accounting entry, read-only.</summary>
+        public void ApresentaLancamentoContabil(LancamentoContabilDTO lancamento)
+        {
+            using (var view = new GRBase.contabil.Views.LancamentoContabilView(lancamento, true))
+                view.ShowDialog(this);
+        }
+
         public void showWaitCursor() { Cursor.Current = Cursors.WaitCursor; UseWaitCursor = true; }
         public void showDefaultCursor() { UseWaitCursor = false; Cursor.Current = Cursors.Default; }
 

@@ -18,6 +18,7 @@ namespace GRBase.generico
         bool SelecionaOpcoesDeAutoFiltro(SelectableList opcoes);
         bool EditaPeriodo(PeriodoDTO periodo, int idJanela);
         void ApresentaHistoricoDeTransacoes(string titulo, int idDoObjeto, string subTitulo);
+        void ApresentaLancamentoContabil(LancamentoContabilDTO lancamento);
         bool EditaPeriodo(DataTransfer.DTO.Quinzena quinzenaInicial, DataTransfer.DTO.Quinzena quinzenaFinal);
         DataTransfer.DTO.ContaContabilDTO SelecionaContaContabil(bool isSinteticaPermitida);
         Domain.selectable.SelectableItem SelecionaItem(string titulo, Domain.selectable.ExtendedSelectableList itens);

@@ -15,6 +15,8 @@ namespace GRBase.viewModel
 
         public void NotifyPropertyChanged(string propriedade) => notify(propriedade);
 
+        public void NotifyAll() => notify(string.Empty);
+
         protected void Notifique(string propriedade) => notify(propriedade);
 
         protected string getName<T>(Expression<Func<T>> propriedade) => ((MemberExpression)propriedade.Body).Member.Name;

@@ -73,7 +73,7 @@ namespace Infra.Type
         public void Sort(string propriedade) =>
             Sort(propriedade, propriedade == propriedadeOrdenada && !ordemDescendente ? ListSortDirection.Descending : ListSortDirection.Ascending);
 
-        /// <summary>Sorts by the property in the given direction; a later search keeps this order.</summary>
+        /// <summary>Sorts by the property in the given direction, an item with no text (a totals row) kept last; a later search keeps this order.</summary>
         public void Sort(string propriedade, ListSortDirection direcao)
         {
             var info = typeof(T).GetProperty(propriedade);
@@ -81,7 +81,7 @@ namespace Infra.Type
             ordemDescendente = direcao == ListSortDirection.Descending;
             propriedadeOrdenada = propriedade;
             Func<T, object> chave = i => info.GetValue(i);
-            var ordenados = (ordemDescendente ? todos.OrderByDescending(chave) : todos.OrderBy(chave)).ToList();
+            var ordenados = (ordemDescendente ? todos.OrderByDescending(chave) : todos.OrderBy(chave)).OrderBy(semTexto).ToList();
             var visiveis = new HashSet<T>(this);
             todos.Clear();
             todos.AddRange(ordenados);

@@ -13,6 +13,15 @@ namespace Infra.TypeExtension
 
         public static int ToInt(this string texto) => int.Parse(texto.Trim(), NumberStyles.Integer | NumberStyles.AllowThousands, CultureInfo.CurrentCulture);
 
+        /// <summary>The digits of a CNPJ (14) or CPF (11) with their punctuation; any other text as it is.</summary>
+        public static string FormataCnpjCpf(this string texto)
+        {
+            string d = new string((texto ?? "").Where(char.IsDigit).ToArray());
+            if (d.Length == 14) return $"{d.Substring(0, 2)}.{d.Substring(2, 3)}.{d.Substring(5, 3)}/{d.Substring(8, 4)}-{d.Substring(12)}";
+            if (d.Length == 11) return $"{d.Substring(0, 3)}.{d.Substring(3, 3)}.{d.Substring(6, 3)}-{d.Substring(9)}";
+            return texto;
+        }
+
         /// <summary>A date typed as "dd/MM/yyyy", "dd/MM/yy" or digits only ("ddMMyyyy", "ddMMyy").</summary>
         public static DateTime FormatAndParse(this string texto)
         {

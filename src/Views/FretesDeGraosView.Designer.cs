@@ -160,12 +160,12 @@ namespace FensaFen.Views
             this.IdAutorizacaoDePagamentoDoFrete});
             this.grid.ContextMenuStrip = this.contextMenu;
             this.grid.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.grid.Location = new System.Drawing.Point(0, 33);
+            this.grid.Location = new System.Drawing.Point(0, 58);
             this.grid.Name = "grid";
             this.grid.ReadOnly = true;
             this.grid.RowHeadersVisible = false;
             this.grid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
-            this.grid.Size = new System.Drawing.Size(1200, 567);
+            this.grid.Size = new System.Drawing.Size(1200, 542);
             this.grid.TabIndex = 1;
             this.grid.CellDoubleClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.grid_CellDoubleClick);
             this.grid.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.grid_CellFormatting);
@@ -509,7 +509,6 @@ namespace FensaFen.Views
             this.panel1.Controls.Add(this.cbSafra);
             this.panel1.Controls.Add(this.lbBusca);
             this.panel1.Controls.Add(this.txtBusca);
-            this.panel1.Controls.Add(this.tsDireitaSuperior);
             this.panel1.Dock = System.Windows.Forms.DockStyle.Top;
             this.panel1.Location = new System.Drawing.Point(0, 0);
             this.panel1.Name = "panel1";
@@ -562,8 +561,7 @@ namespace FensaFen.Views
             // 
             // tsDireitaSuperior
             // 
-            this.tsDireitaSuperior.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.tsDireitaSuperior.Dock = System.Windows.Forms.DockStyle.None;
+            this.tsDireitaSuperior.Dock = System.Windows.Forms.DockStyle.Top;
             this.tsDireitaSuperior.LayoutStyle = System.Windows.Forms.ToolStripLayoutStyle.HorizontalStackWithOverflow;
             this.tsDireitaSuperior.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
             this.tsDireitaSuperior.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
@@ -576,9 +574,9 @@ namespace FensaFen.Views
             this.btFiltrar,
             this.btExportar,
             this.btAtualizar});
-            this.tsDireitaSuperior.Location = new System.Drawing.Point(524, 4);
+            this.tsDireitaSuperior.Location = new System.Drawing.Point(0, 33);
             this.tsDireitaSuperior.Name = "tsDireitaSuperior";
-            this.tsDireitaSuperior.Size = new System.Drawing.Size(676, 25);
+            this.tsDireitaSuperior.Size = new System.Drawing.Size(1200, 25);
             this.tsDireitaSuperior.TabIndex = 3;
             // 
             // btAlterar
@@ -721,6 +719,7 @@ namespace FensaFen.Views
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1200, 600);
             this.Controls.Add(this.grid);
+            this.Controls.Add(this.tsDireitaSuperior);
             this.Controls.Add(this.panel1);
             this.KeyPreview = true;
             this.Name = "FretesDeGraosView";

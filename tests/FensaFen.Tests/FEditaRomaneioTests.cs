@@ -32,7 +32,7 @@ namespace FensaFen.Tests
         }
 
         /// <summary>Runs the action once on the dialog of type T as soon as it is shown (the dialogs are modal).</summary>
-        private static void AoAbrir<T>(Action<T> acao) where T : Form
+        internal static void AoAbrir<T>(Action<T> acao) where T : Form
         {
             EventHandler ocioso = null;
             ocioso = (s, e) =>

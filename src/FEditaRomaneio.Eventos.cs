@@ -532,7 +532,7 @@ namespace FensaFen
 
         private void cbFinalidades_SelectedValueChanged(object sender, EventArgs e)
         {
-            if (cbFinalidades.SelectedValue is string finalidade && finalidade != Romaneio.Finalidade)
+            if (cbFinalidades.DataBindings.Count > 0 && cbFinalidades.SelectedValue is string finalidade && finalidade != Romaneio.Finalidade)
                 Finalidade = finalidade;
             if (cbLocaisDeDestino.DataBindings.Count > 0)
             {
@@ -544,7 +544,7 @@ namespace FensaFen
 
         private void cbTiposDeOrigem_SelectedValueChanged(object sender, EventArgs e)
         {
-            if (cbTiposDeOrigem.SelectedValue is string tipo && tipo != Romaneio.TipoDeOrigem)
+            if (cbTiposDeOrigem.DataBindings.Count > 0 && cbTiposDeOrigem.SelectedValue is string tipo && tipo != Romaneio.TipoDeOrigem)
                 TipoDeOrigem = tipo;
             if (cbTiposDeOrigem.DataBindings.Count > 0)
                 atribuiInscricaoEstadual();

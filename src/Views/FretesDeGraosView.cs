@@ -59,6 +59,9 @@ namespace FensaFen.Views
 
         private void view_Load(object sender, EventArgs e)
         {
+            // Each column's value type is its property's, so the PDF writes numbers and dates with the column's format.
+            foreach (DataGridViewColumn column in this.grid.Columns)
+                column.ValueType = typeof(FretesDeGraosViewModel.FreteVM).GetProperty(column.DataPropertyName)?.PropertyType;
             this.AtribuiDataSources();
             this.AtribuiDataBindings();
             this.AtribuiPermissoes();

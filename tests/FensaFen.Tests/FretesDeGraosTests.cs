@@ -88,6 +88,30 @@ namespace FensaFen.Tests
         }
 
         [Fact]
+        public void AlteraORomaneioDeUmFreteEOFreteAcompanha()
+        {
+            Tela.Entra();
+            var form = Tela.Abre<FretesDeGraosView>("Fretes de grãos");
+            Seleciona(form, 904);
+            FEditaRomaneioTests.AoAbrir<FEditaRomaneio>(editor =>
+            {
+                var frete = editor.Controls.Find("tbFretePorTonelada", true).Single();
+                frete.Text = "60";
+                Application.DoEvents();
+                editor.Controls.Find("btSalvar", true).OfType<Button>().Single().PerformClick();
+                if (editor.Visible) editor.Close();
+            });
+            FListaCargasTests.Item(form, "btAlterar").PerformClick();
+
+            // 32,700 kg at 60.00/t = 1,962.00, less the 239.80 shortfall; the delivery from the warehouse stays one.
+            var linha = Linhas(form)[3];
+            Assert.Equal((1962.00m, 1722.20m), (linha.ValorBrutoFrete, linha.ValorLiquidoFrete));
+            Assert.Equal((1722.20m, "ARMAZÉM", "ENTREGA"), (Guardado(904).ValorLiquidoFrete, Guardado(904).TipoDeOrigem, Guardado(904).Finalidade));
+            Assert.Equal(1595.00m + 1500.00m + 1540.00m + 1962.00m, Linhas(form).Last().ValorBrutoFrete);
+            form.Close();
+        }
+
+        [Fact]
         public void UsuarioSemPermissaoNaoAutorizaPagamento()
         {
             Tela.Entra("consulta");

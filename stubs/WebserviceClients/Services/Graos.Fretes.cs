@@ -23,7 +23,6 @@ namespace WebserviceClients.Services
 
         private static FretesDeGraosDTO fretes(IEnumerable<Romaneio> romaneios)
         {
-            var contratos = Servidor.Tabela<ContratoDTO>("contratos");
             var fornecedores = Servidor.Tabela<ClienteFornecedorDTO>("clientesFornecedores");
             var variedades = Servidor.Tabela<Lavoura>("lavouras").Select(l => l.NomeDaVariedade).Where(v => v != null).Distinct().OrderBy(v => v)
                 .Select((v, i) => new FretesDeGraosDTO.VariedadeDTO { Id = i + 1, Nome = v }).ToList();
@@ -59,7 +58,7 @@ namespace WebserviceClients.Services
                     PlacaDoVeiculo1 = r.PlacaDoVeiculo1,
                     NumeroDoConhecimento = r.NumeroDoConhecimento,
                     SerieDoConhecimento = r.SerieDoConhecimento,
-                    NumeroDoContrato = contratos.FirstOrDefault(c => c.Id == r.IdContrato)?.Numero.ToString(),
+                    NumeroDoContrato = r.NumeroDoContrato,
                     TipoDeOrigem = r.TipoDeOrigem,
                     NomeDoLocalDeOrigem = r.NomeDoLocalDeOrigem,
                     CodigoDoTalhao = r.CodigoDoTalhao,

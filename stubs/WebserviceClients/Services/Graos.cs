@@ -14,11 +14,13 @@ namespace WebserviceClients.Services
         {
             var itens = Servidor.Tabela<ItemDeEstoqueDTO>("itensDeEstoque");
             var locais = Servidor.Tabela<LocalDeArmazenagemDTO>("locaisDeArmazenagem");
+            var contratos = Servidor.Tabela<ContratoDTO>("contratos");
             var romaneios = Servidor.Copia(Servidor.Tabela<Romaneio>("romaneios"));
             foreach (var romaneio in romaneios)
             {
                 romaneio.NomeDoItemDeEstoque = itens.FirstOrDefault(i => i.Id == romaneio.IdItemDeEstoque)?.Nome;
                 romaneio.NomeDoLocalDeArmazenagem = locais.FirstOrDefault(l => l.Id == romaneio.IdLocalDeArmazenagem)?.Nome;
+                romaneio.NumeroDoContrato = contratos.FirstOrDefault(c => c.Id == romaneio.IdContrato)?.Numero.ToString();
                 romaneio.NomeDoLocalDeOrigem = romaneio.TipoDeOrigem == "ARMAZÉM"
                     ? locais.FirstOrDefault(l => l.Id == romaneio.IdLocalOrigem)?.Nome
                     : romaneio.NomeDaFazenda;

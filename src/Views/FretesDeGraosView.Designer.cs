@@ -175,6 +175,7 @@ namespace FensaFen.Views
             // 
             this.Id.DataPropertyName = "Id";
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle1.Format = "0";
             this.Id.DefaultCellStyle = dataGridViewCellStyle1;
             this.Id.HeaderText = "Carga";
             this.Id.Name = "Id";
@@ -186,6 +187,7 @@ namespace FensaFen.Views
             // 
             this.NumeroRomaneioOrigem.DataPropertyName = "NumeroRomaneioOrigem";
             dataGridViewCellStyle2.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle2.Format = "0";
             this.NumeroRomaneioOrigem.DefaultCellStyle = dataGridViewCellStyle2;
             this.NumeroRomaneioOrigem.HeaderText = "Romaneio origem";
             this.NumeroRomaneioOrigem.Name = "NumeroRomaneioOrigem";
@@ -494,6 +496,7 @@ namespace FensaFen.Views
             // 
             this.IdAutorizacaoDePagamentoDoFrete.DataPropertyName = "IdAutorizacaoDePagamentoDoFrete";
             dataGridViewCellStyle29.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
+            dataGridViewCellStyle29.Format = "0";
             this.IdAutorizacaoDePagamentoDoFrete.DefaultCellStyle = dataGridViewCellStyle29;
             this.IdAutorizacaoDePagamentoDoFrete.HeaderText = "Autorização";
             this.IdAutorizacaoDePagamentoDoFrete.Name = "IdAutorizacaoDePagamentoDoFrete";

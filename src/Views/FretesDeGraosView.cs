@@ -59,9 +59,10 @@ namespace FensaFen.Views
 
         private void view_Load(object sender, EventArgs e)
         {
-            // Each column's value type is its property's, so the PDF writes numbers and dates with the column's format.
+            // Each column's cells are typed as its property, so the PDF writes numbers and dates with the column's format
+            // (Mono's bound cells say object).
             foreach (DataGridViewColumn column in this.grid.Columns)
-                column.ValueType = typeof(FretesDeGraosViewModel.FreteVM).GetProperty(column.DataPropertyName)?.PropertyType;
+                column.CellTemplate.ValueType = column.ValueType = typeof(FretesDeGraosViewModel.FreteVM).GetProperty(column.DataPropertyName)?.PropertyType;
             this.AtribuiDataSources();
             this.AtribuiDataBindings();
             this.AtribuiPermissoes();
@@ -145,7 +146,7 @@ namespace FensaFen.Views
                     { "SAFRA", this.viewModel.Safra }
                 };
                 if (!string.IsNullOrEmpty(this.viewModel.TextoParaBusca)) filtros.Add("PESQUISA", this.viewModel.TextoParaBusca);
-                PdfUtility.PdfViewer.View(FileWriter.Write(FretePdfBuilder.Build(0, this.grid, this.Text, filtros, Presentation.Infra.Context.Context.NomeDoAplicativo, true)));
+                PdfUtility.PdfViewer.View(FileWriter.Write(FretePdfBuilder.Build("A3", this.grid, this.Text, filtros, Presentation.Infra.Context.Context.NomeDoAplicativo, true)));
             }
             catch (Exception ex)
             {

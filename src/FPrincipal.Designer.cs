@@ -27,6 +27,7 @@ namespace FensaFen
             this.mnTabelasDeCustosDeRecepcao = new System.Windows.Forms.ToolStripMenuItem();
             this.mnClassificacoesDeProdutos = new System.Windows.Forms.ToolStripMenuItem();
             this.mnListaCargas = new System.Windows.Forms.ToolStripMenuItem();
+            this.mnFretesDeGraos = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -49,6 +50,7 @@ namespace FensaFen
             this.mnClassificacoesDeProdutos,
             this.mnCustosDeArmazenagem,
             this.mnTabelasDeCustosDeRecepcao,
+            this.mnFretesDeGraos,
             this.mnCargasPorLavoura,
             this.mnDeterminacoesDeUmidade,
             this.mnCustosEstimadosDeProdutosAgricolas});
@@ -120,6 +122,13 @@ namespace FensaFen
             this.mnListaCargas.Text = "049 - Cargas de grãos";
             this.mnListaCargas.Click += new System.EventHandler(this.mnListaCargas_Click);
             // 
+            // mnFretesDeGraos
+            // 
+            this.mnFretesDeGraos.Name = "mnFretesDeGraos";
+            this.mnFretesDeGraos.Size = new System.Drawing.Size(320, 22);
+            this.mnFretesDeGraos.Text = "Fretes de grãos";
+            this.mnFretesDeGraos.Click += new System.EventHandler(this.mnFretesDeGraos_Click);
+            // 
             // FPrincipal
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
@@ -149,5 +158,6 @@ namespace FensaFen
         private System.Windows.Forms.ToolStripMenuItem mnTabelasDeCustosDeRecepcao;
         private System.Windows.Forms.ToolStripMenuItem mnClassificacoesDeProdutos;
         private System.Windows.Forms.ToolStripMenuItem mnListaCargas;
+        private System.Windows.Forms.ToolStripMenuItem mnFretesDeGraos;
     }
 }

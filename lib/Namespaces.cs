@@ -6,4 +6,4 @@ namespace Facilities.Conversors { }
 namespace Facilities.Validacao { }
 namespace Presentation.Infra.Message { }
 namespace FensaFen.Update { }
-namespace AlsaRel.Infra { }
+namespace PelvoVo.Views { }

@@ -1,7 +1,6 @@
 // Framework: a WPF grid's visible columns and rows as an Excel workbook in the temp folder, under the title and filters, opened with the system's viewer.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Windows.Controls;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
@@ -15,11 +14,9 @@ namespace ExcelUtility
         {
             var workbook = new XSSFWorkbook();
             ISheet sheet = workbook.CreateSheet("Planilha1");
-            int numeroDaLinha = 0;
-            sheet.CreateRow(numeroDaLinha++).CreateCell(0).SetCellValue(titulo);
-            sheet.CreateRow(numeroDaLinha++).CreateCell(0).SetCellValue($"{nomeDoAplicativo} - {DateTime.Now:dd/MM/yyyy HH:mm}");
-            foreach (var filtro in filtros ?? new Dictionary<string, string>())
-                sheet.CreateRow(numeroDaLinha++).CreateCell(0).SetCellValue($"{filtro.Key}{filtro.Value}");
+            var titulos = new List<string> { titulo, $"{nomeDoAplicativo} - {DateTime.Now:dd/MM/yyyy HH:mm}" };
+            foreach (var filtro in filtros ?? new Dictionary<string, string>()) titulos.Add($"{filtro.Key}{filtro.Value}");
+            int numeroDaLinha = XlsViewer.Cabecalho(sheet, titulos);
 
             var colunas = WpfPdfBuilder.Colunas(grid);
             IRow cabecalho = sheet.CreateRow(numeroDaLinha++);
@@ -30,17 +27,10 @@ namespace ExcelUtility
                 for (int i = 0; i < colunas.Count; i++)
                 {
                     object valor = WpfPdfBuilder.Valor(colunas[i], item);
-                    ICell cell = row.CreateCell(i);
-                    if (valor is int || valor is decimal || valor is double || valor is float || valor is long)
-                        cell.SetCellValue(Convert.ToDouble(valor));
-                    else
-                        cell.SetCellValue(WpfPdfBuilder.Texto(colunas[i], valor));
+                    XlsViewer.Escreve(row.CreateCell(i), valor, WpfPdfBuilder.Texto(colunas[i], valor));
                 }
             }
-            string caminho = Path.Combine(Path.GetTempPath(), $"FensaFen_{DateTime.Now:yyyyMMdd_HHmmss_fff}.xlsx");
-            using (var arquivo = File.Create(caminho)) workbook.Write(arquivo);
-            Visualizador.Abre(caminho);
-            return caminho;
+            return XlsViewer.Grava(workbook);
         }
     }
 }

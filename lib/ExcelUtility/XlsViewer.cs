@@ -1,8 +1,10 @@
 // Framework: a grid's visible columns and rows as an Excel workbook in the temp folder, opened with the system's viewer.
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Facilities.classes;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 
@@ -18,9 +20,10 @@ namespace ExcelUtility
         {
             var workbook = new XSSFWorkbook();
             ISheet sheet = workbook.CreateSheet("Planilha1");
-            int numeroDaLinha = 0;
-            if (titulo != null) sheet.CreateRow(numeroDaLinha++).CreateCell(0).SetCellValue(titulo);
-            if (nomeDoAplicativo != null) sheet.CreateRow(numeroDaLinha++).CreateCell(0).SetCellValue($"{nomeDoAplicativo} - {DateTime.Now:dd/MM/yyyy HH:mm}");
+            var titulos = new List<string>();
+            if (titulo != null) titulos.Add(titulo);
+            if (nomeDoAplicativo != null) titulos.Add($"{nomeDoAplicativo} - {DateTime.Now:dd/MM/yyyy HH:mm}");
+            int numeroDaLinha = Cabecalho(sheet, titulos);
 
             var colunas = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
             if (cabecalho)
@@ -33,17 +36,34 @@ namespace ExcelUtility
                 if (!linha.Visible || linha.IsNewRow) continue;
                 IRow row = sheet.CreateRow(numeroDaLinha++);
                 for (int i = 0; i < colunas.Count; i++)
-                {
-                    object valor = linha.Cells[colunas[i].Index].Value;
-                    ICell cell = row.CreateCell(i);
-                    if (valor is int || valor is decimal || valor is double || valor is float || valor is long)
-                        cell.SetCellValue(Convert.ToDouble(valor));
-                    else
-                        cell.SetCellValue(Convert.ToString(linha.Cells[colunas[i].Index].FormattedValue));
-                }
+                    Escreve(row.CreateCell(i), linha.Cells[colunas[i].Index].Value, Convert.ToString(linha.Cells[colunas[i].Index].FormattedValue));
             }
-            string caminho = Path.Combine(Path.GetTempPath(), $"FensaFen_{DateTime.Now:yyyyMMdd_HHmmss_fff}.xlsx");
-            using (var arquivo = File.Create(caminho)) workbook.Write(arquivo);
+            return Grava(workbook);
+        }
+
+        /// <summary>One row per line at the top of the sheet; the next free row's number.</summary>
+        internal static int Cabecalho(ISheet sheet, IEnumerable<string> linhas)
+        {
+            int numeroDaLinha = 0;
+            foreach (var linha in linhas) sheet.CreateRow(numeroDaLinha++).CreateCell(0).SetCellValue(linha);
+            return numeroDaLinha;
+        }
+
+        /// <summary>A number as a number, anything else as the text shown.</summary>
+        internal static void Escreve(ICell cell, object valor, string texto)
+        {
+            if (valor is int || valor is decimal || valor is double || valor is float || valor is long)
+                cell.SetCellValue(Convert.ToDouble(valor));
+            else
+                cell.SetCellValue(texto);
+        }
+
+        /// <summary>Writes the workbook to the temp folder and opens it with the system's viewer.</summary>
+        internal static string Grava(XSSFWorkbook workbook)
+        {
+            var documento = new MemoryStream();
+            workbook.Write(documento);
+            string caminho = FileWriter.Write(documento, ".xlsx");
             PdfUtility.Visualizador.Abre(caminho);
             return caminho;
         }

@@ -11,23 +11,13 @@ namespace PdfUtility
 {
     public class PdfBuilder : BasicPdfWriter
     {
-        private static readonly Rectangle[] papeis = { PageSize.A4, PageSize.Letter, PageSize.Legal };
+        protected static readonly Font fonte = FontFactory.GetFont(FontFactory.HELVETICA, 7);
+        protected static readonly Font fonteNegrito = FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 7);
 
         public static MemoryStream Build(int papel, DataGridView grid, string titulo, Dictionary<string, string> filtros, string nomeDoAplicativo, bool paisagem, bool ultimaLinhaEmNegrito = false)
         {
             var builder = new PdfBuilder();
-            Rectangle pagina = papeis[Math.Max(0, Math.Min(papel, papeis.Length - 1))];
-            builder.initDocument(paisagem ? pagina.Rotate() : pagina, 20, 20, 20, 20);
-            builder.document.Open();
-
-            var fonteTitulo = FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 11);
-            var fonte = FontFactory.GetFont(FontFactory.HELVETICA, 7);
-            var fonteNegrito = FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 7);
-
-            builder.document.Add(new Paragraph(titulo, fonteTitulo));
-            builder.document.Add(new Paragraph($"{nomeDoAplicativo} - {DateTime.Now:dd/MM/yyyy HH:mm}", fonte));
-            foreach (var filtro in filtros ?? new Dictionary<string, string>())
-                builder.document.Add(new Paragraph($"{filtro.Key}: {filtro.Value}", fonte));
+            builder.iniciaRelatorio(papel, paisagem, titulo, nomeDoAplicativo, (filtros ?? new Dictionary<string, string>()).Select(f => $"{f.Key}: {f.Value}"));
 
             var colunas = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
             builder.table = new PdfPTable(Math.Max(1, colunas.Count)) { WidthPercentage = 100, HeaderRows = 1, SpacingBefore = 8 };
@@ -50,11 +40,28 @@ namespace PdfUtility
                     });
                 }
             }
-            if (colunas.Count == 0) builder.table.AddCell("");
+            return builder.fechaRelatorio(colunas.Count);
+        }
 
-            builder.document.Add(builder.table);
-            builder.document.Close();
-            return builder.GetMemoryStream();
+        /// <summary>Opens the document on the paper and orientation chosen, under the title, the application's name with the date and the filters.</summary>
+        protected void iniciaRelatorio(int papel, bool paisagem, string titulo, string nomeDoAplicativo, IEnumerable<string> filtros)
+        {
+            Rectangle pagina = getPageSize(papel);
+            initDocument(paisagem ? pagina.Rotate() : pagina, 20, 20, 20, 20);
+            document.Open();
+            document.Add(new Paragraph(titulo, FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 11)));
+            document.Add(new Paragraph($"{nomeDoAplicativo} - {DateTime.Now:dd/MM/yyyy HH:mm}", fonte));
+            foreach (var filtro in filtros)
+                document.Add(new Paragraph(filtro, fonte));
+        }
+
+        /// <summary>Adds the table (with one empty cell when it has no columns) and closes the document.</summary>
+        protected MemoryStream fechaRelatorio(int colunas)
+        {
+            if (colunas == 0) table.AddCell("");
+            document.Add(table);
+            document.Close();
+            return GetMemoryStream();
         }
     }
 }

@@ -11,23 +11,12 @@ using iTextSharp.text.pdf;
 
 namespace PdfUtility
 {
-    public class WpfPdfBuilder : BasicPdfWriter
+    public class WpfPdfBuilder : PdfBuilder
     {
-        private static readonly iTextSharp.text.Rectangle[] papeis = { PageSize.A4, PageSize.Letter, PageSize.Legal };
-
         public static MemoryStream Build(int papel, DataGrid grid, string titulo, Dictionary<string, string> filtros, string nomeDoAplicativo, bool paisagem)
         {
             var builder = new WpfPdfBuilder();
-            var pagina = papeis[Math.Max(0, Math.Min(papel, papeis.Length - 1))];
-            builder.initDocument(paisagem ? pagina.Rotate() : pagina, 20, 20, 20, 20);
-            builder.document.Open();
-
-            var fonte = FontFactory.GetFont(FontFactory.HELVETICA, 7);
-            var fonteNegrito = FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 7);
-            builder.document.Add(new Paragraph(titulo, FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 11)));
-            builder.document.Add(new Paragraph($"{nomeDoAplicativo} - {DateTime.Now:dd/MM/yyyy HH:mm}", fonte));
-            foreach (var filtro in filtros ?? new Dictionary<string, string>())
-                builder.document.Add(new Paragraph($"{filtro.Key}{filtro.Value}", fonte));
+            builder.iniciaRelatorio(papel, paisagem, titulo, nomeDoAplicativo, (filtros ?? new Dictionary<string, string>()).Select(f => f.Key + f.Value));
 
             var colunas = Colunas(grid);
             builder.table = new PdfPTable(Math.Max(1, colunas.Count)) { WidthPercentage = 100, HeaderRows = 1, SpacingBefore = 8 };
@@ -39,11 +28,7 @@ namespace PdfUtility
                     object valor = Valor(coluna, item);
                     builder.table.AddCell(new PdfPCell(new Phrase(Texto(coluna, valor), fonte)) { HorizontalAlignment = valor is IFormattable ? Element.ALIGN_RIGHT : Element.ALIGN_LEFT });
                 }
-            if (colunas.Count == 0) builder.table.AddCell("");
-
-            builder.document.Add(builder.table);
-            builder.document.Close();
-            return builder.GetMemoryStream();
+            return builder.fechaRelatorio(colunas.Count);
         }
 
         internal static List<DataGridColumn> Colunas(DataGrid grid) =>

@@ -78,7 +78,7 @@ namespace FensaFen.Views
 
         private void grid_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            this.SortGrid<CargasPorLavouraViewModel.CargaVM>(this.grid, e.ColumnIndex);
+            this.SortGrid<CargasPorLavouraViewModel.CargaVM>(this.grid, this.grid.Columns[e.ColumnIndex].DataPropertyName);
         }
 
         private void grid_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)

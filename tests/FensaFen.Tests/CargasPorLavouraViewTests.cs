@@ -82,5 +82,19 @@ namespace FensaFen.Tests
             Assert.Empty(Tela.Mensagens);
             form.Close();
         }
+
+        [Fact]
+        public void OrdenaPelaColunaEInverteNoSegundoCliqueComOSumarioPorUltimo()
+        {
+            var form = abreSoja2024(out var grid);
+            var clique = new DataGridViewCellMouseEventArgs(grid.Columns["NumeroRomaneio"].Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            var clica = typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+
+            clica.Invoke(grid, new object[] { clique });
+            Assert.Equal(new int?[] { 401, 801, 802, 803, 804, 805, null }, linhas(grid).Select(c => c.NumeroRomaneio));
+            clica.Invoke(grid, new object[] { clique });
+            Assert.Equal(new int?[] { 805, 804, 803, 802, 801, 401, null }, linhas(grid).Select(c => c.NumeroRomaneio));
+            form.Close();
+        }
     }
 }

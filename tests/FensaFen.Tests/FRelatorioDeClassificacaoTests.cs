@@ -44,5 +44,24 @@ namespace FensaFen.Tests
             Assert.Empty(Tela.Mensagens);
             form.Close();
         }
+
+        [Fact]
+        public void CadaLinhaTrazOsDadosEDescontosDoProprioRomaneio()
+        {
+            Tela.Entra();
+            var form = Tela.Abre<FRelatorioDeClassificacao>("079");
+            form.IdCultura = 1;
+            form.IdAnoAgricola = 1;
+            var grid = form.Controls.Find("grid", true).OfType<DataGridView>().Single();
+            var linhas = grid.Rows.Cast<DataGridViewRow>().Select(r => (ViewDescontoPorCarga)r.DataBoundItem).ToList();
+
+            // As romaneios.json holds them: 401 with its field T01 and itemized discounts, 801 with only its discounted weight.
+            var r401 = linhas.Single(l => l.IdRomaneio == 401);
+            Assert.Equal(("ABC-1234", "5501", "88001", "T01", "BMX ZEUS"), (r401.PlacaDoVeiculo1, r401.NumeroRomaneioOrigem, r401.NumeroNotaFiscalOrigem, r401.Talhao, r401.Variedade));
+            Assert.Equal((900, 1191, 30000), (r401.DescontoUmidadeDestino, r401.PesoDescontadoNoDestino, r401.PesoLiquidoDestino));
+            var r801 = linhas.Single(l => l.IdRomaneio == 801);
+            Assert.Equal(("ABC1D23", "1201", 550, 31200), (r801.PlacaDoVeiculo1, r801.NumeroNotaFiscalDestino, r801.PesoDescontadoNoDestino, r801.PesoLiquidoDestino));
+            form.Close();
+        }
     }
 }

@@ -88,7 +88,7 @@ namespace FensaFen.Tests
         }
 
         [Fact]
-        public void AlteraORomaneioDeUmFreteEOFreteAcompanha()
+        public void AlteraORomaneioDeUmFreteEOFreteESeuLancamentoAcompanham()
         {
             Tela.Entra();
             var form = Tela.Abre<FretesDeGraosView>("Fretes de grãos");
@@ -108,6 +108,13 @@ namespace FensaFen.Tests
             Assert.Equal((1962.00m, 1722.20m), (linha.ValorBrutoFrete, linha.ValorLiquidoFrete));
             Assert.Equal((1722.20m, "ARMAZÉM", "ENTREGA"), (Guardado(904).ValorLiquidoFrete, Guardado(904).TipoDeOrigem, Guardado(904).Finalidade));
             Assert.Equal(1595.00m + 1500.00m + 1540.00m + 1962.00m, Linhas(form).Last().ValorBrutoFrete);
+
+            // Its accounting entry follows: the debit to freights, the carrier's credit.
+            string totais = null;
+            FEditaRomaneioTests.AoAbrir<GRBase.contabil.Views.LancamentoContabilView>(dialogo => { totais = dialogo.lbTotais.Text; dialogo.Close(); });
+            Seleciona(form, 904);
+            FListaCargasTests.Item(form, "btLancamentoContabil").PerformClick();
+            Assert.Equal(string.Format("Débitos: {0:N2}   Créditos: {0:N2}", 1722.20m), totais);
             form.Close();
         }
 

@@ -1,4 +1,4 @@
-// Stand-in for the server's grain service: the classification report (079), one row per stored slip with its readings and discounts (the slip's own, or those of dados/descontosEmRomaneios.json for slips entered without them).
+// Stand-in for the server's grain service: the classification report (079), one row per stored slip with its documents, field, readings and discounts (the slip's own, or those of dados/descontosEmRomaneios.json for slips entered without them).
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -50,23 +50,24 @@ namespace WebserviceClients.Services
 
         private static ViewDescontoPorCarga descontoPorCarga(Romaneio romaneio, string cultura, DescontosEmRomaneio classificacao)
         {
+            var lavoura = Servidor.Tabela<Lavoura>("lavouras").FirstOrDefault(l => l.Id == romaneio.IdLavoura);
             var linha = new ViewDescontoPorCarga
             {
                 IdRomaneio = romaneio.Id,
                 DataDaSaida = romaneio.DataDaSaida,
-                PlacaDoVeiculo1 = classificacao.PlacaDoVeiculo1,
+                PlacaDoVeiculo1 = romaneio.PlacaDoVeiculo1 ?? classificacao.PlacaDoVeiculo1,
                 Origem = romaneio.TipoDeOrigem,
                 Finalidade = romaneio.Finalidade,
-                NumeroRomaneioOrigem = classificacao.NumeroRomaneioOrigem,
-                NumeroNotaFiscalOrigem = classificacao.NumeroNotaFiscalOrigem,
-                NumeroNotaFiscalDestino = classificacao.NumeroNotaFiscalDestino,
+                NumeroRomaneioOrigem = romaneio.NumeroRomaneioOrigem?.ToString() ?? classificacao.NumeroRomaneioOrigem,
+                NumeroNotaFiscalOrigem = romaneio.NumeroNotaFiscalOrigem ?? classificacao.NumeroNotaFiscalOrigem,
+                NumeroNotaFiscalDestino = romaneio.NumeroNotaFiscalDestino ?? classificacao.NumeroNotaFiscalDestino,
                 ArmazemDeOrigem = romaneio.TipoDeOrigem == "ARMAZÉM" ? romaneio.NomeDoLocalDeOrigem : null,
                 Fazenda = romaneio.NomeDaFazenda,
-                Talhao = classificacao.Talhao,
-                AreaDePlantio = classificacao.AreaDePlantio,
+                Talhao = romaneio.CodigoDoTalhao ?? lavoura?.CodigoDoTalhao ?? classificacao.Talhao,
+                AreaDePlantio = lavoura != null ? $"{lavoura.Area:#,##0.00} {lavoura.UnidadeDeArea}" : classificacao.AreaDePlantio,
                 Cultura = cultura,
-                Variedade = classificacao.Variedade,
-                Cliente = classificacao.Cliente,
+                Variedade = romaneio.NomeDaVariedade ?? lavoura?.NomeDaVariedade ?? classificacao.Variedade,
+                Cliente = romaneio.NomeDoCliente ?? classificacao.Cliente,
                 Destino = romaneio.NomeDoLocalDeDestino,
                 PMSUmido = classificacao.PMSUmido,
                 PMSSeco = classificacao.PMSSeco,
@@ -82,8 +83,8 @@ namespace WebserviceClients.Services
                 typeof(ViewDescontoPorCarga).GetProperty(desconto.Tipo + desconto.Local).SetValue(linha, desconto.Percentual);
                 typeof(ViewDescontoPorCarga).GetProperty("Desconto" + desconto.Tipo + desconto.Local).SetValue(linha, desconto.Peso);
             }
-            linha.PesoDescontadoNaOrigem = descontos.Where(d => d.Local == "Origem").Sum(d => d.Peso);
-            linha.PesoDescontadoNoDestino = descontos.Where(d => d.Local == "Destino").Sum(d => d.Peso);
+            linha.PesoDescontadoNaOrigem = descontos.Count == 0 ? romaneio.PesoDescontadoNaOrigem : descontos.Where(d => d.Local == "Origem").Sum(d => d.Peso);
+            linha.PesoDescontadoNoDestino = descontos.Count == 0 ? romaneio.PesoDescontadoNoDestino : descontos.Where(d => d.Local == "Destino").Sum(d => d.Peso);
             linha.PesoLiquidoOrigem = linha.PesoLiquidoFinalOrigem + linha.PesoDescontadoNaOrigem;
             linha.PesoLiquidoDestino = linha.PesoLiquidoFinalDestino + linha.PesoDescontadoNoDestino;
             return linha;

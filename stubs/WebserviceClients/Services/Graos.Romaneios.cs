@@ -112,7 +112,7 @@ namespace WebserviceClients.Services
             return Romaneios().FirstOrDefault(r => r.Id == id) ?? throw new ValidacaoException($"Romaneio {id} não encontrado!");
         }
 
-        /// <summary>Stores the slip (a new one gets its id), with the names and the storage place taken from the registers.</summary>
+        /// <summary>Stores the slip (a new one gets its id), with the names and the storage place taken from the registers, and posts its freight.</summary>
         public static Romaneio SalvaRomaneio(string sessionId, Romaneio romaneio)
         {
             Servidor.Usuario(sessionId);
@@ -122,6 +122,7 @@ namespace WebserviceClients.Services
                 : null;
             if (romaneio.TipoDeOrigem != "ARMAZÉM") romaneio.IdLocalOrigem = null;
             Servidor.Salva(sessionId, "romaneios", romaneio);
+            ContabilidadeGerencial.ContabilizaFrete(sessionId, romaneio);
             return ConsultaRomaneio(sessionId, romaneio.Id);
         }
 

@@ -9,18 +9,20 @@ namespace WebserviceClients.Services
 {
     public static partial class Graos
     {
-        /// <summary>The stored slips with the names the server joins to them.</summary>
+        /// <summary>The stored slips with the names (and the field's area) the server joins to them.</summary>
         internal static List<Romaneio> Romaneios()
         {
             var itens = Servidor.Tabela<ItemDeEstoqueDTO>("itensDeEstoque");
             var locais = Servidor.Tabela<LocalDeArmazenagemDTO>("locaisDeArmazenagem");
             var contratos = Servidor.Tabela<ContratoDTO>("contratos");
+            var lavouras = Servidor.Tabela<Lavoura>("lavouras");
             var romaneios = Servidor.Copia(Servidor.Tabela<Romaneio>("romaneios"));
             foreach (var romaneio in romaneios)
             {
                 romaneio.NomeDoItemDeEstoque = itens.FirstOrDefault(i => i.Id == romaneio.IdItemDeEstoque)?.Nome;
                 romaneio.NomeDoLocalDeArmazenagem = locais.FirstOrDefault(l => l.Id == romaneio.IdLocalDeArmazenagem)?.Nome;
                 romaneio.NumeroDoContrato = contratos.FirstOrDefault(c => c.Id == romaneio.IdContrato)?.Numero.ToString();
+                romaneio.AreaDaLavoura = lavouras.FirstOrDefault(l => l.Id == romaneio.IdLavoura)?.Area ?? romaneio.AreaDaLavoura;
                 romaneio.NomeDoLocalDeOrigem = romaneio.TipoDeOrigem == "ARMAZÉM"
                     ? locais.FirstOrDefault(l => l.Id == romaneio.IdLocalOrigem)?.Nome
                     : romaneio.NomeDaFazenda;

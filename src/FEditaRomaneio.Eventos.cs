@@ -226,7 +226,7 @@ namespace FensaFen
             {
                 if (c is TextBoxBase texto)
                     texto.ReadOnly = true;
-                else if (c is Label || c is GroupBox || c is Panel || c is FlowLayoutPanel || c is TableLayoutPanel)
+                else if (c is Label && !(c is LinkLabel) || c is GroupBox || c is Panel || c is FlowLayoutPanel || c is TableLayoutPanel)
                     bloqueia(c);
                 else
                     c.Enabled = false;

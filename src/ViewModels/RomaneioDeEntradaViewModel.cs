@@ -901,7 +901,9 @@ namespace FensaFen.ViewModels
 				new ClassificacaoDeGraosService(Tabela).CalculaDescontos(romaneio.PesoLiquido, romaneio.Descontos);
 			romaneio.PesoDesconto = romaneio.Descontos.Sum(d => d.PesoDesconto);
 			romaneio.PesoLimpoESeco = romaneio.PesoLiquido - romaneio.PesoDesconto;
-			DetalhesDescontos.ResetBindings();
+			// Row by row: a reset would rebuild the grid's rows while the cell typed in is still being committed.
+			for (var i = 0; i < DetalhesDescontos.Count; i++)
+				DetalhesDescontos.ResetItem(i);
 			notify(nameof(PesoDesconto));
 			notify(nameof(PesoLimpoESeco));
 		}

@@ -69,6 +69,7 @@ namespace FensaFen.Tests
                 Digita(form, "tbTaraOrigem", 16000);
                 Digita(form, "tbPesoBrutoDestino", 45900);
                 Digita(form, "tbTaraDestino", 16000);
+                Digita(form, "tbNumeroRomaneioOrigem", 5501);
                 AoAbrir<Views.DescontosEmRomaneioView>(descontos =>
                 {
                     descontos.grid.Rows[0].Cells[1].Value = 16m;
@@ -88,6 +89,13 @@ namespace FensaFen.Tests
             Assert.Equal(29003, novo.PesoLiquidoFinalDestino);
             Assert.Equal("FAZENDA BOA VISTA", novo.NomeDaFazenda);
             Assert.Equal("Agropecuária Campo Bom Ltda", novo.NomeDoProdutor);
+            // The slip gets the producer's company: slip 401's origin number is found, and the slip's PDF has its company.
+            Assert.Equal(1, novo.IdEmpresa);
+            Assert.Contains(Tela.Mensagens, m => m.Contains("Romaneio de origem 5501 já informado no romaneio 401!"));
+            var mensagens = Tela.Mensagens.Count;
+            FListaCargasTests.Seleciona(lista, 905);
+            FListaCargasTests.Item(lista, "btGerarPdf").PerformClick();
+            Assert.Equal(mensagens, Tela.Mensagens.Count);
             var linha = FListaCargasTests.Linhas(lista).Single(l => l.Id == 905);
             Assert.Equal(29003, linha.PesoLiquidoFinalDestino);
             Assert.Equal(30900 + 29750 + 30650 + 29480 + 28010 + 32400 + 28550 + 28809 + 34800 + 29003, FListaCargasTests.Linhas(lista).Last().PesoLiquidoFinalDestino);
@@ -175,6 +183,7 @@ namespace FensaFen.Tests
             Assert.False(Controle<Button>(form, "btSalvar").Visible);
             Assert.True(Controle<NumericTextBox>(form, "tbPesoBrutoDestino").ReadOnly);
             Assert.False(Controle<ComboBox>(form, "cbItensDeEstoque").Enabled);
+            Assert.False(Controle<LinkLabel>(form, "btDividirDebito").Enabled);
             form.Close();
         }
     }

@@ -21,6 +21,17 @@ namespace FensaFen.Tests
 
         private static void Seleciona(Form form, string lookup, int id) => Controle<LookupTextBox>(form, lookup).Seleciona(new LookupItem(id, id.ToString()));
 
+        /// <summary>Types a reading into the grid's "%" cell and commits it with Return, as the user does.</summary>
+        private static void Digita(DataGridView grid, int linha, string texto)
+        {
+            grid.Focus();
+            grid.CurrentCell = grid.Rows[linha].Cells["PercentagemObservada"];
+            grid.BeginEdit(true);
+            grid.EditingControl.Text = texto;
+            typeof(DataGridView).GetMethod("ProcessDialogKey", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[] { Keys.Enter });
+            Application.DoEvents();
+        }
+
         /// <summary>Opens the editor as 049's "Incluir entrada" does.</summary>
         private static RomaneioDeEntradaView AbreNovo(RomaneioDeEntradaDTO romaneio)
         {
@@ -52,8 +63,8 @@ namespace FensaFen.Tests
             Seleciona(view, "lookupMotorista", 1);
             view.ValidateChildren();
             var grid = Controle<DataGridView>(view, "gridClassificacao");
-            grid.Rows[0].Cells["PercentagemObservada"].Value = 16.5m;
-            grid.Rows[1].Cells["PercentagemObservada"].Value = 2m;
+            Digita(grid, 0, "16.5");
+            Digita(grid, 1, "2");
 
             // Table SOJA - PADRÃO is chosen for the item: moisture 16.5 over 14 at 1.5 per point = 3.75 % of 30,000.
             Assert.Equal("30,000", Controle<TextBox>(view, "tbPesoLiquido").Text);
@@ -73,28 +84,27 @@ namespace FensaFen.Tests
         }
 
         [Fact]
-        public void AlteraRomaneioDeEntradaSalvo()
+        public void AlteraPela049ORomaneioDaLavouraDoSeed()
         {
             Tela.Entra();
-            var id = Graos.SalvaRomaneioDeEntrada(Login.SessionId, new RomaneioDeEntradaDTO
-            {
-                IdProdutor = 1, IdAnoAgricola = 2, Safra = "Verão", IdItemDeEstoque = 10, IdLocalDeArmazenagem = 1, TipoDeOrigem = "LAVOURA", IdLavoura = 1,
-                DataDaEntrada = new System.DateTime(2025, 10, 21, 8, 0, 0), PesoBruto = 40000, Tara = 14000, PesoLiquido = 26000, PesoLimpoESeco = 26000,
-                PlacaDoVeiculo1 = "ABC-1D23", NomeDoMotorista = "PEDRO SOUZA", IdMotorista = 2
-            });
+            var lista = FListaCargasTests.Abre049();
             var quantos = Servidor.Tabela<Romaneio>("romaneios").Count;
+            FListaCargasTests.Seleciona(lista, 801);
+            FEditaRomaneioTests.AoAbrir<RomaneioDeEntradaView>(view =>
+            {
+                Controle<TextBox>(view, "tbTara").Text = "16000";
+                view.ValidateChildren();
+                Controle<Button>(view, "btSalvar").PerformClick();
+                if (view.Visible) view.Close();
+            });
+            FListaCargasTests.Item(lista, "btAlterar").PerformClick();
 
-            // As 049's "Alterar" does for an entry slip.
-            var romaneio = Graos.ConsultaRomaneioDeEntrada(Login.SessionId, id);
-            var view = AbreNovo(romaneio);
-            Controle<TextBox>(view, "tbTara").Text = "15000";
-            view.ValidateChildren();
-            Controle<Button>(view, "btSalvar").PerformClick();
-
+            Assert.Empty(Tela.Mensagens);
             Assert.Equal(quantos, Servidor.Tabela<Romaneio>("romaneios").Count);
-            var salvo = Servidor.Tabela<Romaneio>("romaneios").Single(r => r.Id == id);
-            Assert.Equal((15000, 25000, 25000), (salvo.TaraDestino, salvo.PesoLiquidoDestino, salvo.PesoLiquidoFinalDestino));
-            Assert.Equal("Alteração", Servidor.Tabela<Transacao>("transacoes").Last().Operacao);
+            var salvo = Servidor.Tabela<Romaneio>("romaneios").Single(r => r.Id == 801);
+            Assert.Equal((46200, 16000, 30200, 1), (salvo.PesoBrutoDestino, salvo.TaraDestino, salvo.PesoLiquidoDestino, salvo.IdEmpresa));
+            Assert.Equal(30200, FListaCargasTests.Linhas(lista).Single(l => l.Id == 801).PesoLiquidoDestino);
+            lista.MdiParent.Close();
         }
 
         [Fact]

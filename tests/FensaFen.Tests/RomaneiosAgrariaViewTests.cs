@@ -99,7 +99,7 @@ namespace FensaFen.Tests
                 return visao.Fechada == true;
             };
 
-            Assert.True(new ImportadorDeRomaneiosAgraria(visao).Importa(Amostra("romaneios_agraria.csv")));
+            Assert.True(new RomaneiosViewModel(visao).ImportaRomaneiosAgraria(Amostra("romaneios_agraria.csv")));
 
             var salvos = Servidor.Tabela<Romaneio>("romaneios").Where(r => r.NumeroRomaneioOrigem >= 880101).OrderBy(r => r.NumeroRomaneioOrigem).ToList();
             Assert.Equal(new int?[] { 1, 2, 3 }, salvos.Select(r => r.IdLavoura));

@@ -98,7 +98,7 @@ namespace Domain.entity
         public NumerosDeDocumentosDeRomaneioDTO ExtraiNumerosDosDocumentos() => new NumerosDeDocumentosDeRomaneioDTO
         {
             IdRomaneio = Id,
-            IdEmpresa = IdEmpresa,
+            IdEmpresa = IdProdutor ?? IdEmpresa,
             NumeroRomaneioOrigem = NumeroRomaneioOrigem,
             NumeroRomaneioDestino = NumeroRomaneioDestino,
             NumeroNotaFiscalOrigem = NumeroNotaFiscalOrigem,

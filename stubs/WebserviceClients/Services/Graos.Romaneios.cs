@@ -121,6 +121,7 @@ namespace WebserviceClients.Services
                 ? Servidor.Tabela<LocalDeArmazenagemDTO>("locaisDeArmazenagem").FirstOrDefault(l => l.Nome == romaneio.NomeDoLocalDeDestino)?.Id
                 : null;
             if (romaneio.TipoDeOrigem != "ARMAZÉM") romaneio.IdLocalOrigem = null;
+            romaneio.IdEmpresa = romaneio.IdProdutor ?? romaneio.IdEmpresa;
             Servidor.Salva(sessionId, "romaneios", romaneio);
             return ConsultaRomaneio(sessionId, romaneio.Id);
         }

@@ -58,7 +58,7 @@ namespace WebserviceClients.Services
         {
             Servidor.Usuario(sessionId);
             var registro = Romaneios().FirstOrDefault(r => r.Id == id) ?? throw new ValidacaoException($"Romaneio {id} não encontrado!");
-            var romaneio = JsonConvert.DeserializeObject<RomaneioDeEntradaDTO>(JsonConvert.SerializeObject(registro));
+            var romaneio = JsonConvert.DeserializeObject<RomaneioDeEntradaDTO>(JsonConvert.SerializeObject(registro, new JsonSerializerSettings { NullValueHandling = NullValueHandling.Ignore }));
             romaneio.IdProdutor = registro.IdProdutor ?? registro.IdEmpresa;
             romaneio.NomeDoProdutor = registro.NomeDoProdutor ?? Servidor.Tabela<EmpresaDTO>("empresas").FirstOrDefault(e => e.Id == romaneio.IdProdutor)?.Nome;
             romaneio.IdLocalDeArmazenagem = registro.IdLocalDeArmazenagem ?? 0;

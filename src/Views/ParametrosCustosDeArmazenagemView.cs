@@ -103,8 +103,13 @@ namespace FensaFen.Views
             btCalcular.Enabled = true;
         }
 
-        private static NumericUpDown numero(decimal minimo, decimal maximo, int casas, int largura) =>
-            new NumericUpDown { Minimum = minimo, Maximum = maximo, DecimalPlaces = casas, Width = largura, ThousandsSeparator = casas > 0 };
+        /// <summary>On leaving, the typed text becomes the value: Mono's box misses the first edit after it rewrote its text unchanged (a fortnight typed over 1).</summary>
+        private static NumericUpDown numero(decimal minimo, decimal maximo, int casas, int largura)
+        {
+            var caixa = new NumericUpDown { Minimum = minimo, Maximum = maximo, DecimalPlaces = casas, Width = largura, ThousandsSeparator = casas > 0 };
+            caixa.Leave += (s, e) => { if (decimal.TryParse(caixa.Text, out decimal valor)) caixa.Value = Math.Max(minimo, Math.Min(maximo, valor)); };
+            return caixa;
+        }
 
         private static Label rotulo(string texto) => new Label { Text = texto, AutoSize = true, Anchor = AnchorStyles.Left, ForeColor = Color.DimGray };
 

@@ -115,6 +115,8 @@ namespace FensaFen.Views
                 coluna("PercDeRetencao", "Retenção (%)", "#,##0.00")
             });
             gridFaixas.DataError += gridFaixas_DataError;
+            // Under Mono, once Tab has left an edited cell nothing holds the focus and a click on a cell does not give it back.
+            gridFaixas.MouseDown += (s, e) => gridFaixas.Focus();
             btIncluirFaixa = new Button { Name = "btIncluirFaixa", Text = "Incluir faixa", AutoSize = true };
             btExcluirFaixa = new Button { Name = "btExcluirFaixa", Text = "Excluir faixa", AutoSize = true };
             btSalvar = new Button { Name = "btSalvar", Text = "&Salvar", Width = 75 };

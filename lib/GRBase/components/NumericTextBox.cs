@@ -50,12 +50,14 @@ namespace GRBase.components
                 e.Value = Convert.ChangeType(e.Value, tipo, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>While the box has the focus, the value it already holds (coming back from the bound property) leaves the typed text and caret alone.</summary>
         [Bindable(true), Browsable(false), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
         public decimal? Value
         {
             get => valor;
             set
             {
+                if (Focused && value == valor) return;
                 valor = value;
                 formatando = true;
                 Text = Formata(value);

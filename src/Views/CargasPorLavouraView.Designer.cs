@@ -171,7 +171,7 @@ namespace FensaFen.Views
             // 
             this.Data.DataPropertyName = "Data";
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
-            dataGridViewCellStyle6.Format = "d";
+            dataGridViewCellStyle6.Format = "dd/MM/yyyy";
             this.Data.DefaultCellStyle = dataGridViewCellStyle6;
             this.Data.HeaderText = "Data";
             this.Data.Name = "Data";

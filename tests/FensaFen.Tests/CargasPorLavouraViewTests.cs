@@ -87,12 +87,24 @@ namespace FensaFen.Tests
         public void OrdenaPelaColunaEInverteNoSegundoCliqueComOSumarioPorUltimo()
         {
             var form = abreSoja2024(out var grid);
-            var clique = new DataGridViewCellMouseEventArgs(grid.Columns["NumeroRomaneio"].Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
-            var clica = typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
 
-            clica.Invoke(grid, new object[] { clique });
+            Tela.ClicaNoCabecalho(grid, "NumeroRomaneio");
             Assert.Equal(new int?[] { 401, 801, 802, 803, 804, 805, null }, linhas(grid).Select(c => c.NumeroRomaneio));
-            clica.Invoke(grid, new object[] { clique });
+            Tela.ClicaNoCabecalho(grid, "NumeroRomaneio");
+            Assert.Equal(new int?[] { 805, 804, 803, 802, 801, 401, null }, linhas(grid).Select(c => c.NumeroRomaneio));
+            form.Close();
+        }
+
+        [Fact]
+        public void PesquisaMantemAOrdemDescendente()
+        {
+            var form = abreSoja2024(out var grid);
+            Tela.ClicaNoCabecalho(grid, "NumeroRomaneio");
+            Tela.ClicaNoCabecalho(grid, "NumeroRomaneio");
+
+            form.Controls.Find("txtBusca", true).Single().Text = "SANTA RITA";
+            Assert.Equal(new int?[] { 803, 802, 801, 401, null }, linhas(grid).Select(c => c.NumeroRomaneio));
+            form.Controls.Find("txtBusca", true).Single().Text = "";
             Assert.Equal(new int?[] { 805, 804, 803, 802, 801, 401, null }, linhas(grid).Select(c => c.NumeroRomaneio));
             form.Close();
         }

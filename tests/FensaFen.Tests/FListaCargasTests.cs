@@ -61,6 +61,32 @@ namespace FensaFen.Tests
             form.MdiParent.Close();
         }
 
+        [Fact]
+        public void OrdenaEFiltraMantendoAOrdemComSoOTotalPorUltimo()
+        {
+            Tela.Entra();
+            var form = Abre049();
+            Tela.ClicaNoCabecalho(Controle<DataGridView>(form, "grid"), "PesoLiquidoFinalDestino");
+
+            // The filter dialog keeps only SILO SEDE.
+            EventHandler responde = null;
+            responde = (s, e) =>
+            {
+                var dialogo = Application.OpenForms.OfType<GRBase.selecao.FSelecionaOpcoes>().FirstOrDefault();
+                if (dialogo == null) return;
+                Application.Idle -= responde;
+                for (int i = 0; i < dialogo.lbOpcoes.Items.Count; i++) dialogo.lbOpcoes.SetItemChecked(i, (string)dialogo.lbOpcoes.Items[i] == "SILO SEDE");
+                dialogo.btOk.PerformClick();
+            };
+            Application.Idle += responde;
+            ((ToolStripDropDownButton)Item(form, "btFiltrar")).DropDownItems.Cast<ToolStripItem>().Single(i => (string)i.Tag == "NomeDoLocalDeDestino").PerformClick();
+
+            // SILO SEDE by final destination weight, descending: 30,900 30,650 29,750 29,480 28,809 28,010.
+            Assert.Equal(new[] { 9, 801, 10, 802, 401, 803, 0 }, Linhas(form).Select(l => l.Id).ToArray());
+            Assert.Equal(30900 + 30650 + 29750 + 29480 + 28809 + 28010, Linhas(form).Last().PesoLiquidoFinalDestino);
+            form.MdiParent.Close();
+        }
+
         /// <summary>The texts written on the PDF's pages (the literal strings of its content streams).</summary>
         internal static string TextoDoPdf(string arquivo)
         {

@@ -50,8 +50,7 @@ namespace FensaFen.Tests
             Assert.Equal(50.61m, total.FretePorTonelada);
 
             // Sorting by the net value keeps the totals row last.
-            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                .Invoke(Grid(form), new object[] { new DataGridViewCellMouseEventArgs(Grid(form).Columns["ValorLiquidoFrete"].Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
+            Tela.ClicaNoCabecalho(Grid(form), "ValorLiquidoFrete");
             Assert.Equal(new int?[] { 904, 902, 903, 901, null }, Linhas(form).Select(l => l.Id));
             form.Close();
         }

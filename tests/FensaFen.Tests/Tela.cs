@@ -30,5 +30,10 @@ namespace FensaFen.Tests
             Application.DoEvents();
             return principal.MdiChildren.OfType<T>().Single();
         }
+
+        /// <summary>Clicks the column's header as the user does.</summary>
+        public static void ClicaNoCabecalho(DataGridView grid, string coluna) =>
+            typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[]
+                { new DataGridViewCellMouseEventArgs(grid.Columns[coluna].Index, -1, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0)) });
     }
 }

@@ -145,7 +145,8 @@ namespace GRBase.generico
 
         /// <summary>
         /// Sorts the grid's list by the property, ascending, or descending when it was already ascending;
-        /// without a property the last sort is applied again. The last row, the totals row, stays last.
+        /// without a property the last sort is applied again. The last row, the totals row, stays last; an ExtendedBindingList
+        /// sorts its whole list (its totals row, the one with no text, last), so a later search or filter keeps the order.
         /// </summary>
         public void SortGrid<T>(DataGridView grid, string propriedade = null) => SortGrid<T>(grid, propriedade, true);
 
@@ -165,10 +166,14 @@ namespace GRBase.generico
             var ordenadas = (ordemDescendente ? linhas.OrderByDescending(l => propriedadeInfo.GetValue(l)) : linhas.OrderBy(l => propriedadeInfo.GetValue(l))).ToList();
             ordenadas.AddRange(lista.Skip(lista.Count - fixas));
 
-            if (lista is BindingList<T> b) b.RaiseListChangedEvents = false;
-            lista.Clear();
-            ordenadas.ForEach(lista.Add);
-            if (lista is BindingList<T> b2) { b2.RaiseListChangedEvents = true; b2.ResetBindings(); }
+            if (lista is global::Infra.Type.ExtendedBindingList<T> extendida) extendida.Sort(propriedadeOrdenada, ordemDescendente ? ListSortDirection.Descending : ListSortDirection.Ascending);
+            else
+            {
+                if (lista is BindingList<T> b) b.RaiseListChangedEvents = false;
+                lista.Clear();
+                ordenadas.ForEach(lista.Add);
+                if (lista is BindingList<T> b2) { b2.RaiseListChangedEvents = true; b2.ResetBindings(); }
+            }
 
             foreach (DataGridViewColumn coluna in grid.Columns)
                 coluna.HeaderCell.SortGlyphDirection = coluna.DataPropertyName == propriedadeOrdenada

@@ -1,4 +1,4 @@
-// Framework: a binding list that can be refilled at once, raising one reset for the grid, searched and sorted in place; its columns are T's properties.
+// Framework: a binding list that can be refilled at once (in the order of its last sort), raising one reset for the grid, searched and sorted in place; its columns are T's properties.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -49,6 +49,7 @@ namespace Infra.Type
             todos.Clear();
             Clear();
             foreach (T item in itens) { todos.Add(item); Add(item); }
+            if (propriedadeOrdenada != null) Sort(propriedadeOrdenada, ordemDescendente ? ListSortDirection.Descending : ListSortDirection.Ascending);
             RaiseListChangedEvents = eventos;
             if (eventos) ResetBindings();
         }

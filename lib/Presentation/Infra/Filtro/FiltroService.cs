@@ -1,4 +1,4 @@
-// Framework: column filters of a list with totals: the filtered rows, sortable by a property with the last row (the totals row) kept last.
+// Framework: column filters of a list with totals: the filtered rows and the last row (the totals row, never filtered out), sortable by a property with the totals row kept last.
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
@@ -57,7 +57,8 @@ namespace Presentation.Infra.Filtro
         public void ApplyFilters()
         {
             var mantidos = filtros.ToDictionary(f => f.Key, f => new HashSet<string>(f.Value.SelectedCaptions()));
-            FilteredData.Replace(OriginalData.Where(item => mantidos.All(f => f.Value.Contains(FilterManager<T>.Valor(item, f.Key)))));
+            var total = OriginalData.LastOrDefault();
+            FilteredData.Replace(OriginalData.Where(item => ReferenceEquals(item, total) || mantidos.All(f => f.Value.Contains(FilterManager<T>.Valor(item, f.Key)))));
             FilteredData.ReaplicaOrdem();
         }
 

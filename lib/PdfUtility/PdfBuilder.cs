@@ -17,16 +17,25 @@ namespace PdfUtility
         public static MemoryStream Build(int papel, DataGridView grid, string titulo, Dictionary<string, string> filtros, string nomeDoAplicativo, bool paisagem, bool ultimaLinhaEmNegrito = false)
         {
             var builder = new PdfBuilder();
-            builder.iniciaRelatorio(papel, paisagem, titulo, nomeDoAplicativo, (filtros ?? new Dictionary<string, string>()).Select(f => $"{f.Key}: {f.Value}"));
-
             var colunas = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
+            var linhas = grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible && !r.IsNewRow).ToList();
+
+            // No column narrower than its longest word (header or cell); what the paper has beyond that goes by the grid widths; the page widens when the words don't fit.
+            var pagina = paisagem ? builder.getPageSize(papel).Rotate() : builder.getPageSize(papel);
+            float escala = (pagina.Width - 40) / Math.Max(1, colunas.Sum(c => c.Width));
+            var minimos = colunas.Select(c => new[] { c.HeaderText }.Concat(linhas.Select(l => Convert.ToString(l.Cells[c.Index].FormattedValue)))
+                .SelectMany(t => t.Split(' ', '\n')).Max(p => fonteNegrito.GetCalculatedBaseFont(false).GetWidthPoint(p, fonteNegrito.Size)) + 6).ToArray();
+            var sobras = colunas.Select((c, i) => Math.Max(0, c.Width * escala - minimos[i])).ToArray();
+            float fator = Math.Max(0, Math.Min(1, (pagina.Width - 40 - minimos.Sum()) / Math.Max(1, sobras.Sum())));
+            var larguras = minimos.Select((m, i) => m + sobras[i] * fator).ToArray();
+            builder.iniciaRelatorio(papel, paisagem, titulo, nomeDoAplicativo, (filtros ?? new Dictionary<string, string>()).Select(f => $"{f.Key}: {f.Value}"), minimos.Sum());
+
             builder.table = new PdfPTable(Math.Max(1, colunas.Count)) { WidthPercentage = 100, HeaderRows = 1, SpacingBefore = 8 };
-            if (colunas.Count > 0) builder.table.SetWidths(colunas.Select(c => (float)Math.Max(1, c.Width)).ToArray());
+            if (colunas.Count > 0) builder.table.SetWidths(larguras);
 
             foreach (var coluna in colunas)
                 builder.table.AddCell(new PdfPCell(new Phrase(coluna.HeaderText.Replace("\n", " "), fonteNegrito)) { BackgroundColor = new BaseColor(220, 220, 220) });
 
-            var linhas = grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible && !r.IsNewRow).ToList();
             foreach (var linha in linhas)
             {
                 bool negrito = ultimaLinhaEmNegrito && linha.Index == linhas.Last().Index;
@@ -43,11 +52,11 @@ namespace PdfUtility
             return builder.fechaRelatorio(colunas.Count);
         }
 
-        /// <summary>Opens the document on the paper and orientation chosen, under the title, the application's name with the date and the filters.</summary>
-        protected void iniciaRelatorio(int papel, bool paisagem, string titulo, string nomeDoAplicativo, IEnumerable<string> filtros)
+        /// <summary>Opens the document on the paper and orientation chosen (widened to hold a table wider than it), under the title, the application's name with the date and the filters.</summary>
+        protected void iniciaRelatorio(int papel, bool paisagem, string titulo, string nomeDoAplicativo, IEnumerable<string> filtros, float larguraDaTabela = 0)
         {
-            Rectangle pagina = getPageSize(papel);
-            initDocument(paisagem ? pagina.Rotate() : pagina, 20, 20, 20, 20);
+            Rectangle pagina = paisagem ? getPageSize(papel).Rotate() : getPageSize(papel);
+            initDocument(larguraDaTabela > pagina.Width - 40 ? new Rectangle(larguraDaTabela + 40, pagina.Height) : pagina, 20, 20, 20, 20);
             document.Open();
             document.Add(new Paragraph(titulo, FontFactory.GetFont(FontFactory.HELVETICA_BOLD, 11)));
             document.Add(new Paragraph($"{nomeDoAplicativo} - {DateTime.Now:dd/MM/yyyy HH:mm}", fonte));

@@ -63,5 +63,24 @@ namespace FensaFen.Tests
             Assert.Equal(("ABC1D23", "1201", 550, 31200), (r801.PlacaDoVeiculo1, r801.NumeroNotaFiscalDestino, r801.PesoDescontadoNoDestino, r801.PesoLiquidoDestino));
             form.Close();
         }
+
+        [Fact]
+        public void PdfTrazCadaPesoInteiroNumaLinha()
+        {
+            Tela.Entra();
+            var form = Tela.Abre<FRelatorioDeClassificacao>("079");
+            form.IdCultura = 1;
+            form.IdAnoAgricola = 2;
+            var peso = (string)form.Controls.Find("grid", true).OfType<DataGridView>().Single().Rows[0].Cells["PesoLiquidoOrigem"].FormattedValue;
+            var saida = new System.IO.StringWriter();
+            var anterior = System.Console.Out;
+            System.Console.SetOut(saida);
+            try { FListaCargasTests.Item(form, "mnExportarParaPdf").PerformClick(); }
+            finally { System.Console.SetOut(anterior); }
+
+            var arquivo = System.Text.RegularExpressions.Regex.Match(saida.ToString(), @"Arquivo gravado em (\S+\.pdf)").Groups[1].Value;
+            Assert.Contains(peso, FListaCargasTests.TextoDoPdf(arquivo).Split(' '));
+            form.Close();
+        }
     }
 }

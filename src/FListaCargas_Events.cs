@@ -520,6 +520,7 @@ namespace FensaFen
                     var lavoura = romaneio.IdLavoura == null ? null : CacheLocal.Lavouras.FirstOrDefault(l => l.Id == romaneio.IdLavoura);
 
                     adapta(romaneio, lavoura, item);
+                    adapta(Services.Graos.ConsultaRomaneio(Login.SessionId, item.Id), item);
                 }
                 else
                 {

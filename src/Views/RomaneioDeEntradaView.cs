@@ -334,7 +334,7 @@ namespace FensaFen.Views
     {
       this.lookupAnoAgricola.DataBindings.Add("SelectedId", this.viewModel, "IdAnoAgricola", true, DataSourceUpdateMode.OnPropertyChanged);
       this.lookupAnoAgricola.TextBox.DataBindings.Add("Text", this.viewModel, "NomeDoAnoAgricola");
-      this.cbSafra.DataBindings.Add("SelectedItem", this.viewModel, "Safra", true, DataSourceUpdateMode.OnValidation);
+      this.cbSafra.DataBindings.Add("SelectedItem", this.viewModel, "Safra", true, DataSourceUpdateMode.OnValidation).DataSourceNullValue = null;
       this.cbSafra.SelectedIndexChanged += (s, e) => this.cbSafra.DataBindings["SelectedItem"].WriteValue();
       this.tbDataDaEntrada.TextBox.DataBindings.Add("Text", this.viewModel, "DataDaEntrada", true, DataSourceUpdateMode.OnValidation);
       this.tbHoraDaEntrada.DataBindings.Add("Text", this.viewModel, "HoraDaEntrada", true, DataSourceUpdateMode.OnValidation);

@@ -60,7 +60,8 @@ namespace FensaFen.Tests
             Controle<TextBox>(view, "tbPesoBruto").Text = "45000";
             Controle<TextBox>(view, "tbTara").Text = "15000";
             Controle<MaskedTextBox>(view, "tbPlacaDoVeiculo1").Text = "ABC1D23";
-            Seleciona(view, "lookupMotorista", 1);
+            var motorista = Controle<LookupTextBox>(view, "lookupMotorista");
+            motorista.Seleciona(((System.Collections.Generic.IEnumerable<LookupItem>)motorista.DataSource).Single(m => m.Descricao == "PEDRO ALVES"));
             view.ValidateChildren();
             var grid = Controle<DataGridView>(view, "gridClassificacao");
             Digita(grid, 0, "16.5");
@@ -80,7 +81,7 @@ namespace FensaFen.Tests
             Assert.Equal(1125 + 289, salvo.PesoDescontadoNoDestino);
             Assert.Equal(30000 - 1414, salvo.PesoLiquidoFinalDestino);
             Assert.Equal(new System.DateTime(2025, 10, 20, 9, 30, 0), (System.DateTime)(object)salvo.DataDaEntrada);
-            Assert.Equal(("ABC-1D23", "JOÃO DA SILVA", "Agropecuária Campo Bom Ltda"), (salvo.PlacaDoVeiculo1, salvo.NomeDoMotorista, salvo.NomeDoProdutor));
+            Assert.Equal(("ABC-1D23", "PEDRO ALVES", "Agropecuária Campo Bom Ltda"), (salvo.PlacaDoVeiculo1, salvo.NomeDoMotorista, salvo.NomeDoProdutor));
         }
 
         [Fact]
@@ -103,7 +104,9 @@ namespace FensaFen.Tests
             Assert.Equal(quantos, Servidor.Tabela<Romaneio>("romaneios").Count);
             var salvo = Servidor.Tabela<Romaneio>("romaneios").Single(r => r.Id == 801);
             Assert.Equal((46200, 16000, 30200, 1), (salvo.PesoBrutoDestino, salvo.TaraDestino, salvo.PesoLiquidoDestino, salvo.IdEmpresa));
-            Assert.Equal(30200, FListaCargasTests.Linhas(lista).Single(l => l.Id == 801).PesoLiquidoDestino);
+            Assert.Equal((31300, new System.DateTime(2024, 10, 8, 7, 30, 0)), (salvo.PesoLiquidoFinalOrigem, salvo.DataDaSaida));
+            var linha = FListaCargasTests.Linhas(lista).Single(l => l.Id == 801);
+            Assert.Equal((30200, 31300, new System.DateTime(2024, 10, 8, 7, 30, 0)), (linha.PesoLiquidoDestino, linha.PesoLiquidoFinalOrigem, linha.DataDaSaida.Value));
             lista.MdiParent.Close();
         }
 

@@ -96,6 +96,7 @@ namespace GRBase.components
         {
             var item = lista.SelectedItem as LookupItem;
             dropDown.Hide();
+            TextBox.Focus();
             if (item != null) Seleciona(item);
         }
     }

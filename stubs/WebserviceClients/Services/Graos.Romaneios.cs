@@ -11,16 +11,11 @@ namespace WebserviceClients.Services
 {
     public static partial class Graos
     {
-        /// <summary>The registered drivers and the names already typed on slips.</summary>
+        /// <summary>The registered drivers.</summary>
         public static List<MotoristaDTO> ListaMotoristas(string sessionId)
         {
             Servidor.Usuario(sessionId);
-            var motoristas = Servidor.Copia(Servidor.Tabela<MotoristaDTO>("motoristas"));
-            var nomes = Servidor.Tabela<Romaneio>("romaneios").Select(r => r.NomeDoMotorista)
-                .Where(n => !string.IsNullOrWhiteSpace(n) && !motoristas.Any(m => string.Equals(m.Nome, n, StringComparison.OrdinalIgnoreCase)))
-                .Distinct(StringComparer.OrdinalIgnoreCase).ToList();
-            motoristas.AddRange(nomes.Select(n => new MotoristaDTO { Id = 0, Nome = n }));
-            return motoristas.OrderBy(m => m.Nome).ToList();
+            return Servidor.Copia(Servidor.Tabela<MotoristaDTO>("motoristas")).OrderBy(m => m.Nome).ToList();
         }
 
         /// <summary>The storage places and the destinations already typed on delivery slips.</summary>

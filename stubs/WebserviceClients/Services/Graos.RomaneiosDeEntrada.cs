@@ -12,8 +12,8 @@ namespace WebserviceClients.Services
     public static partial class Graos
     {
         /// <summary>
-        /// Stores the entry slip as a slip of the romaneios table (origin LAVOURA, purpose ARMAZENAGEM, no origin weight; the entry
-        /// weights and discounts are the destination's) and returns its id.
+        /// Stores the entry slip as a slip of the romaneios table (origin LAVOURA, purpose ARMAZENAGEM; the entry weights and discounts
+        /// are the destination's; a new one has no origin weight, a stored one keeps what the entry form doesn't hold) and returns its id.
         /// </summary>
         public static int SalvaRomaneioDeEntrada(string sessionId, RomaneioDeEntradaDTO romaneio)
         {
@@ -23,12 +23,13 @@ namespace WebserviceClients.Services
             if (romaneio.Id != 0 && !Servidor.Tabela<Romaneio>("romaneios").Any(r => r.Id == romaneio.Id))
                 throw new ValidacaoException($"Romaneio {romaneio.Id} não encontrado!");
 
-            var registro = JsonConvert.DeserializeObject<Romaneio>(JsonConvert.SerializeObject(romaneio));
+            var registro = Servidor.Copia(Servidor.Tabela<Romaneio>("romaneios").FirstOrDefault(r => r.Id == romaneio.Id)) ?? new Romaneio();
+            JsonConvert.PopulateObject(JsonConvert.SerializeObject(romaneio), registro);
             var lavoura = Servidor.Tabela<Lavoura>("lavouras").FirstOrDefault(l => l.Id == romaneio.IdLavoura);
             var fazenda = lavoura == null ? null : Servidor.Tabela<Fazenda>("fazendas").FirstOrDefault(f => f.Id == lavoura.IdFazenda);
             registro.IdEmpresa = romaneio.IdProdutor;
             registro.Finalidade = "ARMAZENAGEM";
-            registro.DataDaSaida = romaneio.DataDaEntrada.Value;
+            if (romaneio.Id == 0) registro.DataDaSaida = romaneio.DataDaEntrada.Value;
             registro.DataDaEntrada = romaneio.DataDaEntrada.Value;
             registro.IdFazenda = lavoura?.IdFazenda;
             registro.NomeDaFazenda = fazenda?.Nome;
@@ -37,8 +38,7 @@ namespace WebserviceClients.Services
             registro.IdCultura = lavoura?.IdCultura ?? Servidor.Tabela<ItemDeEstoqueDTO>("itensDeEstoque").FirstOrDefault(i => i.Id == romaneio.IdItemDeEstoque)?.IdCultura ?? 0;
             registro.NomeDaCultura = Servidor.Tabela<CulturaDTO>("culturas").FirstOrDefault(c => c.Id == registro.IdCultura)?.Nome;
             registro.NomeDaVariedade = lavoura?.NomeDaVariedade;
-            registro.PesoLiquidoOrigem = 0;
-            registro.PesoLiquidoFinalOrigem = 0;
+            registro.AreaDaLavoura = lavoura?.Area ?? registro.AreaDaLavoura;
             registro.PesoBrutoDestino = romaneio.PesoBruto;
             registro.TaraDestino = romaneio.Tara;
             registro.PesoLiquidoDestino = romaneio.PesoLiquido;

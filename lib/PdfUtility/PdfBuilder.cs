@@ -23,8 +23,9 @@ namespace PdfUtility
             // No column narrower than its longest word (header or cell); what the paper has beyond that goes by the grid widths; the page widens when the words don't fit.
             var pagina = paisagem ? builder.getPageSize(papel).Rotate() : builder.getPageSize(papel);
             float escala = (pagina.Width - 40) / Math.Max(1, colunas.Sum(c => c.Width));
+            var baseNegrito = fonteNegrito.GetCalculatedBaseFont(false);
             var minimos = colunas.Select(c => new[] { c.HeaderText }.Concat(linhas.Select(l => Convert.ToString(l.Cells[c.Index].FormattedValue)))
-                .SelectMany(t => t.Split(' ', '\n')).Max(p => fonteNegrito.GetCalculatedBaseFont(false).GetWidthPoint(p, fonteNegrito.Size)) + 6).ToArray();
+                .SelectMany(t => t.Split(' ', '\n')).Max(p => baseNegrito.GetWidthPoint(p, fonteNegrito.Size)) + 6).ToArray();
             var sobras = colunas.Select((c, i) => Math.Max(0, c.Width * escala - minimos[i])).ToArray();
             float fator = Math.Max(0, Math.Min(1, (pagina.Width - 40 - minimos.Sum()) / Math.Max(1, sobras.Sum())));
             var larguras = minimos.Select((m, i) => m + sobras[i] * fator).ToArray();

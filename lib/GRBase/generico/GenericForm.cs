@@ -161,14 +161,14 @@ namespace GRBase.generico
 
             var propriedadeInfo = typeof(T).GetProperty(propriedadeOrdenada);
             if (propriedadeInfo == null) return;
-            int fixas = totalNaUltimaLinha ? 1 : 0;
-            var linhas = lista.Take(lista.Count - fixas);
-            var ordenadas = (ordemDescendente ? linhas.OrderByDescending(l => propriedadeInfo.GetValue(l)) : linhas.OrderBy(l => propriedadeInfo.GetValue(l))).ToList();
-            ordenadas.AddRange(lista.Skip(lista.Count - fixas));
-
             if (lista is global::Infra.Type.ExtendedBindingList<T> extendida) extendida.Sort(propriedadeOrdenada, ordemDescendente ? ListSortDirection.Descending : ListSortDirection.Ascending);
             else
             {
+                int fixas = totalNaUltimaLinha ? 1 : 0;
+                var linhas = lista.Take(lista.Count - fixas);
+                var ordenadas = (ordemDescendente ? linhas.OrderByDescending(l => propriedadeInfo.GetValue(l)) : linhas.OrderBy(l => propriedadeInfo.GetValue(l))).ToList();
+                ordenadas.AddRange(lista.Skip(lista.Count - fixas));
+
                 if (lista is BindingList<T> b) b.RaiseListChangedEvents = false;
                 lista.Clear();
                 ordenadas.ForEach(lista.Add);

@@ -20,10 +20,11 @@ namespace WebserviceClients.Services
             Servidor.Usuario(sessionId);
             if (romaneio.DataDaEntrada == null)
                 throw new ValidacaoException("Data da entrada não informada!");
-            if (romaneio.Id != 0 && !Servidor.Tabela<Romaneio>("romaneios").Any(r => r.Id == romaneio.Id))
+            var armazenado = Servidor.Tabela<Romaneio>("romaneios").FirstOrDefault(r => r.Id == romaneio.Id);
+            if (romaneio.Id != 0 && armazenado == null)
                 throw new ValidacaoException($"Romaneio {romaneio.Id} não encontrado!");
 
-            var registro = Servidor.Copia(Servidor.Tabela<Romaneio>("romaneios").FirstOrDefault(r => r.Id == romaneio.Id)) ?? new Romaneio();
+            var registro = Servidor.Copia(armazenado) ?? new Romaneio();
             JsonConvert.PopulateObject(JsonConvert.SerializeObject(romaneio), registro);
             var lavoura = Servidor.Tabela<Lavoura>("lavouras").FirstOrDefault(l => l.Id == romaneio.IdLavoura);
             var fazenda = lavoura == null ? null : Servidor.Tabela<Fazenda>("fazendas").FirstOrDefault(f => f.Id == lavoura.IdFazenda);

@@ -47,6 +47,8 @@ namespace FensaFen.Tests
             // The third reading's moisture line reads "ERRO %": the value stays empty, the rest of the reading is kept.
             Assert.Null(lidas[2].Umidade);
             Assert.Equal(24.2m, lidas[2].Temperatura);
+            // The fourth's temperature reads "2y,8 C": unreadable as a whole, so empty rather than 2.
+            Assert.Null(lidas[3].Temperatura);
             // The four imported readings join the one already stored (sample 101, used by an entry slip).
             Assert.Equal(5, Servidor.Tabela<DeterminacaoDeUmidadeDTO>("determinacoesDeUmidade").Count);
 

@@ -67,7 +67,7 @@ namespace Infra.Service
 
         private static decimal? numero(List<string> pagina, string rotulo)
         {
-            var achado = Regex.Match(texto(pagina, rotulo) ?? "", @"^-?\d+(,\d+)?");
+            var achado = Regex.Match(texto(pagina, rotulo) ?? "", @"^-?\d+(,\d+)?(?=\s*(%|C|kg/hl)?$)");
             return achado.Success ? decimal.Parse(achado.Value, NumberStyles.Number, brasil) : (decimal?)null;
         }
     }

@@ -557,19 +557,13 @@ namespace FensaFen
             Romaneio.NomeDaFazenda = fazenda?.Nome;
         }
 
-        /// <summary>The field's data go onto the slip; its company becomes the producer when the slip has none.</summary>
+        /// <summary>The field goes onto the slip (IdLavoura copies its data); its company becomes the producer when the slip has none.</summary>
         private void cbLavouras_SelectionChangeCommitted(object sender, EventArgs e)
         {
             IdLavoura = cbLavouras.SelectedValue as int?;
             var lavoura = CacheLocal.Lavouras.FirstOrDefault(l => l.Id == IdLavoura);
             if (lavoura == null)
                 return;
-            Romaneio.CodigoDoTalhao = lavoura.CodigoDoTalhao;
-            Romaneio.NomeDoTalhao = lavoura.NomeDoTalhao;
-            Romaneio.NomeDaCultura = lavoura.NomeDaCultura;
-            Romaneio.NomeDaVariedade = lavoura.NomeDaVariedade;
-            Romaneio.AreaDaLavoura = lavoura.Area;
-            Romaneio.UnidadeDeArea = lavoura.UnidadeDeArea;
             if (!Romaneio.IdProdutor.HasValue)
             {
                 Romaneio.IdProdutor = lavoura.IdEmpresa;

@@ -322,6 +322,13 @@ namespace FensaFen
                 if (Nullable.Equals(IdLavoura, value))
                     return;
                 Romaneio.IdLavoura = value;
+                var lavoura = CacheLocal.Lavouras.FirstOrDefault(l => l.Id == value);
+                Romaneio.CodigoDoTalhao = lavoura?.CodigoDoTalhao;
+                Romaneio.NomeDoTalhao = lavoura?.NomeDoTalhao;
+                Romaneio.NomeDaCultura = lavoura?.NomeDaCultura;
+                Romaneio.NomeDaVariedade = lavoura?.NomeDaVariedade;
+                Romaneio.AreaDaLavoura = lavoura?.Area ?? 0;
+                Romaneio.UnidadeDeArea = lavoura?.UnidadeDeArea;
                 NotifyPropertyChanged(nameof(IdLavoura));
             }
         }

@@ -64,6 +64,9 @@ namespace FensaFen.Tests
                 Controle<ComboBox>(form, "cbTabelas").SelectedValue = 11;
                 Confirma(Controle<ComboBox>(form, "cbFazendas"), 2);
                 Confirma(Controle<ComboBox>(form, "cbLavouras"), 6);
+                // Another year and back refills the fields: the box now shows field 13, never chosen.
+                Controle<ComboBox>(form, "cbAnosAgricolas").SelectedValue = 2;
+                Controle<ComboBox>(form, "cbAnosAgricolas").SelectedValue = 1;
                 Controle<ComboBox>(form, "cbLocaisDeDestino").SelectedValue = "SILO SEDE";
                 Digita(form, "tbPesoBrutoOrigem", 46000);
                 Digita(form, "tbTaraOrigem", 16000);
@@ -88,6 +91,9 @@ namespace FensaFen.Tests
             Assert.Equal(897, novo.PesoDescontadoNoDestino);
             Assert.Equal(29003, novo.PesoLiquidoFinalDestino);
             Assert.Equal("FAZENDA BOA VISTA", novo.NomeDaFazenda);
+            var lavoura = Servidor.Tabela<Lavoura>("lavouras").Single(l => l.Id == 13);
+            Assert.Equal(new object[] { 13, lavoura.CodigoDoTalhao, lavoura.NomeDoTalhao, lavoura.NomeDaVariedade, lavoura.Area },
+                new object[] { novo.IdLavoura, novo.CodigoDoTalhao, novo.NomeDoTalhao, novo.NomeDaVariedade, novo.AreaDaLavoura });
             Assert.Equal("Agropecuária Campo Bom Ltda", novo.NomeDoProdutor);
             // The slip gets the producer's company: slip 401's origin number is found, and the slip's PDF has its company.
             Assert.Equal(1, novo.IdEmpresa);

@@ -99,6 +99,18 @@ namespace FensaFen.Tests
             var linha = FListaCargasTests.Linhas(lista).Single(l => l.Id == 905);
             Assert.Equal(29003, linha.PesoLiquidoFinalDestino);
             Assert.Equal(30900 + 29750 + 30650 + 29480 + 28010 + 32400 + 28550 + 28809 + 34800 + 29003, FListaCargasTests.Linhas(lista).Last().PesoLiquidoFinalDestino);
+
+            // A search finds the new slip and keeps it when cleared; a deleted slip stays out, the TOTAL sums what is shown.
+            var localizar = FListaCargasTests.Controle<TextBox>(lista, "tbLocalizar");
+            localizar.Text = "SILO";
+            Assert.Equal(new[] { 9, 10, 801, 802, 803, 401, 402, 905, 0 }, FListaCargasTests.Linhas(lista).Select(l => l.Id).ToArray());
+            localizar.Text = "";
+            Assert.Contains(FListaCargasTests.Linhas(lista), l => l.Id == 905);
+            FListaCargasTests.Seleciona(lista, 905);
+            FListaCargasTests.Item(lista, "mnExcluir").PerformClick();
+            localizar.Text = "SILO";
+            Assert.Equal(new[] { 9, 10, 801, 802, 803, 401, 402, 0 }, FListaCargasTests.Linhas(lista).Select(l => l.Id).ToArray());
+            Assert.Equal(30900 + 29750 + 30650 + 29480 + 28010 + 28809 + 34800, FListaCargasTests.Linhas(lista).Last().PesoLiquidoFinalDestino);
             lista.MdiParent.Close();
         }
 

@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using iTextSharp.text;
 using iTextSharp.text.pdf;
@@ -24,8 +25,11 @@ namespace PdfUtility
             var pagina = paisagem ? builder.getPageSize(papel).Rotate() : builder.getPageSize(papel);
             float escala = (pagina.Width - 40) / Math.Max(1, colunas.Sum(c => c.Width));
             var baseNegrito = fonteNegrito.GetCalculatedBaseFont(false);
-            var minimos = colunas.Select(c => new[] { c.HeaderText }.Concat(linhas.Select(l => Convert.ToString(l.Cells[c.Index].FormattedValue)))
-                .SelectMany(t => t.Split(' ', '\n')).Max(p => baseNegrito.GetWidthPoint(p, fonteNegrito.Size)) + 6).ToArray();
+            var baseNormal = fonte.GetCalculatedBaseFont(false);
+            // A word is measured in the font it is written in; a cell's leading indentation goes with its first word.
+            float largura(string texto, bool negrito) => Regex.Split(texto, @"(?<=\S) +|\n").Max(p => (negrito ? baseNegrito : baseNormal).GetWidthPoint(p, fonte.Size));
+            var minimos = colunas.Select(c => linhas.Select(l => largura(Convert.ToString(l.Cells[c.Index].FormattedValue), ultimaLinhaEmNegrito && l.Index == linhas.Last().Index))
+                .Concat(new[] { largura(c.HeaderText, true) }).Max() + 6).ToArray();
             var sobras = colunas.Select((c, i) => Math.Max(0, c.Width * escala - minimos[i])).ToArray();
             float fator = Math.Max(0, Math.Min(1, (pagina.Width - 40 - minimos.Sum()) / Math.Max(1, sobras.Sum())));
             var larguras = minimos.Select((m, i) => m + sobras[i] * fator).ToArray();

@@ -193,7 +193,7 @@ namespace FensaFen.Views
             this.NumeroRomaneioOrigem.Name = "NumeroRomaneioOrigem";
             this.NumeroRomaneioOrigem.ReadOnly = true;
             this.NumeroRomaneioOrigem.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.NumeroRomaneioOrigem.Width = 60;
+            this.NumeroRomaneioOrigem.Width = 80;
             // 
             // NumeroNotaFiscalOrigem
             // 
@@ -216,7 +216,7 @@ namespace FensaFen.Views
             this.DataDaSaida.Name = "DataDaSaida";
             this.DataDaSaida.ReadOnly = true;
             this.DataDaSaida.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.DataDaSaida.Width = 70;
+            this.DataDaSaida.Width = 80;
             // 
             // NomeDoProdutor
             // 
@@ -271,7 +271,7 @@ namespace FensaFen.Views
             this.PlacaDoVeiculo1.Name = "PlacaDoVeiculo1";
             this.PlacaDoVeiculo1.ReadOnly = true;
             this.PlacaDoVeiculo1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.PlacaDoVeiculo1.Width = 70;
+            this.PlacaDoVeiculo1.Width = 75;
             // 
             // NumeroESerieDoConhecimento
             // 
@@ -282,7 +282,7 @@ namespace FensaFen.Views
             this.NumeroESerieDoConhecimento.Name = "NumeroESerieDoConhecimento";
             this.NumeroESerieDoConhecimento.ReadOnly = true;
             this.NumeroESerieDoConhecimento.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.NumeroESerieDoConhecimento.Width = 70;
+            this.NumeroESerieDoConhecimento.Width = 105;
             // 
             // NomeDoItemDeEstoque
             // 
@@ -315,7 +315,7 @@ namespace FensaFen.Views
             this.NumeroDoContrato.Name = "NumeroDoContrato";
             this.NumeroDoContrato.ReadOnly = true;
             this.NumeroDoContrato.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.NumeroDoContrato.Width = 60;
+            this.NumeroDoContrato.Width = 70;
             // 
             // DescricaoDoLocalDeOrigem
             // 
@@ -466,7 +466,7 @@ namespace FensaFen.Views
             this.ValorDescontoFrete.Name = "ValorDescontoFrete";
             this.ValorDescontoFrete.ReadOnly = true;
             this.ValorDescontoFrete.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.ValorDescontoFrete.Width = 70;
+            this.ValorDescontoFrete.Width = 75;
             // 
             // ValorLiquidoFrete
             // 
@@ -490,7 +490,7 @@ namespace FensaFen.Views
             this.DataFechamentoFrete.Name = "DataFechamentoFrete";
             this.DataFechamentoFrete.ReadOnly = true;
             this.DataFechamentoFrete.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.DataFechamentoFrete.Width = 70;
+            this.DataFechamentoFrete.Width = 90;
             // 
             // IdAutorizacaoDePagamentoDoFrete
             // 
@@ -502,7 +502,7 @@ namespace FensaFen.Views
             this.IdAutorizacaoDePagamentoDoFrete.Name = "IdAutorizacaoDePagamentoDoFrete";
             this.IdAutorizacaoDePagamentoDoFrete.ReadOnly = true;
             this.IdAutorizacaoDePagamentoDoFrete.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.IdAutorizacaoDePagamentoDoFrete.Width = 60;
+            this.IdAutorizacaoDePagamentoDoFrete.Width = 90;
             // 
             // panel1
             // 

@@ -13,7 +13,7 @@ namespace Presentation.Infra.Filtro
         private readonly DataGridView grid;
         private readonly int linhasFixas;
         private List<T> todos = new List<T>();
-        private List<T> mostradas = new List<T>();
+        private HashSet<T> mostradas = new HashSet<T>();
 
         public Buscador(DataGridView grid, int linhasFixas)
         {
@@ -24,15 +24,17 @@ namespace Presentation.Infra.Filtro
         private IList<T> Lista => grid.DataSource as IList<T>;
 
         /// <summary>Takes the grid's current rows as the rows searched from now on.</summary>
-        public void Reinicia() => mostradas = (todos = Lista?.ToList() ?? new List<T>()).ToList();
+        public void Reinicia() => mostradas = new HashSet<T>(todos = Lista?.ToList() ?? new List<T>());
 
         public void BuscaEAtualiza(string texto)
         {
             var lista = Lista;
             if (lista == null) return;
             // Rows the screen added to or removed from the grid's list since the last search (Incluir, Excluir) count from now on.
-            todos.RemoveAll(item => mostradas.Contains(item) && !lista.Contains(item));
-            todos.InsertRange(todos.Count - Math.Min(linhasFixas, todos.Count), lista.Where(item => !todos.Contains(item)).ToList());
+            var atuais = new HashSet<T>(lista);
+            todos.RemoveAll(item => mostradas.Contains(item) && !atuais.Contains(item));
+            var conhecidas = new HashSet<T>(todos);
+            todos.InsertRange(todos.Count - Math.Min(linhasFixas, todos.Count), lista.Where(item => !conhecidas.Contains(item)).ToList());
             int fixas = Math.Min(linhasFixas, todos.Count);
             var corpo = todos.Take(todos.Count - fixas);
             if (!string.IsNullOrWhiteSpace(texto))
@@ -41,7 +43,8 @@ namespace Presentation.Infra.Filtro
                     .Select(c => (c.DataPropertyName, c.DefaultCellStyle.Format)).ToList();
                 corpo = corpo.Where(item => colunas.Any(c => texto.Trim().Length > 0 && Formata(item, c.DataPropertyName, c.Format).IndexOf(texto.Trim(), StringComparison.CurrentCultureIgnoreCase) >= 0));
             }
-            var novas = mostradas = corpo.Concat(todos.Skip(todos.Count - fixas)).ToList();
+            var novas = corpo.Concat(todos.Skip(todos.Count - fixas)).ToList();
+            mostradas = new HashSet<T>(novas);
             if (lista is global::Infra.Type.ExtendedBindingList<T> extendida)
             {
                 extendida.Replace(novas);

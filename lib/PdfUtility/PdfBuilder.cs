@@ -20,6 +20,7 @@ namespace PdfUtility
             var builder = new PdfBuilder();
             var colunas = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).ToList();
             var linhas = grid.Rows.Cast<DataGridViewRow>().Where(r => r.Visible && !r.IsNewRow).ToList();
+            var linhaEmNegrito = ultimaLinhaEmNegrito ? linhas.LastOrDefault() : null;
 
             // No column narrower than its longest word (header or cell); what the paper has beyond that goes by the grid widths; the page widens when the words don't fit.
             var pagina = paisagem ? builder.getPageSize(papel).Rotate() : builder.getPageSize(papel);
@@ -28,7 +29,7 @@ namespace PdfUtility
             var baseNormal = fonte.GetCalculatedBaseFont(false);
             // A word is measured in the font it is written in; a cell's leading indentation goes with its first word.
             float largura(string texto, bool negrito) => Regex.Split(texto, @"(?<=\S) +|\n").Max(p => (negrito ? baseNegrito : baseNormal).GetWidthPoint(p, fonte.Size));
-            var minimos = colunas.Select(c => linhas.Select(l => largura(Convert.ToString(l.Cells[c.Index].FormattedValue), ultimaLinhaEmNegrito && l.Index == linhas.Last().Index))
+            var minimos = colunas.Select(c => linhas.Select(l => largura(Convert.ToString(l.Cells[c.Index].FormattedValue), l == linhaEmNegrito))
                 .Concat(new[] { largura(c.HeaderText, true) }).Max() + 6).ToArray();
             var sobras = colunas.Select((c, i) => Math.Max(0, c.Width * escala - minimos[i])).ToArray();
             float fator = Math.Max(0, Math.Min(1, (pagina.Width - 40 - minimos.Sum()) / Math.Max(1, sobras.Sum())));
@@ -43,7 +44,7 @@ namespace PdfUtility
 
             foreach (var linha in linhas)
             {
-                bool negrito = ultimaLinhaEmNegrito && linha.Index == linhas.Last().Index;
+                bool negrito = linha == linhaEmNegrito;
                 foreach (var coluna in colunas)
                 {
                     var celula = linha.Cells[coluna.Index];

@@ -112,8 +112,11 @@ namespace FensaFen
 
         private void atribuiLavouras()
         {
-            cbLavouras.DataSource = selectLavouras(Romaneio.IdAnoAgricola, Romaneio.Safra, Romaneio.IdFazenda, Romaneio.IdItemDeEstoque);
+            var lavouras = selectLavouras(Romaneio.IdAnoAgricola, Romaneio.Safra, Romaneio.IdFazenda, Romaneio.IdItemDeEstoque);
+            cbLavouras.DataSource = lavouras;
             if (cbLavouras.DataBindings.Count > 0) cbLavouras.DataBindings[0].ReadValue();
+            // A field the new list no longer holds gives way to the one the box shows, or to none.
+            if (!lavouras.Any(l => l.Id == IdLavoura)) IdLavoura = cbLavouras.SelectedValue as int?;
         }
 
         private void atribuiTabelas()

@@ -249,7 +249,7 @@ namespace FensaFen.Views
             this.CpfCnpfDaTransportadora.Name = "CpfCnpfDaTransportadora";
             this.CpfCnpfDaTransportadora.ReadOnly = true;
             this.CpfCnpfDaTransportadora.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.Programmatic;
-            this.CpfCnpfDaTransportadora.Width = 110;
+            this.CpfCnpfDaTransportadora.Width = 135;
             // 
             // NomeDoMotorista
             // 

@@ -183,6 +183,14 @@ namespace FensaFen.Tests
             var form = Abre(romaneio);
             Controle<Button>(form, "btSalvar").PerformClick();
             Assert.Contains("É necessário informar o nome do produtor!", Tela.Mensagens.Last());
+            // Winter has no soy field on the farm: the slip loses its summer field and the check answers.
+            Controle<ComboBox>(form, "cbSafras").SelectedValue = "Inverno";
+            Controle<Button>(form, "btSalvar").PerformClick();
+            Assert.Contains("É necessário informar a lavoura!", Tela.Mensagens.Last());
+            Assert.Null(romaneio.CodigoDoTalhao);
+            // With corn the list holds field 7, and the slip takes it with its data.
+            Controle<ComboBox>(form, "cbItensDeEstoque").SelectedValue = 11;
+            Assert.Equal(new object[] { 7, "T21" }, new object[] { romaneio.IdLavoura, romaneio.CodigoDoTalhao });
 
             romaneio.NomeDoProdutor = "Agropecuária Campo Bom Ltda";
             Mensagem.Exibidor = (dono, texto, titulo, botoes, icone) => { Tela.Mensagens.Add(texto); return botoes == MessageBoxButtons.OK ? DialogResult.OK : DialogResult.No; };

@@ -128,7 +128,7 @@ namespace FensaFen.Builders
                 AddCell($"{pesagem.PrefixoDaBalanca}/{pesagem.NumeroDoTicket}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
 
                 AddCell("Data e hora:", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
-                AddCell(pesagem.DataEHoraDaEmissaoDoTicket.Value.ToString("dd/MM/yyyy HH:mm"), HORIZONTAL_ALIGN_LEFT, false, false, true, false);
+                AddCell(pesagem.DataEHoraDaEmissaoDoTicket?.ToString("dd/MM/yyyy HH:mm") ?? string.Empty, HORIZONTAL_ALIGN_LEFT, false, false, true, false);
 
                 AddCell("Motorista:", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
                 AddCell(pesagem.NomeDoMotorista, HORIZONTAL_ALIGN_LEFT, false, false, true, false);
@@ -139,13 +139,13 @@ namespace FensaFen.Builders
                 AddCell("Peso na entrada (Kg):", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
                 // The "#,###" format prints a zero weight as an empty cell. The totals below use
                 // "#,##0" and print 0 instead.
-                AddCell($"{pesagem.PesoNaEntrada.Value.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
+                AddCell($"{pesagem.PesoNaEntrada?.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
 
                 AddCell("Peso na saída (Kg):", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
-                AddCell($"{pesagem.PesoNaSaida.Value.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
+                AddCell($"{pesagem.PesoNaSaida?.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
 
                 AddCell("Peso líquido (Kg):", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
-                AddCell($"{pesagem.PesoLiquido.Value.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
+                AddCell($"{pesagem.PesoLiquido?.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
             }
 
             // Colspan 2 makes this blank line span both columns. It is reset to 1 so the following
@@ -170,14 +170,14 @@ namespace FensaFen.Builders
             // For example, a base of 30,000 with 600 in discounts would show 29,400 as clean and
             // dry.
             AddCell("Base de cálculo (Kg)", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
-            AddCell(classificacao.QuantidadeBase.Value.ToString("#,##0"), HORIZONTAL_ALIGN_LEFT, false, false, true, false);
+            AddCell((classificacao.QuantidadeBase ?? 0).ToString("#,##0"), HORIZONTAL_ALIGN_LEFT, false, false, true, false);
 
             AddCell("Total de descontos (Kg)", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
-            AddCell(classificacao.QuantidadeDesconto.Value.ToString("#,##0"), HORIZONTAL_ALIGN_LEFT, false, false, true, false);
+            AddCell((classificacao.QuantidadeDesconto ?? 0).ToString("#,##0"), HORIZONTAL_ALIGN_LEFT, false, false, true, false);
 
             // The last argument is true only for the final pair, which closes the table.
             AddCell("Limpo e seco (Kg)", HORIZONTAL_ALIGN_LEFT, true, false, false, true);
-            AddCell(classificacao.QuantidadeLiquida.Value.ToString("#,##0"), HORIZONTAL_ALIGN_LEFT, false, false, true, true);
+            AddCell((classificacao.QuantidadeLiquida ?? 0).ToString("#,##0"), HORIZONTAL_ALIGN_LEFT, false, false, true, true);
 
             document.Add(table);
         }

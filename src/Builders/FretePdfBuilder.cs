@@ -226,6 +226,7 @@ namespace FensaFen.Builders
             this.table.DefaultCell.NoWrap = false;
 
             this.table.DefaultCell.BackgroundColor = TABLE_BODY_BACKGROUND_COLOR;
+            this.table.DefaultCell.FixedHeight = 0;
 
             // Hidden columns are skipped here as well, so each row supplies one cell per width.
             // Any new-row placeholder in the grid is also printed.

@@ -54,7 +54,7 @@ namespace FensaFen {
             CulturaDTO c;
 
 
-            if (Romaneio.TipoDeOrigem == "LAVOURA") {
+            if (Romaneio.TipoDeOrigem == "LAVOURA" && Romaneio.IdItemDeEstoque != 0) {
                 var item = Cache.ItemDeEstoqueCache.Consulta(Romaneio.IdItemDeEstoque);
                 // Single throws unless exactly one cached culture matches the product's culture.
                 c = CacheLocal.Culturas.Where(cu => cu.Id == item.IdCultura).Single();
@@ -63,7 +63,7 @@ namespace FensaFen {
                 }
             }
 
-            if (Romaneio.Finalidade == "ENTREGA") {
+            if (Romaneio.Finalidade == "ENTREGA" && Romaneio.IdItemDeEstoque != 0) {
                 var item = Cache.ItemDeEstoqueCache.Consulta(Romaneio.IdItemDeEstoque);
                 c = CacheLocal.Culturas.Where(cu => cu.Id == item.IdCultura).Single();
                 if (c.IdContaCmv == null) {
@@ -353,7 +353,7 @@ namespace FensaFen {
                 desconto.PercentagemDesconto = 0.0M;
                 desconto.PesoBase = pesoBase;
                 desconto.NomeDoParametro = variavel.Nome;
-                var descontoOriginalCorrespondente = descontosOriginaisDoRomaneio.FirstOrDefault(d => d.NomeDoParametro.ToUpper() == desconto.NomeDoParametro.ToUpper());
+                var descontoOriginalCorrespondente = descontosOriginaisDoRomaneio.FirstOrDefault(d => d.NomeDoParametro?.ToUpper() == desconto.NomeDoParametro?.ToUpper());
                 if (descontoOriginalCorrespondente != null) {
                     desconto.PercentagemObservada = descontoOriginalCorrespondente.PercentagemObservada;
                 }

@@ -89,7 +89,8 @@ namespace FensaFen
                     btAtualizar_Click(btAtualizar, null);
                     break;
                 case Keys.Delete:
-                    mnExcluir_Click(mnExcluir, null);
+                    if (!grid.Focused && !tbLocalizar.Focused)
+                        mnExcluir_Click(mnExcluir, null);
                     break;
                 case Keys.Escape:
                     Close();
@@ -393,20 +394,23 @@ namespace FensaFen
 
                     romaneio.NomeDaFazenda = fazenda == null ? string.Empty : fazenda.Nome;
                     // recuperaLavoura returns null when the saved field id is not in
-                    // CacheLocal.Lavouras, and these reads would then throw.
-                    romaneio.CodigoDoTalhao = lavoura.CodigoDoTalhao;
-                    romaneio.NomeDoTalhao = lavoura.NomeDoTalhao;
-                    romaneio.NomeDaCultura = lavoura.NomeDaCultura;
-                    romaneio.NomeDaVariedade = lavoura.NomeDaVariedade;
-                    romaneio.AreaDaLavoura = lavoura.Area;
-                    romaneio.UnidadeDeArea = lavoura.UnidadeDeArea;
-
-                    // The field's company becomes the producer only if no producer was set yet and
-                    // a field was chosen.
-                    if (!romaneio.IdProdutor.HasValue && romaneio.IdLavoura.HasValue)
+                    // CacheLocal.Lavouras, and the field data is then left empty.
+                    if (lavoura != null)
                     {
-                        romaneio.IdProdutor = lavoura.IdEmpresa;
-                        romaneio.NomeDoProdutor = lavoura.NomeDaEmpresa;
+                        romaneio.CodigoDoTalhao = lavoura.CodigoDoTalhao;
+                        romaneio.NomeDoTalhao = lavoura.NomeDoTalhao;
+                        romaneio.NomeDaCultura = lavoura.NomeDaCultura;
+                        romaneio.NomeDaVariedade = lavoura.NomeDaVariedade;
+                        romaneio.AreaDaLavoura = lavoura.Area;
+                        romaneio.UnidadeDeArea = lavoura.UnidadeDeArea;
+
+                        // The field's company becomes the producer only if no producer was set yet and
+                        // a field was chosen.
+                        if (!romaneio.IdProdutor.HasValue && romaneio.IdLavoura.HasValue)
+                        {
+                            romaneio.IdProdutor = lavoura.IdEmpresa;
+                            romaneio.NomeDoProdutor = lavoura.NomeDaEmpresa;
+                        }
                     }
                 }
 
@@ -427,7 +431,7 @@ namespace FensaFen
                     var contrato = romaneio.IdContrato == null ? null : Services.Vendas.ConsultaContrato(Login.SessionId, romaneio.IdContrato.Value);
 
                     // Contract price divided by 60 and rounded to 4 places. Example: 150.00 / 60 =
-                    // 2.5000. This value is overwritten at line 378 by the saved preference.
+                    // 2.5000. This value is kept for delivery tickets.
                     if (contrato != null && contrato.PrecoDeVenda > 0)
                         romaneio.PrecoReferenciaDescontoFrete = Decimal.Round(contrato.PrecoDeVenda / 60, 4);
                     else
@@ -445,7 +449,8 @@ namespace FensaFen
                 }
                 romaneio.FretePorTonelada = Login.GetPreferenciaAsDecimal("ROMANEIO_FRETE_POR_TONELADA", 0);
                 romaneio.FormaDeCalculoFrete = Login.GetPreferencia("ROMANEIO_FORMA_DE_CALCULO_FRETE", "PESO DESTINO");
-                romaneio.PrecoReferenciaDescontoFrete = Login.GetPreferenciaAsDecimal("ROMANEIO_PRECO_REFERENCIA_DESCONTO_FRETE", 0);
+                if (romaneio.Finalidade != "ENTREGA")
+                    romaneio.PrecoReferenciaDescontoFrete = Login.GetPreferenciaAsDecimal("ROMANEIO_PRECO_REFERENCIA_DESCONTO_FRETE", 0);
 
                 // Empty plates in the input-mask layout the editor expects.
                 romaneio.PlacaDoVeiculo1 = "   -    ";

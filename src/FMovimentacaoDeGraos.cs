@@ -58,6 +58,8 @@ namespace FensaFen
                     // The new harvest is saved before reloading, because carregaDados reads Safra
                     // from the preferences.
                     Login.SetPreferencia("SAFRA", value);
+                    AnoAgricolaDTO anoAgricola = Facilities.Caches.Cache.AnoAgricolaCache.Consulta(IdAnoAgricola);
+                    this.Text = "059 - Relatório de Movimentação de Grãos - " + anoAgricola.AnoFormatado + " - " + Safra;
                     carregaDados();
                 }
 
@@ -148,11 +150,15 @@ namespace FensaFen
 
             // Only the origin and destination totals are assigned here. DiferencaOrigemDestino on
             // the totals row is left to the view type.
-            total.PesoLiquidoFinalOrigem = filterManager.FilteredData.Select(
+            total.PesoLiquidoFinalOrigem = filterManager.FilteredData.Where(
+                movimentacao => movimentacao != total
+            ).Select(
                 movimentacao => movimentacao.PesoLiquidoFinalOrigem
             ).Sum();
 
-            total.PesoLiquidoFinalDestino = filterManager.FilteredData.Select(
+            total.PesoLiquidoFinalDestino = filterManager.FilteredData.Where(
+                movimentacao => movimentacao != total
+            ).Select(
                 movimentacao => movimentacao.PesoLiquidoFinalDestino
             ).Sum();
 

@@ -36,6 +36,7 @@ namespace FensaFen.ViewModels
 		private PesagemProxy[] pesagens;
 		private List<Fazenda> fazendas;
 		private List<ClienteFornecedorDTO> fornecedores;
+		private bool salvou;
 
 		public bool IsModoConsulta { get; private set; }
 		public bool IsNumeroDaClassificacaoVisivel { get { return classificacao.Id > 0; } }
@@ -155,13 +156,29 @@ namespace FensaFen.ViewModels
 					classificacao.IdCultura = Pesagem == null || Pesagem?.IdCultura == null ? 0 : Pesagem.IdCultura.Value;
 					classificacao.NomeDaCultura = Pesagem?.NomeDaCultura;
 
+					cultura = null;
+					tabela = null;
 					classificacao.IdTabela = 0;
 					classificacao.NomeDaTabela = null;
 
+					notify("IdCultura");
 					notify("NomeDaCultura");
+					notify("IsSoja");
+					notify("IsControleSegregacaoSojaIntactaVisivel");
+					notify("IsTesteSojaIntactaVisivel");
 					notify("NomeDaTabela");
 
 					carregaTabelas();
+
+					if (IdTabela == 0)
+					{
+						Itens.ClearAll();
+						classificacao.Itens.Clear();
+
+						notify("IdTabela");
+						notify("QuantidadeDesconto");
+						notify("QuantidadeLimpoESeco");
+					}
 				}
 
 				notify();
@@ -566,6 +583,8 @@ namespace FensaFen.ViewModels
 			carregaTabelas();
 			if (classificacao.IsRecepcaoDeProducaoDeTerceiros)
 				carregaFornecedores();
+			else
+				carregaFazendas();
 
 			carregaItens();
 
@@ -594,7 +613,8 @@ namespace FensaFen.ViewModels
 		{
 			salva();
 
-			view.Fecha(resultado: true);
+			if (salvou)
+				view.Fecha(resultado: true);
 		}
 
 		public void GeraPdf()
@@ -789,6 +809,8 @@ namespace FensaFen.ViewModels
 
 		private void salva() 
 		{
+			salvou = false;
+
 			try
 			{
 				valida();
@@ -805,6 +827,8 @@ namespace FensaFen.ViewModels
 				Login.SetPreferencia("ClassificacoesDeProdutosIdFazenda", classificacao.IdFazenda);
 				Login.SetPreferencia("ClassificacoesDeProdutosIdCultura", classificacao.IdCultura);
 				Login.SetPreferencia("ClassificacoesDeProdutosIdTabela", classificacao.IdTabela);
+
+				salvou = true;
 
 			}
 			catch (Exception e)

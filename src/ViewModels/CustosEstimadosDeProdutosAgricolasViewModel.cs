@@ -152,6 +152,7 @@ namespace FensaFen.ViewModels
 
         public new void Atualiza()
         {
+            IsSalvamentoHabilitado = false;
             recuperaCustos();
             carregaCustos();
         }
@@ -213,6 +214,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
+                custos = null;
                 viewServices.ShowError(ex);
             }
             finally

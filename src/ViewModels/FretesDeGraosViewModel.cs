@@ -97,7 +97,7 @@ namespace FensaFen.ViewModels
                     recuperaFretes();
                     // Denormaliza must run on the new DTO before carregaFretes wraps its items,
                     // since the rows read names from the nested objects it fills.
-                    fretes.Denormaliza();
+                    fretes?.Denormaliza();
                     carregaFretes();
                     NotifyPropertyChanged(nameof(IdAnoAgricola));
                 }
@@ -121,7 +121,7 @@ namespace FensaFen.ViewModels
                     // reads Safra from Login.
                     Login.SetPreferencia("SAFRA", value);
                     recuperaFretes();
-                    fretes.Denormaliza();
+                    fretes?.Denormaliza();
                     carregaFretes();
                     NotifyPropertyChanged(nameof(Safra));
                 }
@@ -164,7 +164,7 @@ namespace FensaFen.ViewModels
         {
             this.view = view;
             recuperaFretes();
-            fretes.Denormaliza();
+            fretes?.Denormaliza();
             carregaFretes();
         }
         /// <summary>
@@ -184,7 +184,7 @@ namespace FensaFen.ViewModels
                 ClienteFornecedorCache
             });
             recuperaFretes();
-            fretes.Denormaliza();
+            fretes?.Denormaliza();
             carregaFretes();
         }
         /// <summary>
@@ -624,6 +624,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
+                fretes = null;
                 view.showMessage(ex);
             }
             finally
@@ -644,7 +645,7 @@ namespace FensaFen.ViewModels
                 // at ResetBindings instead of once per row.
                 Fretes.RaiseListChangedEvents = false;
                 Fretes.ClearAll();
-                foreach (var item in fretes.Itens)
+                foreach (var item in fretes?.Itens ?? Enumerable.Empty<FretesDeGraosDTO.Item>())
                 {
                     Fretes.AddItem(new FreteVM(item, this));
                 }

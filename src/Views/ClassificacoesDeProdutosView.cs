@@ -181,10 +181,10 @@ namespace FensaFen.Views
 				// Keyboard shortcuts call the click handlers directly, so they run even when
 				// permissions disabled the buttons; the view model must enforce permissions
 				// itself.
-				case Keys.Insert: btIncluir_Click(btIncluir, null); break;
+				case Keys.Insert: if (!tbLocalizar.Focused) btIncluir_Click(btIncluir, null); break;
 				case Keys.F2: btAlterar_Click(btAlterar, null); break;
 				case Keys.F5: btAtualizar_Click(btAtualizar, null); break;
-				case Keys.Delete: btExcluir_Click(btExcluir, null); break;
+				case Keys.Delete: if (!tbLocalizar.Focused) btExcluir_Click(btExcluir, null); break;
 				case Keys.Escape: Close(); break;
 			}
 		}

@@ -65,7 +65,8 @@ namespace FensaFen.Views
             // loads the grid for that location, and then its first item is expanded.
             this.treeView.SelectedNode = rootNode.Nodes[rootNode.Nodes.Count - 1];
             this.treeView.SelectedNode.Expand();
-            this.treeView.SelectedNode.Nodes[0].Expand();
+            if (this.treeView.SelectedNode.Nodes.Count > 0)
+                this.treeView.SelectedNode.Nodes[0].Expand();
         }
 
         public bool EditaParametros(ParametrosCustosDeArmazenagemDTO parametros)
@@ -102,16 +103,16 @@ namespace FensaFen.Views
             switch (e.KeyCode)
             {
                 case Keys.Insert:
-                    // This checks Visible, not Enabled, and calls the click handler directly. A
-                    // key press can therefore run a calculation even when the button is disabled.
-                    if (this.btCalcular.Visible)
+                    // This checks Visible and Enabled, then calls the click handler directly, so a
+                    // key press runs a calculation only when the button itself could.
+                    if (this.btCalcular.Visible && this.btCalcular.Enabled)
                         this.btCalcular_Click(this.btCalcular, e);
                     break;
 
                 case Keys.Delete:
                     // Delete acts only while the grid has focus, so pressing Delete in another
                     // control never removes costs.
-                    if (this.grid.Focused && this.btExcluir.Visible)
+                    if (this.grid.Focused && this.btExcluir.Visible && this.btExcluir.Enabled)
                         this.btExcluir_Click(this.btExcluir, e);
                     break;
 

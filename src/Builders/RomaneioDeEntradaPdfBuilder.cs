@@ -133,7 +133,7 @@ namespace FensaFen.Builders
                 AddCell($"{pesagem.PrefixoDaBalanca}/{pesagem.NumeroDoTicket}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
 
                 AddCell("Data e hora:", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
-                AddCell(pesagem.DataEHoraDaEmissaoDoTicket.Value.ToString("dd/MM/yyyy HH:mm"), HORIZONTAL_ALIGN_LEFT, false, false, true, false);
+                AddCell(pesagem.DataEHoraDaEmissaoDoTicket?.ToString("dd/MM/yyyy HH:mm") ?? string.Empty, HORIZONTAL_ALIGN_LEFT, false, false, true, false);
 
                 AddCell("Motorista:", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
                 AddCell(pesagem.NomeDoMotorista, HORIZONTAL_ALIGN_LEFT, false, false, true, false);
@@ -143,13 +143,13 @@ namespace FensaFen.Builders
 
                 AddCell("Peso na entrada (Kg):", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
                 // "#,###" prints zero as an empty cell, while the totals further down print 0.
-                AddCell($"{pesagem.PesoNaEntrada.Value.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
+                AddCell($"{pesagem.PesoNaEntrada?.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
 
                 AddCell("Peso na saída (Kg):", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
-                AddCell($"{pesagem.PesoNaSaida.Value.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
+                AddCell($"{pesagem.PesoNaSaida?.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
 
                 AddCell("Peso líquido (Kg):", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
-                AddCell($"{pesagem.PesoLiquido.Value.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
+                AddCell($"{pesagem.PesoLiquido?.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
             }
 
             // The blank line spans both columns. Colspan goes back to 1 afterwards so each label

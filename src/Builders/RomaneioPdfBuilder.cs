@@ -156,15 +156,15 @@ namespace FensaFen.Builders
                 this.AddCell(this.romaneio.NomeDoTalhao, HORIZONTAL_ALIGN_LEFT, false, false, true, false);
             }
 
-            // Inside this block pesagem must be non-null, and its ticket date and the three
-            // weights must have values, because .Value is read without a check.
+            // Inside this block pesagem must be non-null; a ticket date or weight it lacks prints
+            // as an empty cell.
             if (this.romaneio.IdPesagem != null)
             {
                 this.AddCell("Ticket de pesagem:", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
                 this.AddCell($"{this.pesagem.PrefixoDaBalanca}/{this.pesagem.NumeroDoTicket}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
 
                 this.AddCell("Data e hora:", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
-                this.AddCell($"{this.pesagem.DataEHoraDaEmissaoDoTicket.Value.ToString("dd/MM/yyyy HH:mm")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
+                this.AddCell($"{this.pesagem.DataEHoraDaEmissaoDoTicket?.ToString("dd/MM/yyyy HH:mm")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
 
                 this.AddCell("Motorista:", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
                 this.AddCell($"{this.pesagem.NomeDoMotorista}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
@@ -176,13 +176,13 @@ namespace FensaFen.Builders
                 this.AddCell("Peso na entrada (Kg):", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
                 // "#,###" prints an empty string for zero. The totals further down use "#,##0" and
                 // so always print at least a digit.
-                this.AddCell($"{this.pesagem.PesoNaEntrada.Value.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
+                this.AddCell($"{this.pesagem.PesoNaEntrada?.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
 
                 this.AddCell("Peso na saída (Kg):", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
-                this.AddCell($"{this.pesagem.PesoNaSaida.Value.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
+                this.AddCell($"{this.pesagem.PesoNaSaida?.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
 
                 this.AddCell("Peso líquido (Kg):", HORIZONTAL_ALIGN_LEFT, true, false, false, false);
-                this.AddCell($"{this.pesagem.PesoLiquido.Value.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
+                this.AddCell($"{this.pesagem.PesoLiquido?.ToString("#,###")}", HORIZONTAL_ALIGN_LEFT, false, false, true, false);
             }
 
             // Spacer rows span both columns. The colspan is reset right after each one, because

@@ -90,8 +90,11 @@ namespace FensaFen.Tests
             Login.SetPreferencia("ClassificacoesDeProdutosIdCultura", 1);
             Login.SetPreferencia("ClassificacoesDeProdutosIdTabela", 1);
 
+            var recusadaAberta = false;
             quandoAbrirODialogo(dialogo =>
             {
+                controle<Button>(dialogo, "btOk").PerformClick();                         // no operation yet: refused, the dialog stays open
+                recusadaAberta = dialogo.Visible;
                 controle<ComboBox>(dialogo, "cbTipo").SelectedIndex = 0;                 // Recepção de produção própria
                 controle<GRBase.components.LookupTextBox>(dialogo, "lookupPesagem").SelectedId = 4;   // B1/1003, soja, 30.500 kg
                 var itens = controle<DataGridView>(dialogo, "grid").Rows.Cast<DataGridViewRow>().Select(r => (ClassificacaoDeProdutoViewModel.ItemVM)r.DataBoundItem).ToList();
@@ -101,7 +104,8 @@ namespace FensaFen.Tests
             });
             form.Controls.Find("tsDireitaSuperior", true).OfType<ToolStrip>().Single().Items["btIncluir"].PerformClick();
 
-            Assert.Equal(new string[0], Tela.Mensagens);
+            Assert.True(recusadaAberta);
+            Assert.Contains("Operação não informada!", Tela.Mensagens.Single());
             var salva = Servidor.Tabela<ClassificacaoDeProdutoDTO>("classificacoesDeProdutos").Single(c => c.IdPesagem == 4);
             Assert.Equal(30500, salva.QuantidadeBase);
             Assert.Equal(1, salva.IdTabela);

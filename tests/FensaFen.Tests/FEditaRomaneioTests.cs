@@ -121,6 +121,27 @@ namespace FensaFen.Tests
         }
 
         [Fact]
+        public void EntregaNovaTomaOPrecoDoContratoMesmoComALavouraGuardadaFora()
+        {
+            Tela.Entra();
+            Login.SetPreferencia("ROMANEIO_FINALIDADE", "ENTREGA");
+            Login.SetPreferencia("ROMANEIO_ID_CONTRATO", 1);
+            Login.SetPreferencia("ROMANEIO_PRECO_REFERENCIA_DESCONTO_FRETE", 1.5m);
+            Login.SetPreferencia("ROMANEIO_ID_LAVOURA", 999);
+            var lista = FListaCargasTests.Abre049();
+            decimal? preco = null;
+            AoAbrir<FEditaRomaneio>(form =>
+            {
+                preco = form.PrecoReferenciaDescontoFrete;
+                form.Close();
+            });
+            FListaCargasTests.Item(lista, "btIncluir").PerformClick();
+
+            Assert.Equal(2.2m, preco);              // contract 1: 132.00 / 60
+            lista.MdiParent.Close();
+        }
+
+        [Fact]
         public void MudarOPesoRecalculaLiquidoDescontosPelaTabelaEFrete()
         {
             Tela.Entra();
@@ -177,6 +198,13 @@ namespace FensaFen.Tests
         {
             Tela.Entra();
             int quantos = Servidor.Tabela<Romaneio>("romaneios").Count;
+            var semProduto = Services.Graos.ConsultaRomaneio(Login.SessionId, 401);
+            semProduto.Id = 0;
+            semProduto.IdItemDeEstoque = 0;
+            var vazio = Abre(semProduto);
+            Controle<Button>(vazio, "btSalvar").PerformClick();
+            Assert.Contains("É necessário informar o produto!", Tela.Mensagens.Last());
+            vazio.Close();
             var romaneio = Services.Graos.ConsultaRomaneio(Login.SessionId, 401);
             romaneio.Id = 0;
             romaneio.NomeDoProdutor = null;

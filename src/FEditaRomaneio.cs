@@ -34,9 +34,9 @@ namespace FensaFen
 
         private DataTransfer.DTO.SumariosDePesagensDTO.Pesagem pesagem;
 
-        private string cn;
+        private string numeroDoTicketDeOrigem;
 
-        private string co;
+        private string numeroDoTicketDeDestino;
 
         private IContainer components;
         private ComboBox cbAnosAgricolas;
@@ -881,24 +881,24 @@ namespace FensaFen
         /// </summary>
         public string NumeroDoTicketDeOrigem
         {
-            get { return cn; }
+            get { return numeroDoTicketDeOrigem; }
             set
             {
-                if (string.Equals(cn, value, StringComparison.Ordinal))
+                if (string.Equals(numeroDoTicketDeOrigem, value, StringComparison.Ordinal))
                     return;
-                cn = value;
+                numeroDoTicketDeOrigem = value;
                 NotifyPropertyChanged(nameof(NumeroDoTicketDeOrigem));
             }
         }
 
         public string NumeroDoTicketDeDestino
         {
-            get { return co; }
+            get { return numeroDoTicketDeDestino; }
             set
             {
-                if (string.Equals(co, value, StringComparison.Ordinal))
+                if (string.Equals(numeroDoTicketDeDestino, value, StringComparison.Ordinal))
                     return;
-                co = value;
+                numeroDoTicketDeDestino = value;
                 NotifyPropertyChanged(nameof(NumeroDoTicketDeDestino));
             }
         }

@@ -553,14 +553,14 @@ namespace FensaFen.ViewModels
 			}
 		}
 
-		private ClassificacaoDeProdutoService pt;
-		public ClassificacaoDeProdutoService ClassificacaoService { get { return pt; }
+		private ClassificacaoDeProdutoService classificacaoService;
+		public ClassificacaoDeProdutoService ClassificacaoService { get { return classificacaoService; }
 			private set
 			{
-				if (Object.Equals(pt, value))
+				if (Object.Equals(classificacaoService, value))
 					return;
 
-				pt = value;
+				classificacaoService = value;
 				notify();
 
 			}

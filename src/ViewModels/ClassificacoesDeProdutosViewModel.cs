@@ -62,14 +62,14 @@ namespace FensaFen.ViewModels
         {
             get
             {
-                if ((object)filtro != null)
+                if (filtro != null)
                 {
                     return filtro;
                 }
                 // The filter is kept per user under this preference key and written back as JSON
                 // by AplicaFiltro.
-                string a = Facilities.classes.Login.GetPreferencia("FiltroDeClassificacoesDeProdutos", (string)null);
-                if (a == null)
+                string filtroAsJson = Facilities.classes.Login.GetPreferencia("FiltroDeClassificacoesDeProdutos", (string)null);
+                if (filtroAsJson == null)
                 {
                     filtro = new DataTransfer.DTO.FiltroDeClassificacoesDeProdutosDTO()
                     {
@@ -86,7 +86,7 @@ namespace FensaFen.ViewModels
                     // A saved filter may be missing list or period fields. Each one is replaced
                     // with an empty value so later Clear, Contains and Periodo calls never see
                     // null.
-                    filtro = JsonConvert.DeserializeObject<DataTransfer.DTO.FiltroDeClassificacoesDeProdutosDTO>(a);
+                    filtro = JsonConvert.DeserializeObject<DataTransfer.DTO.FiltroDeClassificacoesDeProdutosDTO>(filtroAsJson);
                     filtro.IdsCulturas = filtro.IdsCulturas ?? new List<int>();
                     filtro.IdsFazendas = filtro.IdsFazendas ?? new List<int>();
                     filtro.IdsTabelas = filtro.IdsTabelas ?? new List<int>();

@@ -23,7 +23,7 @@ namespace FensaFen.ViewModels
 
         private FiltroDosCustosEstimadosDeProdutosAgricolasDTO filtro;
 
-        private bool my;
+        private bool isSalvamentoHabilitado;
 
         private readonly IViewServices viewServices = new ViewServices();
 
@@ -33,15 +33,15 @@ namespace FensaFen.ViewModels
 
         public bool IsSalvamentoHabilitado
         {
-            get => my;
+            get => isSalvamentoHabilitado;
             private set
             {
-                if (my == value)
+                if (isSalvamentoHabilitado == value)
                 {
                     return;
                 }
 
-                my = value;
+                isSalvamentoHabilitado = value;
 
                 OnPropertyChanged(nameof(IsSalvamentoHabilitado));
             }

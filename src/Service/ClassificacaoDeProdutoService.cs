@@ -24,8 +24,9 @@ namespace FensaFen.Service
             // after construction are used.
             atualizaClassificacao();
 
-            // With no base quantity nothing is computed and nothing is written back to the record.
-            if (!classificacao.QuantidadeBase.HasValue)
+            // With no table or no base quantity nothing is computed and nothing is written back to
+            // the record.
+            if (tabela is null || !classificacao.QuantidadeBase.HasValue)
                 return;
 
             // Precedence order matters: variables that others deduct must be computed before them.

@@ -116,6 +116,26 @@ namespace FensaFen.Tests
         }
 
         [Fact]
+        public void PrimeiraClassificacaoTomaACulturaEATabelaDaPesagem()
+        {
+            Tela.Entra();
+            var form = Tela.Abre<ClassificacoesDeProdutosView>("217");
+            int? cultura = null, tabela = null;
+            quandoAbrirODialogo(dialogo =>
+            {
+                controle<ComboBox>(dialogo, "cbTipo").SelectedIndex = 0;
+                controle<GRBase.components.LookupTextBox>(dialogo, "lookupPesagem").SelectedId = 4;   // soja, no table chosen yet
+                cultura = controle<GRBase.components.LookupTextBox>(dialogo, "lookupCultura").SelectedId;
+                tabela = controle<GRBase.components.LookupTextBox>(dialogo, "lookupTabela").SelectedId;
+                dialogo.Close();
+            });
+            form.Controls.Find("tsDireitaSuperior", true).OfType<ToolStrip>().Single().Items["btIncluir"].PerformClick();
+
+            Assert.Equal(new int?[] { 1, 1 }, new[] { cultura, tabela });
+            form.MdiParent.Close();
+        }
+
+        [Fact]
         public void ExcluiAsClassificacoesSelecionadas()
         {
             Tela.Entra();

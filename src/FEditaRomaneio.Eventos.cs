@@ -137,20 +137,20 @@ namespace FensaFen
 
         public override void AtribuiDataBindings()
         {
-            var ao = DataSourceUpdateMode.OnPropertyChanged;
+            var modoDeAtualizacao = DataSourceUpdateMode.OnPropertyChanged;
 
-            cbAnosAgricolas.DataBindings.Add("SelectedValue", this, nameof(IdAnoAgricola), true, ao);
-            cbSafras.DataBindings.Add("SelectedValue", this, nameof(Safra), true, ao);
-            cbItensDeEstoque.DataBindings.Add("SelectedValue", this, nameof(IdItemDeEstoque), true, ao);
-            cbTiposDeOrigem.DataBindings.Add("SelectedValue", this, nameof(TipoDeOrigem), true, ao);
-            cbFinalidades.DataBindings.Add("SelectedValue", this, nameof(Finalidade), true, ao);
-            cbFazendas.DataBindings.Add("SelectedValue", this, nameof(IdFazenda), true, ao);
-            cbLavouras.DataBindings.Add("SelectedValue", this, nameof(IdLavoura), true, ao);
-            cbLocaisDeOrigem.DataBindings.Add("SelectedValue", this, nameof(IdLocalOrigem), true, ao);
-            cbTabelas.DataBindings.Add("SelectedValue", this, nameof(IdTabelaDeClassificacao), true, ao);
-            cbLocaisDeDestino.DataBindings.Add("SelectedValue", this, nameof(NomeDoLocalDeDestino), true, ao);
-            cbMotoristas.DataBindings.Add("Text", this, nameof(NomeDoMotorista), true, ao);
-            tbPrecoDePauta.DataBindings.Add("Value", this, nameof(PrecoDePauta), true, ao);
+            cbAnosAgricolas.DataBindings.Add("SelectedValue", this, nameof(IdAnoAgricola), true, modoDeAtualizacao);
+            cbSafras.DataBindings.Add("SelectedValue", this, nameof(Safra), true, modoDeAtualizacao);
+            cbItensDeEstoque.DataBindings.Add("SelectedValue", this, nameof(IdItemDeEstoque), true, modoDeAtualizacao);
+            cbTiposDeOrigem.DataBindings.Add("SelectedValue", this, nameof(TipoDeOrigem), true, modoDeAtualizacao);
+            cbFinalidades.DataBindings.Add("SelectedValue", this, nameof(Finalidade), true, modoDeAtualizacao);
+            cbFazendas.DataBindings.Add("SelectedValue", this, nameof(IdFazenda), true, modoDeAtualizacao);
+            cbLavouras.DataBindings.Add("SelectedValue", this, nameof(IdLavoura), true, modoDeAtualizacao);
+            cbLocaisDeOrigem.DataBindings.Add("SelectedValue", this, nameof(IdLocalOrigem), true, modoDeAtualizacao);
+            cbTabelas.DataBindings.Add("SelectedValue", this, nameof(IdTabelaDeClassificacao), true, modoDeAtualizacao);
+            cbLocaisDeDestino.DataBindings.Add("SelectedValue", this, nameof(NomeDoLocalDeDestino), true, modoDeAtualizacao);
+            cbMotoristas.DataBindings.Add("Text", this, nameof(NomeDoMotorista), true, modoDeAtualizacao);
+            tbPrecoDePauta.DataBindings.Add("Value", this, nameof(PrecoDePauta), true, modoDeAtualizacao);
 
             tbNomeDoProdutor.DataBindings.Add("Text", this, nameof(NomeDoProdutor), true, DataSourceUpdateMode.Never);
             tbInscricaoEstadual.DataBindings.Add("Text", Romaneio, nameof(Romaneio.InscricaoEstadual), true, DataSourceUpdateMode.Never);
@@ -159,23 +159,23 @@ namespace FensaFen
             tbNomeDaTransportadora.DataBindings.Add("Text", Romaneio, nameof(Romaneio.NomeDaTransportadora), true, DataSourceUpdateMode.Never);
             tbDescricaoDoLote.DataBindings.Add("Text", this, nameof(DescricaoDoLote), true, DataSourceUpdateMode.Never);
 
-            tbNumeroRomaneioOrigem.DataBindings.Add("Value", this, nameof(NumeroRomaneioOrigem), true, ao);
-            tbNumeroRomaneioDestino.DataBindings.Add("Value", this, nameof(NumeroRomaneioDestino), true, ao);
-            tbNumeroNotaFiscalOrigem.DataBindings.Add("Value", this, nameof(NumeroNotaFiscalOrigem), true, ao);
-            tbNumeroNotaFiscalDestino.DataBindings.Add("Value", this, nameof(NumeroNotaFiscalDestino), true, ao);
-            tbDataDaSaida.DataBindings.Add("Value", this, nameof(DataDaSaida), true, ao);
-            tbDataDaEntrada.DataBindings.Add("Value", this, nameof(DataDaEntrada), true, ao);
+            tbNumeroRomaneioOrigem.DataBindings.Add("Value", this, nameof(NumeroRomaneioOrigem), true, modoDeAtualizacao);
+            tbNumeroRomaneioDestino.DataBindings.Add("Value", this, nameof(NumeroRomaneioDestino), true, modoDeAtualizacao);
+            tbNumeroNotaFiscalOrigem.DataBindings.Add("Value", this, nameof(NumeroNotaFiscalOrigem), true, modoDeAtualizacao);
+            tbNumeroNotaFiscalDestino.DataBindings.Add("Value", this, nameof(NumeroNotaFiscalDestino), true, modoDeAtualizacao);
+            tbDataDaSaida.DataBindings.Add("Value", this, nameof(DataDaSaida), true, modoDeAtualizacao);
+            tbDataDaEntrada.DataBindings.Add("Value", this, nameof(DataDaEntrada), true, modoDeAtualizacao);
 
-            tbPesoBrutoOrigem.DataBindings.Add("Value", this, nameof(PesoBrutoOrigem), true, ao);
-            tbTaraOrigem.DataBindings.Add("Value", this, nameof(TaraOrigem), true, ao);
-            tbPesoLiquidoOrigem.DataBindings.Add("Value", this, nameof(PesoLiquidoOrigem), true, ao);
-            tbPesoDescontadoNaOrigem.DataBindings.Add("Value", this, nameof(PesoDescontadoNaOrigem), true, ao);
-            tbPesoLiquidoFinalOrigem.DataBindings.Add("Value", this, nameof(PesoLiquidoFinalOrigem), true, ao);
-            tbPesoBrutoDestino.DataBindings.Add("Value", this, nameof(PesoBrutoDestino), true, ao);
-            tbTaraDestino.DataBindings.Add("Value", this, nameof(TaraDestino), true, ao);
-            tbPesoLiquidoDestino.DataBindings.Add("Value", this, nameof(PesoLiquidoDestino), true, ao);
-            tbPesoDescontadoNoDestino.DataBindings.Add("Value", this, nameof(PesoDescontadoNoDestino), true, ao);
-            tbPesoLiquidoFinalDestino.DataBindings.Add("Value", this, nameof(PesoLiquidoFinalDestino), true, ao);
+            tbPesoBrutoOrigem.DataBindings.Add("Value", this, nameof(PesoBrutoOrigem), true, modoDeAtualizacao);
+            tbTaraOrigem.DataBindings.Add("Value", this, nameof(TaraOrigem), true, modoDeAtualizacao);
+            tbPesoLiquidoOrigem.DataBindings.Add("Value", this, nameof(PesoLiquidoOrigem), true, modoDeAtualizacao);
+            tbPesoDescontadoNaOrigem.DataBindings.Add("Value", this, nameof(PesoDescontadoNaOrigem), true, modoDeAtualizacao);
+            tbPesoLiquidoFinalOrigem.DataBindings.Add("Value", this, nameof(PesoLiquidoFinalOrigem), true, modoDeAtualizacao);
+            tbPesoBrutoDestino.DataBindings.Add("Value", this, nameof(PesoBrutoDestino), true, modoDeAtualizacao);
+            tbTaraDestino.DataBindings.Add("Value", this, nameof(TaraDestino), true, modoDeAtualizacao);
+            tbPesoLiquidoDestino.DataBindings.Add("Value", this, nameof(PesoLiquidoDestino), true, modoDeAtualizacao);
+            tbPesoDescontadoNoDestino.DataBindings.Add("Value", this, nameof(PesoDescontadoNoDestino), true, modoDeAtualizacao);
+            tbPesoLiquidoFinalDestino.DataBindings.Add("Value", this, nameof(PesoLiquidoFinalDestino), true, modoDeAtualizacao);
             tbDiferencaPesosLiquidosFinais.DataBindings.Add("Value", this, nameof(DiferencaPesosLiquidosFinais), true, DataSourceUpdateMode.Never);
 
             // The method buttons only set their own flag when checked (Mono unchecks the other buttons first,
@@ -186,19 +186,19 @@ namespace FensaFen
             rbPesagem.CheckedChanged += (s, e) => { if (rbPesagem.Checked) MetodoPesagem = true; };
             rbCubagem.CheckedChanged += (s, e) => { if (rbCubagem.Checked) MetodoCubagem = true; };
             rbEstimativa.CheckedChanged += (s, e) => { if (rbEstimativa.Checked) MetodoEstimativa = true; };
-            tbAltura.DataBindings.Add("Value", this, nameof(AlturaParaCubagem), true, ao);
-            tbLargura.DataBindings.Add("Value", this, nameof(LarguraParaCubagem), true, ao);
-            tbComprimento.DataBindings.Add("Value", this, nameof(ComprimentoParaCubagem), true, ao);
+            tbAltura.DataBindings.Add("Value", this, nameof(AlturaParaCubagem), true, modoDeAtualizacao);
+            tbLargura.DataBindings.Add("Value", this, nameof(LarguraParaCubagem), true, modoDeAtualizacao);
+            tbComprimento.DataBindings.Add("Value", this, nameof(ComprimentoParaCubagem), true, modoDeAtualizacao);
 
-            lookupPesagem.DataBindings.Add("SelectedId", this, nameof(IdPesagem), true, ao);
+            lookupPesagem.DataBindings.Add("SelectedId", this, nameof(IdPesagem), true, modoDeAtualizacao);
             lookupPesagem.TextBox.DataBindings.Add("Text", this, nameof(DescricaoDaPesagem), true, DataSourceUpdateMode.Never);
 
-            tbPlacaDoVeiculo1.DataBindings.Add("Text", this, nameof(PlacaDoVeiculo1), true, ao);
-            tbPlacaDoVeiculo2.DataBindings.Add("Text", this, nameof(PlacaDoVeiculo2), true, ao);
-            tbNumeroDoConhecimento.DataBindings.Add("Text", this, nameof(NumeroDoConhecimento), true, ao);
-            tbSerieDoConhecimento.DataBindings.Add("Text", this, nameof(SerieDoConhecimento), true, ao);
-            tbFretePorTonelada.DataBindings.Add("Value", this, nameof(FretePorTonelada), true, ao);
-            tbPrecoReferenciaDescontoFrete.DataBindings.Add("Value", this, nameof(PrecoReferenciaDescontoFrete), true, ao);
+            tbPlacaDoVeiculo1.DataBindings.Add("Text", this, nameof(PlacaDoVeiculo1), true, modoDeAtualizacao);
+            tbPlacaDoVeiculo2.DataBindings.Add("Text", this, nameof(PlacaDoVeiculo2), true, modoDeAtualizacao);
+            tbNumeroDoConhecimento.DataBindings.Add("Text", this, nameof(NumeroDoConhecimento), true, modoDeAtualizacao);
+            tbSerieDoConhecimento.DataBindings.Add("Text", this, nameof(SerieDoConhecimento), true, modoDeAtualizacao);
+            tbFretePorTonelada.DataBindings.Add("Value", this, nameof(FretePorTonelada), true, modoDeAtualizacao);
+            tbPrecoReferenciaDescontoFrete.DataBindings.Add("Value", this, nameof(PrecoReferenciaDescontoFrete), true, modoDeAtualizacao);
             tbPesoBaseFrete.DataBindings.Add("Value", Romaneio, nameof(Romaneio.PesoBaseFrete), true, DataSourceUpdateMode.Never);
             tbPesoBaseDescontoFrete.DataBindings.Add("Value", Romaneio, nameof(Romaneio.PesoBaseDescontoFrete), true, DataSourceUpdateMode.Never);
             tbValorBrutoFrete.DataBindings.Add("Value", Romaneio, nameof(Romaneio.ValorBrutoFrete), true, DataSourceUpdateMode.Never);
@@ -207,10 +207,10 @@ namespace FensaFen
             rbFretePesoDestino.Checked = Romaneio.FormaDeCalculoFrete != "PESO ORIGEM";
             rbFretePesoOrigem.Checked = Romaneio.FormaDeCalculoFrete == "PESO ORIGEM";
 
-            tbObservacoes.DataBindings.Add("Text", this, nameof(Observacoes), true, ao);
-            ckDeclarouSojaIntacta.DataBindings.Add("Checked", this, nameof(DeclarouSojaIntacta), true, ao);
-            tbNumeroTesteSojaIntacta.DataBindings.Add("Text", Romaneio, nameof(Romaneio.NumeroTesteSojaIntacta), true, ao);
-            ckTesteSojaIntactaPositivo.DataBindings.Add("Checked", Romaneio, nameof(Romaneio.TesteSojaIntactaPositivo), true, ao);
+            tbObservacoes.DataBindings.Add("Text", this, nameof(Observacoes), true, modoDeAtualizacao);
+            ckDeclarouSojaIntacta.DataBindings.Add("Checked", this, nameof(DeclarouSojaIntacta), true, modoDeAtualizacao);
+            tbNumeroTesteSojaIntacta.DataBindings.Add("Text", Romaneio, nameof(Romaneio.NumeroTesteSojaIntacta), true, modoDeAtualizacao);
+            ckTesteSojaIntactaPositivo.DataBindings.Add("Checked", Romaneio, nameof(Romaneio.TesteSojaIntactaPositivo), true, modoDeAtualizacao);
         }
 
         /// <summary>In consult mode nothing can be changed and there is no save.</summary>
@@ -949,16 +949,16 @@ namespace FensaFen
             var lista = itens.ToList();
             using (var view = new Form { Text = titulo, ClientSize = new System.Drawing.Size(420, 320), StartPosition = FormStartPosition.CenterParent, FormBorderStyle = FormBorderStyle.FixedDialog, MinimizeBox = false, MaximizeBox = false })
             {
-                var lb = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
-                lb.Items.AddRange(lista.Select(caption).Cast<object>().ToArray());
+                var listaDeOpcoes = new ListBox { Dock = DockStyle.Fill, IntegralHeight = false };
+                listaDeOpcoes.Items.AddRange(lista.Select(caption).Cast<object>().ToArray());
                 var ok = new Button { Text = "OK", Dock = DockStyle.Bottom, DialogResult = DialogResult.OK };
-                lb.DoubleClick += (s, a) => view.DialogResult = DialogResult.OK;
-                view.Controls.Add(lb);
+                listaDeOpcoes.DoubleClick += (s, a) => view.DialogResult = DialogResult.OK;
+                view.Controls.Add(listaDeOpcoes);
                 view.Controls.Add(ok);
                 view.AcceptButton = ok;
-                if (view.ShowDialog(this) != DialogResult.OK || lb.SelectedIndex < 0)
+                if (view.ShowDialog(this) != DialogResult.OK || listaDeOpcoes.SelectedIndex < 0)
                     return null;
-                return lista[lb.SelectedIndex];
+                return lista[listaDeOpcoes.SelectedIndex];
             }
         }
     }

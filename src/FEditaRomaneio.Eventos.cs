@@ -368,7 +368,7 @@ namespace FensaFen
                 binding.ReadValue();
         }
 
-        private List<Binding> ligacoes => ligacoesDoFormulario ?? (ligacoesDoFormulario = todasAsLigacoes(this).Where(b => b.DataSource == (object)this).ToList());
+        private List<Binding> ligacoes => ligacoesDoFormulario ?? (ligacoesDoFormulario = todasAsLigacoes(this).Where(b => b.DataSource == this).ToList());
 
         private List<Binding> ligacoesDoFormulario;
 

@@ -51,23 +51,23 @@ namespace FensaFen {
                 sb.AppendLine("É necessário informar o produto!");
             }
 
-            CulturaDTO c;
+            CulturaDTO cultura;
 
 
             if (Romaneio.TipoDeOrigem == "LAVOURA" && Romaneio.IdItemDeEstoque != 0) {
                 var item = Cache.ItemDeEstoqueCache.Consulta(Romaneio.IdItemDeEstoque);
                 // Single throws unless exactly one cached culture matches the product's culture.
-                c = CacheLocal.Culturas.Where(cu => cu.Id == item.IdCultura).Single();
-                if (c.IdContaCulturasEmFormacao == null) {
-                    sb.AppendLine($"Para registrar embarques de {c.Nome} em lavoura é necessário informar a conta contábil de culturas em formação no cadastro de culturas!");
+                cultura = CacheLocal.Culturas.Where(cu => cu.Id == item.IdCultura).Single();
+                if (cultura.IdContaCulturasEmFormacao == null) {
+                    sb.AppendLine($"Para registrar embarques de {cultura.Nome} em lavoura é necessário informar a conta contábil de culturas em formação no cadastro de culturas!");
                 }
             }
 
             if (Romaneio.Finalidade == "ENTREGA" && Romaneio.IdItemDeEstoque != 0) {
                 var item = Cache.ItemDeEstoqueCache.Consulta(Romaneio.IdItemDeEstoque);
-                c = CacheLocal.Culturas.Where(cu => cu.Id == item.IdCultura).Single();
-                if (c.IdContaCmv == null) {
-                    sb.AppendLine($"Para registrar embarques de {c.Nome} para clientes é necessário informar a conta contábil de CMV no cadastro de culturas!");
+                cultura = CacheLocal.Culturas.Where(cu => cu.Id == item.IdCultura).Single();
+                if (cultura.IdContaCmv == null) {
+                    sb.AppendLine($"Para registrar embarques de {cultura.Nome} para clientes é necessário informar a conta contábil de CMV no cadastro de culturas!");
                 }
             }
 

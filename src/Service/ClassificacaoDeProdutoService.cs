@@ -88,27 +88,27 @@ namespace FensaFen.Service
             if (tabelaVariavel is null)
                 throw new Exception("Variável não encontrada!");
 
-            var leituraArrendondada = 0m;
+            var leituraArredondada = 0m;
 
             switch (tabelaVariavel.MetodoDeArredondamento)
             {
                 // The literal strings must match the table's rounding names exactly; any other
                 // value uses the raw reading.
                 case "Meio ponto":
-                    leituraArrendondada = item.Leitura.RoundToHalfPoint();
+                    leituraArredondada = item.Leitura.RoundToHalfPoint();
                     break;
 
                 case "Inteiro":
-                    leituraArrendondada = decimal.Round(item.Leitura, 0);
+                    leituraArredondada = decimal.Round(item.Leitura, 0);
                     break;
 
                 default:
-                    leituraArrendondada = item.Leitura;
+                    leituraArredondada = item.Leitura;
                     break;
             }
 
             // A reading equal to the tolerance is not charged.
-            if (leituraArrendondada <= tabelaVariavel.Tolerancia)
+            if (leituraArredondada <= tabelaVariavel.Tolerancia)
             {
                 item.QuantidadeDesconto = 0;
                 item.QuantidadeBase = quantidadeBase;
@@ -129,7 +129,7 @@ namespace FensaFen.Service
                 // what is left beyond the deducted amount. Example with tolerance 1,
                 // DeduzirTolerancia true, bands at 3 and 5, reading 4: the first band takes 3-1=2
                 // and the second takes 4-3=1.
-                parametro.Coeficiente = leituraArrendondada >= parametro.Tolerancia ? parametro.Tolerancia - anterior : leituraArrendondada - desconto;
+                parametro.Coeficiente = leituraArredondada >= parametro.Tolerancia ? parametro.Tolerancia - anterior : leituraArredondada - desconto;
 
                 anterior = parametro.Tolerancia;
                 desconto += parametro.Coeficiente;
@@ -213,20 +213,20 @@ namespace FensaFen.Service
             if (tabela is null)
                 return;
 
-            foreach (var t in tabela.Variaveis)
+            foreach (var tabelaVariavel in tabela.Variaveis)
             {
                 var variavel = new ClassificacaoDeProdutoService.Variavel
                 {
-                    IdVariavel = t.Id,
+                    IdVariavel = tabelaVariavel.Id,
                     Parametros = new List<ClassificacaoDeProdutoService.Parametro>()
                 };
 
-                foreach (var p in t.Parametros.OrderBy(p => p.Tolerancia).ToList())
+                foreach (var parametroDaTabela in tabelaVariavel.Parametros.OrderBy(p => p.Tolerancia).ToList())
                 {
                     var parametro = new ClassificacaoDeProdutoService.Parametro
                     {
-                        Tolerancia = p.Tolerancia,
-                        DescontoUnitario = p.Desconto
+                        Tolerancia = parametroDaTabela.Tolerancia,
+                        DescontoUnitario = parametroDaTabela.Desconto
                     };
 
                     variavel.Parametros.Add(parametro);
@@ -241,7 +241,7 @@ namespace FensaFen.Service
         /// </summary>
         private void atualizaClassificacao()
         {
-            var classificacaoItensAse = classificacao.Itens.ToList();
+            var itensAnteriores = classificacao.Itens.ToList();
 
             classificacao.Itens.Clear();
 
@@ -251,7 +251,7 @@ namespace FensaFen.Service
 
                 foreach (var item in dto.Itens)
                 {
-                    var classificacaoItem = classificacaoItensAse.FirstOrDefault(a => a.IdVariavel == item.IdVariavel);
+                    var classificacaoItem = itensAnteriores.FirstOrDefault(a => a.IdVariavel == item.IdVariavel);
 
                     if (classificacaoItem != null)
                     {
@@ -272,7 +272,7 @@ namespace FensaFen.Service
 
                 foreach (var item in cte.Itens)
                 {
-                    var classificacaoItem = classificacaoItensAse.FirstOrDefault(a => a.IdVariavel == item.IdVariavel);
+                    var classificacaoItem = itensAnteriores.FirstOrDefault(a => a.IdVariavel == item.IdVariavel);
 
                     if (classificacaoItem != null)
                     {

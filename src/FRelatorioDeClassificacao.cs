@@ -125,12 +125,12 @@ namespace FensaFen {
                 totais.PesoLiquidoFinalDestino = relatorio.Sum(d => d.PesoLiquidoFinalDestino);
                 // Loads without a PMS reading are left out of the average so they don't count as
                 // zero. If no load has one, the total stays null.
-                var umidadesValidas = relatorio.Where(d => d.PMSUmido.HasValue).ToList();
-                var secosValidas = relatorio.Where(d => d.PMSSeco.HasValue).ToList();
+                var cargasComPMSUmido = relatorio.Where(d => d.PMSUmido.HasValue).ToList();
+                var cargasComPMSSeco = relatorio.Where(d => d.PMSSeco.HasValue).ToList();
                 // Average returns a double and the cast truncates it. For example, 150 and 151
                 // average to 150.5, which is shown as 150.
-                totais.PMSUmido = (int?)(umidadesValidas.Any() ? umidadesValidas.Average(d => d.PMSUmido) : null);
-                totais.PMSSeco = (int?)(secosValidas.Any() ? secosValidas.Average(d => d.PMSSeco) : null);
+                totais.PMSUmido = (int?)(cargasComPMSUmido.Any() ? cargasComPMSUmido.Average(d => d.PMSUmido) : null);
+                totais.PMSSeco = (int?)(cargasComPMSSeco.Any() ? cargasComPMSSeco.Average(d => d.PMSSeco) : null);
                 totais.Retencao = relatorio.Sum(d => d.Retencao);
             }
             // This has to run after FilteredData is final. Filtering again rebuilds the list,
@@ -186,9 +186,9 @@ namespace FensaFen {
             // clone is copied back into the same options instance that the filter manager holds.
             SelectableList options = filterManager.GetOptions(e.ClickedItem.Tag as string);
             SelectableList clone = CloneObject<SelectableList>.Clone(options);
-            var f = new GRBase.selecao.FSelecionaOpcoes(clone);
-            f.ShowDialog();
-            if (f.DialogResult != DialogResult.OK)
+            var form = new GRBase.selecao.FSelecionaOpcoes(clone);
+            form.ShowDialog();
+            if (form.DialogResult != DialogResult.OK)
                 return;
             CloneObject<SelectableList>.Clone(clone, ref options);
             filterManager.ApplyFilters();
@@ -229,8 +229,8 @@ namespace FensaFen {
         }
 
         private void btSelecionarColunas_Click(object sender, EventArgs e) {
-            var f = new GRBase.selecao.FSelecionaColunas(GetType().Name, grid.Columns);
-            if (f.ShowDialog() != DialogResult.OK)
+            var form = new GRBase.selecao.FSelecionaColunas(GetType().Name, grid.Columns);
+            if (form.ShowDialog() != DialogResult.OK)
                 return;
             grid.Refresh();
         }

@@ -163,12 +163,12 @@ namespace FensaFen
             // event per row. They must be switched back on before ResetBindings, or the grid is
             // not refreshed.
             evolucoes.RaiseListChangedEvents = false;
-            int rowIndex1 = rowIndex;
-            foreach (var evolucao1 in evolucao.Evolucoes.Values)
+            int posicao = rowIndex;
+            foreach (var filha in evolucao.Evolucoes.Values)
             {
-                rowIndex1++;
-                evolucao1.IsCollapsed = true;
-                evolucoes.Insert(rowIndex1, evolucao1);
+                posicao++;
+                filha.IsCollapsed = true;
+                evolucoes.Insert(posicao, filha);
             }
             evolucao.IsCollapsed = false;
             evolucoes.RaiseListChangedEvents = true;
@@ -183,12 +183,12 @@ namespace FensaFen
         private void colapsa(EvolucaoDeColheitaDTO evolucao)
         {
             evolucoes.RaiseListChangedEvents = false;
-            foreach (var evolucao1 in evolucao.Evolucoes.Values)
+            foreach (var filha in evolucao.Evolucoes.Values)
             {
-                evolucoes.Remove(evolucao1);
-                if (!evolucao1.IsCollapsed && evolucao1.Evolucoes != null)
+                evolucoes.Remove(filha);
+                if (!filha.IsCollapsed && filha.Evolucoes != null)
                 {
-                    colapsa(evolucao1);
+                    colapsa(filha);
                 }
             }
             // Marked collapsed only after the removals, so the next click expands this row again.
@@ -247,11 +247,11 @@ namespace FensaFen
         {
             try
             {
-                FConfiguraImpressao f = new FConfiguraImpressao();
-                if (f.ShowDialog() != DialogResult.OK) { return; }
+                FConfiguraImpressao configuracao = new FConfiguraImpressao();
+                if (configuracao.ShowDialog() != DialogResult.OK) { return; }
                 showWaitCursor();
-                int papelIndex = f.cbPapel.SelectedIndex;
-                bool paisagem = f.cbOrientacao.Text == "Paisagem";
+                int papelIndex = configuracao.cbPapel.SelectedIndex;
+                bool paisagem = configuracao.cbOrientacao.Text == "Paisagem";
                 PdfViewer.View(FileWriter.Write(PdfBuilder.Build(papelIndex, grid, Text, null, Presentation.Infra.Context.Context.NomeDoAplicativo, paisagem, false)));
             }
             catch (Exception ex)
@@ -320,8 +320,8 @@ namespace FensaFen
 
         private void btSelecionarColunas_Click(object sender, EventArgs e)
         {
-            FSelecionaColunas f = new FSelecionaColunas(GetType().Name, grid.Columns);
-            if (f.ShowDialog() != DialogResult.OK) { return; }
+            FSelecionaColunas form = new FSelecionaColunas(GetType().Name, grid.Columns);
+            if (form.ShowDialog() != DialogResult.OK) { return; }
             grid.Refresh();
         }
 

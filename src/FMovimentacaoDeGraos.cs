@@ -267,7 +267,7 @@ namespace FensaFen
             // while data rows keep their zeros.
             if (e.RowIndex < grid.Rows.Count - 1) return;
 
-            DataGridViewColumn column = grid.Columns[e.ColumnIndex] as DataGridViewColumn;
+            DataGridViewColumn column = grid.Columns[e.ColumnIndex];
             ViewMovimentacaoDeGraos movimentacao = grid.Rows[e.RowIndex].DataBoundItem as ViewMovimentacaoDeGraos;
 
             if (column.Name == "PesoLiquidoFinalOrigem" && movimentacao.PesoLiquidoFinalOrigem == 0 ||

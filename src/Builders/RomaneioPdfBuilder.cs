@@ -76,7 +76,7 @@ namespace FensaFen.Builders
             this.table.HeaderRows = 0;
             this.table.WidthPercentage = 100;
 
-            var CELL_LOGO = new PdfPCell()
+            var cell = new PdfPCell()
             {
                 FixedHeight = 50,
                 HorizontalAlignment = HORIZONTAL_ALIGN_CENTER,
@@ -86,7 +86,7 @@ namespace FensaFen.Builders
 
             if (logoImage == null)
             {
-                CELL_LOGO.AddElement(new Phrase(string.Empty));
+                cell.AddElement(new Phrase(string.Empty));
             }
             else
             {
@@ -95,7 +95,7 @@ namespace FensaFen.Builders
                 logoImage.ScaleAbsolute(87, 39);
                 logoImage.Alignment = HORIZONTAL_ALIGN_CENTER;
 
-                CELL_LOGO.AddElement(new Chunk(logoImage, 0, 0));
+                cell.AddElement(new Chunk(logoImage, 0, 0));
             }
 
             var nomeEmpresa = new Paragraph(this.empresa.Nome + "\nROMANEIO")
@@ -104,9 +104,9 @@ namespace FensaFen.Builders
                 Alignment = Element.ALIGN_CENTER,
             };
 
-            CELL_LOGO.AddElement(nomeEmpresa);
+            cell.AddElement(nomeEmpresa);
 
-            this.table.AddCell(CELL_LOGO);
+            this.table.AddCell(cell);
 
             // ---
 

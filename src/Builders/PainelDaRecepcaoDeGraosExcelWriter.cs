@@ -72,8 +72,8 @@ namespace FensaFen.Builders
             // The generated path is returned to the caller, which locates the written workbook by
             // it.
             var filename = new ExcelFileNameGenerator().Name();
-            FileStream sw = new FileStream(filename, FileMode.Create);
-            workbook.Write(sw, false);
+            FileStream arquivo = new FileStream(filename, FileMode.Create);
+            workbook.Write(arquivo, false);
 
             return filename;
         }

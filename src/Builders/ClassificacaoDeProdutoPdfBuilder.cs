@@ -68,7 +68,7 @@ namespace FensaFen.Builders
             table             = new PdfPTable(1){ HeaderRows = 0, WidthPercentage = 100f };
             table.SetWidths(new []{ 100 });
 
-            var cell          = new PdfPCell(new Phrase($"{nomeDaEmpresa}\n049 - CLASSIFICAÇÃO DE PRODUTO", ARIAL_8_BOLD)){ HorizontalAlignment = HORIZONTAL_ALIGN_CENTER, Border = 0 };
+            var cell          = new PdfPCell(new Phrase($"{nomeDaEmpresa}\n049 - CLASSIFICAÇÃO DE PRODUTO", ARIAL_8_BOLD)){ HorizontalAlignment = HORIZONTAL_ALIGN_CENTER, Border = Rectangle.NO_BORDER };
 
             table.AddCell(cell);
             document.Add(table);

@@ -17,13 +17,13 @@ namespace FensaFen.RomaneioServices
 		{
 			var romaneiosAgraria = new List<RomaneioAgrariaDTO>();
 
-			foreach (var item in linhas)
+			foreach (var linha in linhas)
 			{
 				try
 				{
 					// All double quotes are removed before splitting, so quoted fields cannot
 					// contain semicolons.
-					var listaSeparada = item.Replace("\"", "").Split(separador);
+					var listaSeparada = linha.Replace("\"", "").Split(separador);
 					var romaneioAgraria = new RomaneioAgrariaDTO
 					{
 						Matricula = listaSeparada[0].ToInt(),

@@ -98,9 +98,9 @@ namespace FensaFen.UserControls
                 var papel = formConfigImpressao.cbPapel.SelectedIndex;
                 // The flag is true when "Paisagem" is chosen, so it is passed as the orientation
                 // exactly as the print dialog reports it.
-                var retrato = formConfigImpressao.cbOrientacao.Text == @"Paisagem";
+                var isPaisagem = formConfigImpressao.cbOrientacao.Text == @"Paisagem";
                 var titulo = "Custos Estimados de Produtos Agrícolas";
-                var pdf    = WpfPdfBuilder.Build(papel, gridCustos, titulo, viewModel.DescricoesDosFiltros, Context.NomeDoAplicativo, retrato);
+                var pdf    = WpfPdfBuilder.Build(papel, gridCustos, titulo, viewModel.DescricoesDosFiltros, Context.NomeDoAplicativo, isPaisagem);
                 var file   = FileWriter.Write(pdf);
 
                 PdfViewer.View(file);

@@ -49,7 +49,7 @@ namespace FensaFen.UserControls
         /// </summary>
         private void gridCustos_OnCellEditEnding(object sender, DataGridCellEditEndingEventArgs e) { btSalvar.Visibility = Visibility.Visible; }
 
-        private void gridItens_OnSorting(object sender, DataGridSortingEventArgs e)
+        private void gridCustos_OnSorting(object sender, DataGridSortingEventArgs e)
         {
             // Handling the event stops the DataGrid from sorting its own view, so the view model
             // alone decides the order of Custos.

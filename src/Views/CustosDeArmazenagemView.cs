@@ -46,10 +46,10 @@ namespace FensaFen.Views
             this.mnRemoverTrasferenciaDeRetencoes.Enabled = this.viewModel.IsExclusaoDeTransferenciaDeRetencoesHabilitada;
         }
 
-        public void CarregaArvore(CustosDeArmazenagemTree tree)
+        public void CarregaArvore(CustosDeArmazenagemTree arvore)
         {
             var rootNode = this.treeView.Nodes.Add("0", "Custos de armazenagem", 0);
-            foreach (CustosDeArmazenagemTree.Node node in tree.RootNode.Nodes)
+            foreach (CustosDeArmazenagemTree.Node node in arvore.RootNode.Nodes)
             {
                 var localNode = rootNode.Nodes.Add(node.Id.ToString(), node.Texto, 0, 0);
                 localNode.Tag = node;

@@ -214,7 +214,7 @@ namespace FensaFen.Views
             try
             {
                 this.showWaitCursor();
-                this.exportToPdf(this.grid, this.Text, null as Dictionary<string, string>, Presentation.Infra.Context.Context.NomeDoAplicativo, false);
+                this.exportToPdf(this.grid, this.Text, null, Presentation.Infra.Context.Context.NomeDoAplicativo, false);
             }
             catch (Exception ex)
             {

@@ -24,9 +24,9 @@ namespace FensaFen.Views
 
         public override void AtribuiDataBindings()
         {
-            var periodo = this.lbDescricaoDoPeriodo.DataBindings.Add("Text", this.viewModel, "DescricaoDoPeriodo");
+            var bindingDoPeriodo = this.lbDescricaoDoPeriodo.DataBindings.Add("Text", this.viewModel, "DescricaoDoPeriodo");
             // The period's description is read again whenever the view model says it changed.
-            this.viewModel.PropertyChanged += (s, e) => { if (e.PropertyName == "DescricaoDoPeriodo") periodo.ReadValue(); };
+            this.viewModel.PropertyChanged += (s, e) => { if (e.PropertyName == "DescricaoDoPeriodo") bindingDoPeriodo.ReadValue(); };
             this.txtBusca.DataBindings.Add("Text", this.viewModel, "TextoBusca", true, DataSourceUpdateMode.OnPropertyChanged);
         }
 

@@ -51,15 +51,15 @@ namespace FensaFen.Views
         /// <summary>Splits the value in equal monthly instalments from the authorization's date; the last takes the cents left.</summary>
         private void geraParcelas()
         {
-            int numero = (int)nuNumeroDeParcelas.Value;
-            decimal valor = Math.Round(autorizacao.ValorAutorizado / numero, 2);
+            int numeroDeParcelas = (int)nuNumeroDeParcelas.Value;
+            decimal valor = Math.Round(autorizacao.ValorAutorizado / numeroDeParcelas, 2);
             parcelas.Clear();
-            for (int i = 1; i <= numero; i++)
+            for (int i = 1; i <= numeroDeParcelas; i++)
                 parcelas.Add(new AutorizacaoDePagamentoDeServicosDTO.Parcela
                 {
                     NumeroParcela = i,
                     DataVencimento = dtData.Value.Date.AddMonths(i - 1),
-                    Valor = i < numero ? valor : autorizacao.ValorAutorizado - valor * (numero - 1)
+                    Valor = i < numeroDeParcelas ? valor : autorizacao.ValorAutorizado - valor * (numeroDeParcelas - 1)
                 });
         }
 

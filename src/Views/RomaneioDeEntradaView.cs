@@ -294,7 +294,7 @@ namespace FensaFen.Views
       this.InitializeComponent();
       // The view model is assigned only here and is readonly. Every member that reads it,
       // including the visibility properties, depends on the constructor having finished.
-      this.viewModel = new RomaneioDeEntradaViewModel((IRomaneioDeEntradaView) this, lavouras, romaneio, isModoConsulta);
+      this.viewModel = new RomaneioDeEntradaViewModel(this, lavouras, romaneio, isModoConsulta);
     }
 
     /// <summary>

@@ -324,10 +324,10 @@ namespace FensaFen.Views
       cbSafra.Items.AddRange(this.viewModel.Safras.ToArray<object>());
       // Unlike cbSafra, this combo box is bound through DataSource, so its items come from the
       // view model list itself rather than a copy.
-      cbTipoDeOrigem.DataSource = (object) this.viewModel.TiposDeOrigem;
+      cbTipoDeOrigem.DataSource = this.viewModel.TiposDeOrigem;
       // The classification grid shows the view model's discount details, one row per entry in
       // DetalhesDescontos.
-      gridClassificacao.DataSource = (object) this.viewModel.DetalhesDescontos;
+      gridClassificacao.DataSource = this.viewModel.DetalhesDescontos;
     }
 
     public override void AtribuiDataBindings()

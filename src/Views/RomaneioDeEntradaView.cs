@@ -460,8 +460,7 @@ namespace FensaFen.Views
         }
         var lista = new Domain.selectable.ExtendedSelectableList();
         lista.Replace(lotes.Select(l => new Domain.selectable.SelectableItem { Id = l.Id, Caption = l.Numero + (l.DataDeValidade.HasValue ? $" (validade {l.DataDeValidade:dd/MM/yyyy})" : string.Empty), Data = l }));
-        var item = this.SelecionaItem("Seleção de lote", $"Selecione o lote de {itemDeEstoque.Nome}", lista);
-        return item?.Data as LoteDeEstoqueDTO;
+        return this.SelecionaItem("Seleção de lote", $"Selecione o lote de {itemDeEstoque.Nome}", lista)?.Data as LoteDeEstoqueDTO;
       }
       catch (Exception ex)
       {

@@ -19,8 +19,7 @@ namespace FensaFen.MDIChilds
         {
             // The WPF view is created on Load, not in the constructor, so its data is fetched only
             // when the form is first shown; the host stays hidden until then.
-            var view = new CustosEstimadosDeProdutosAgricolasView();
-            elementHost.Child = view;
+            elementHost.Child = new CustosEstimadosDeProdutosAgricolasView();
             elementHost.Visible = true;
         }
         

@@ -27,8 +27,7 @@ namespace FensaFen.Views
             this.txtDataEHora.DataBindings.Add("Text", this.viewModel, "DataEHora");
             this.txtPlacaDoVeiculo.DataBindings.Add("Text", this.viewModel, "PlacaDoVeiculo", true, DataSourceUpdateMode.OnPropertyChanged);
             this.txtNumeroDoLote.DataBindings.Add("Text", this.viewModel, "NumeroDoLote", true, DataSourceUpdateMode.OnPropertyChanged);
-            var amostra = this.txtNumeroDaAmostra.DataBindings.Add("Text", this.viewModel, "NumeroDaAmostra", true, DataSourceUpdateMode.OnValidation, "");
-            amostra.DataSourceNullValue = null;
+            this.txtNumeroDaAmostra.DataBindings.Add("Text", this.viewModel, "NumeroDaAmostra", true, DataSourceUpdateMode.OnValidation, "").DataSourceNullValue = null;
             this.cbNomeDoProduto.DataBindings.Add("SelectedItem", this.viewModel, "NomeDoProduto", true, DataSourceUpdateMode.OnPropertyChanged);
             // SelectedItem raises no change event of its own, so the choice is written to the view model as it is made.
             this.cbNomeDoProduto.SelectedIndexChanged += (s, e) => this.cbNomeDoProduto.DataBindings["SelectedItem"].WriteValue();

@@ -520,10 +520,10 @@ namespace FensaFen.ViewModels
             try
             {
                 view.showWaitCursor();
-                Domain.selectable.ExtendedSelectableList ships = new Domain.selectable.ExtendedSelectableListFactory().Create(Culturas, Filtro.IdsCulturas);
-                List<int> list = view.SelecionaMultiplosItens("Selecione uma ou mais culturas", ships, Filtro.IdsCulturas, true);
+                Domain.selectable.ExtendedSelectableList list = new Domain.selectable.ExtendedSelectableListFactory().Create(Culturas, Filtro.IdsCulturas);
+                List<int> idsCulturas = view.SelecionaMultiplosItens("Selecione uma ou mais culturas", list, Filtro.IdsCulturas, true);
                 // A null result means the dialog was cancelled, and the filter is left as it was.
-                if (list == null)
+                if (idsCulturas == null)
                 {
                     return;
                 }
@@ -531,7 +531,7 @@ namespace FensaFen.ViewModels
                 this.Filtro.IsFiltrarCulturas = true;
                 // The selection list is replaced rather than changed in place, so the snapshot
                 // taken in cloneDoFiltro is not affected.
-                this.Filtro.IdsCulturas = list;
+                this.Filtro.IdsCulturas = idsCulturas;
                 this.notify("IsFiltrarCulturas");
                 this.notify("NomesDasCulturas");
                 this.IsBotoesDoFiltroVisiveis = true;
@@ -746,11 +746,11 @@ namespace FensaFen.ViewModels
                 {
                     return;
                 }
-                DataTransfer.DTO.ClassificacoesDeProdutosDTO.Item item2 = new DataTransfer.DTO.ClassificacoesDeProdutosDTO.Item();
-                adapta(classificacaoDeProdutoDTO, item2);
+                DataTransfer.DTO.ClassificacoesDeProdutosDTO.Item novoItem = new DataTransfer.DTO.ClassificacoesDeProdutosDTO.Item();
+                adapta(classificacaoDeProdutoDTO, novoItem);
                 // The new row is appended locally from the edited record, without reloading the
                 // report.
-                Itens.AddItem(new ClassificacoesDeProdutosViewModel.ItemVM(item2));
+                Itens.AddItem(new ClassificacoesDeProdutosViewModel.ItemVM(novoItem));
             }
             catch (Exception ex)
             {
@@ -809,8 +809,8 @@ namespace FensaFen.ViewModels
                 Facilities.classes.ValidadorDeIndices.Valida(indices);
                 // The rows are resolved before anything is removed, because removing a row shifts
                 // the indices of the rows after it.
-                ClassificacoesDeProdutosViewModel.ItemVM[] array = indices.Select((int i) => ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens)[i]).ToArray();
-                int[] ids = array.Select((ClassificacoesDeProdutosViewModel.ItemVM i) => i.Id).ToArray();
+                ClassificacoesDeProdutosViewModel.ItemVM[] itensSelecionados = indices.Select((int i) => ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens)[i]).ToArray();
+                int[] ids = itensSelecionados.Select((ClassificacoesDeProdutosViewModel.ItemVM i) => i.Id).ToArray();
                 if (!view.Confirma("Confirma a exclusão?"))
                 {
                     return;
@@ -819,8 +819,7 @@ namespace FensaFen.ViewModels
                 // Rows are removed locally only after the server call returns. If the call throws,
                 // the list is left as it was.
                 WebserviceClients.Services.Graos.ExcluiClassificacoesDeProdutos(Facilities.classes.Login.SessionId, ids);
-                ClassificacoesDeProdutosViewModel.ItemVM[] array2 = array;
-                foreach (ClassificacoesDeProdutosViewModel.ItemVM itemVM in array2)
+                foreach (ClassificacoesDeProdutosViewModel.ItemVM itemVM in itensSelecionados)
                 {
                     ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).Remove(itemVM);
                 }
@@ -905,13 +904,13 @@ namespace FensaFen.ViewModels
                 {
                     throw new Exception("Empresa não encontrada!");
                 }
-                DataTransfer.Proxy.BalancaProxy proxy = pesagemDTO == null ? null : Facilities.Caches.CacheLocal.Balancas.FirstOrDefault(delegate(DataTransfer.Proxy.BalancaProxy b)
+                DataTransfer.Proxy.BalancaProxy balanca = pesagemDTO == null ? null : Facilities.Caches.CacheLocal.Balancas.FirstOrDefault(delegate(DataTransfer.Proxy.BalancaProxy b)
                 {
                     return b.Id == pesagemDTO.IdBalanca;
                 });
                 // The paper size comes from the ticket layout of the weighing's scale. It is "A4"
                 // when there is no weighing, no matching scale or no layout.
-                string paperSize = proxy?.LayoutTicket ?? "A4";
+                string paperSize = balanca?.LayoutTicket ?? "A4";
                 string path = Facilities.classes.FileWriter.Write(FensaFen.Builders.ClassificacaoDeProdutoPdfBuilder.GeraPdf(classificacaoDeProdutoDTO, pesagemDTO, empresaDTO.Nome, empresaDTO.Logotipo, paperSize));
                 GRBase.facilities.ImpressorDeArquivo.Imprime(path);
             }
@@ -988,8 +987,8 @@ namespace FensaFen.ViewModels
                 {
                     while (enumerator.MoveNext())
                     {
-                        DataTransfer.DTO.ClassificacoesDeProdutosDTO.Item i = enumerator.Current;
-                        Itens.AddItem(new ClassificacoesDeProdutosViewModel.ItemVM(i));
+                        DataTransfer.DTO.ClassificacoesDeProdutosDTO.Item item = enumerator.Current;
+                        Itens.AddItem(new ClassificacoesDeProdutosViewModel.ItemVM(item));
                     }
                 }
                 ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).RaiseListChangedEvents = true;

@@ -26,7 +26,7 @@ namespace FensaFen.ViewModels
             {
                 // The comparison is by reference. Assigning the same list instance again raises no
                 // notification.
-                if (object.Equals((object)itens, (object)value))
+                if (object.Equals(itens, value))
                 {
                     return;
                 }
@@ -68,7 +68,7 @@ namespace FensaFen.ViewModels
                 }
                 // The filter is kept per user under this preference key and written back as JSON
                 // by AplicaFiltro.
-                string filtroAsJson = Facilities.classes.Login.GetPreferencia("FiltroDeClassificacoesDeProdutos", (string)null);
+                string filtroAsJson = Facilities.classes.Login.GetPreferencia("FiltroDeClassificacoesDeProdutos", null);
                 if (filtroAsJson == null)
                 {
                     filtro = new DataTransfer.DTO.FiltroDeClassificacoesDeProdutosDTO()
@@ -246,7 +246,7 @@ namespace FensaFen.ViewModels
                 {
                     // Several selections collapse to the first one plus a count. For example,
                     // Tipos {"A","B","C"} shows as "A + 2".
-                    return string.Format("{0} + {1}", (object)Filtro.Tipos.First<string>(), (object)(Filtro.Tipos.Count - 1));
+                    return string.Format("{0} + {1}", Filtro.Tipos.First<string>(), Filtro.Tipos.Count - 1);
                 }
                 return Filtro.Tipos.First<string>();
             }
@@ -274,7 +274,7 @@ namespace FensaFen.ViewModels
                 }
                 if (a.Count != 1)
                 {
-                    return string.Format("{0} + {1}", (object)a.First<string>(), (object)(a.Count - 1));
+                    return string.Format("{0} + {1}", a.First<string>(), a.Count - 1);
                 }
                 return a.First<string>();
             }
@@ -299,7 +299,7 @@ namespace FensaFen.ViewModels
                 }
                 if (a.Count != 1)
                 {
-                    return string.Format("{0} + {1}", (object)a.First<string>(), (object)(a.Count - 1));
+                    return string.Format("{0} + {1}", a.First<string>(), a.Count - 1);
                 }
                 return a.First<string>();
             }
@@ -324,7 +324,7 @@ namespace FensaFen.ViewModels
                 }
                 if (a.Count != 1)
                 {
-                    return string.Format("{0} + {1}", (object)a.First<string>(), (object)(a.Count - 1));
+                    return string.Format("{0} + {1}", a.First<string>(), a.Count - 1);
                 }
                 return a.First<string>();
             }
@@ -349,7 +349,7 @@ namespace FensaFen.ViewModels
                 }
                 catch (Exception ex)
                 {
-                    ((GRBase.generico.IView)view).showMessage(ex);
+                    view.showMessage(ex);
                 }
                 finally
                 {
@@ -376,7 +376,7 @@ namespace FensaFen.ViewModels
                 }
                 catch (Exception ex)
                 {
-                    ((GRBase.generico.IView)view).showMessage(ex);
+                    view.showMessage(ex);
                 }
                 finally
                 {
@@ -403,7 +403,7 @@ namespace FensaFen.ViewModels
                 }
                 catch (Exception ex)
                 {
-                    ((GRBase.generico.IView)view).showMessage(ex);
+                    view.showMessage(ex);
                 }
                 finally
                 {
@@ -507,7 +507,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -538,7 +538,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -565,7 +565,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -607,7 +607,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -648,7 +648,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -678,7 +678,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
         }
 
@@ -754,7 +754,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -772,12 +772,12 @@ namespace FensaFen.ViewModels
                 }
                 // Only the first index is used, even when more are passed.
                 Facilities.classes.ValidadorDeIndices.Valida(indices, Itens.LastIndex, true);
-                ClassificacoesDeProdutosViewModel.ItemVM itemVM = ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens)[indices.First<int>()];
+                ClassificacoesDeProdutosViewModel.ItemVM itemVM = Itens[indices.First<int>()];
                 view.showWaitCursor();
                 // The full record is fetched again from the server for editing. A missing record
                 // is reported as an error.
                 DataTransfer.DTO.ClassificacaoDeProdutoDTO classificacaoDeProdutoDTO = WebserviceClients.Services.Graos.ConsultaClassificacaoDeProduto(Facilities.classes.Login.SessionId, itemVM.Id);
-                if ((object)classificacaoDeProdutoDTO == null)
+                if (classificacaoDeProdutoDTO == null)
                 {
                     throw new Exception("Classificação não encontrada!");
                 }
@@ -786,11 +786,11 @@ namespace FensaFen.ViewModels
                     return;
                 }
                 adapta(classificacaoDeProdutoDTO, itemVM.Item);
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).ResetBindings();
+                Itens.ResetBindings();
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -809,7 +809,7 @@ namespace FensaFen.ViewModels
                 Facilities.classes.ValidadorDeIndices.Valida(indices);
                 // The rows are resolved before anything is removed, because removing a row shifts
                 // the indices of the rows after it.
-                ClassificacoesDeProdutosViewModel.ItemVM[] itensSelecionados = indices.Select((int i) => ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens)[i]).ToArray();
+                ClassificacoesDeProdutosViewModel.ItemVM[] itensSelecionados = indices.Select((int i) => Itens[i]).ToArray();
                 int[] ids = itensSelecionados.Select((ClassificacoesDeProdutosViewModel.ItemVM i) => i.Id).ToArray();
                 if (!view.Confirma("Confirma a exclusão?"))
                 {
@@ -821,13 +821,13 @@ namespace FensaFen.ViewModels
                 WebserviceClients.Services.Graos.ExcluiClassificacoesDeProdutos(Facilities.classes.Login.SessionId, ids);
                 foreach (ClassificacoesDeProdutosViewModel.ItemVM itemVM in itensSelecionados)
                 {
-                    ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).Remove(itemVM);
+                    Itens.Remove(itemVM);
                 }
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).ResetBindings();
+                Itens.ResetBindings();
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -843,13 +843,13 @@ namespace FensaFen.ViewModels
             try
             {
                 Facilities.classes.ValidadorDeIndices.Valida(indices, Itens.LastIndex, true);
-                ClassificacoesDeProdutosViewModel.ItemVM itemVM = ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens)[indices.First<int>()];
+                ClassificacoesDeProdutosViewModel.ItemVM itemVM = Itens[indices.First<int>()];
                 string title = $"Classificação de produto {itemVM.Id}";
                 view.ApresentaHistoricoDeTransacoes("CLASSIFICAÇÕES DE PRODUTOS", itemVM.Id, title);
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
         }
 
@@ -858,7 +858,7 @@ namespace FensaFen.ViewModels
             try
             {
                 Facilities.classes.ValidadorDeIndices.Valida(indices, Itens.LastIndex, true);
-                ClassificacoesDeProdutosViewModel.ItemVM itemVM = ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens)[indices.First<int>()];
+                ClassificacoesDeProdutosViewModel.ItemVM itemVM = Itens[indices.First<int>()];
                 view.showWaitCursor();
                 DataTransfer.DTO.ClassificacaoDeProdutoDTO classificacaoDeProdutoDTO = WebserviceClients.Services.Graos.ConsultaClassificacaoDeProduto(Facilities.classes.Login.SessionId, itemVM.Id);
                 if (classificacaoDeProdutoDTO == null)
@@ -878,7 +878,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -891,7 +891,7 @@ namespace FensaFen.ViewModels
             try
             {
                 Facilities.classes.ValidadorDeIndices.Valida(indices, Itens.LastIndex, true);
-                ClassificacoesDeProdutosViewModel.ItemVM itemVM = ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens)[indices.First<int>()];
+                ClassificacoesDeProdutosViewModel.ItemVM itemVM = Itens[indices.First<int>()];
                 view.showWaitCursor();
                 DataTransfer.DTO.ClassificacaoDeProdutoDTO classificacaoDeProdutoDTO = WebserviceClients.Services.Graos.ConsultaClassificacaoDeProduto(Facilities.classes.Login.SessionId, itemVM.Id);
                 if (classificacaoDeProdutoDTO == null)
@@ -919,7 +919,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -932,18 +932,18 @@ namespace FensaFen.ViewModels
             try
             {
                 view.showWaitCursor();
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).RaiseListChangedEvents = false;
+                Itens.RaiseListChangedEvents = false;
                 // The search also orders the results descending.
                 Itens.Search(TextoParaBusca, ListSortDirection.Descending);
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).RaiseListChangedEvents = true;
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).ResetBindings();
+                Itens.RaiseListChangedEvents = true;
+                Itens.ResetBindings();
                 view.showDefaultCursor();
             }
         }
@@ -960,7 +960,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -975,13 +975,13 @@ namespace FensaFen.ViewModels
                 view.showWaitCursor();
                 // The list is created on the first load only. Later loads refill the same
                 // instance, so the view's binding stays attached.
-                if ((object)Itens == null)
+                if (Itens == null)
                 {
                     // Only this first assignment goes through the setter and raises the Itens
                     // notification.
                     Itens = new Infra.Type.ExtendedBindingList<ClassificacoesDeProdutosViewModel.ItemVM>();
                 }
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).RaiseListChangedEvents = false;
+                Itens.RaiseListChangedEvents = false;
                 Itens.ClearAll();
                 using (List<DataTransfer.DTO.ClassificacoesDeProdutosDTO.Item>.Enumerator enumerator = relatorio.Itens.GetEnumerator())
                 {
@@ -991,12 +991,12 @@ namespace FensaFen.ViewModels
                         Itens.AddItem(new ClassificacoesDeProdutosViewModel.ItemVM(item));
                     }
                 }
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).RaiseListChangedEvents = true;
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).ResetBindings();
+                Itens.RaiseListChangedEvents = true;
+                Itens.ResetBindings();
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {

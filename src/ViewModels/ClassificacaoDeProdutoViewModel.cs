@@ -492,10 +492,10 @@ namespace FensaFen.ViewModels
 
 				// The weighing is looked up in the currently filtered lookup list. A weighing that
 				// is not listed for the operation yields null.
-				var p = !classificacao.IdPesagem.HasValue ? null : Pesagens.FirstOrDefault(x => x.Id == classificacao.IdPesagem.Value);
+				var itemDaPesagem = !classificacao.IdPesagem.HasValue ? null : Pesagens.FirstOrDefault(x => x.Id == classificacao.IdPesagem.Value);
 
-				if (p != null)
-					return (PesagemProxy)p.Data;
+				if (itemDaPesagem != null)
+					return (PesagemProxy)itemDaPesagem.Data;
 
 				return null;
 			}
@@ -675,9 +675,7 @@ namespace FensaFen.ViewModels
 					.OrderBy(p => p.PrefixoDaBalanca)
 					.ThenByDescending(p => p.NumeroDoTicket);
 
-				var lst = new LookupItemsFactory().Cria(itens);
-
-				this.Pesagens.Replace(lst);
+				this.Pesagens.Replace(new LookupItemsFactory().Cria(itens));
 				Pesagens.ResetBindings();
 			}
 			catch (Exception e)
@@ -750,21 +748,21 @@ namespace FensaFen.ViewModels
 
 		private void carregaTabelas()
 		{
-			var tbls = CacheLocal.TabelasDeClassificacaoDeGraos.Where(t => t.IdCultura == classificacao.IdCultura && t.Ativa).OrderBy(t => t.Id).ToList();
+			var tabelas = CacheLocal.TabelasDeClassificacaoDeGraos.Where(t => t.IdCultura == classificacao.IdCultura && t.Ativa).OrderBy(t => t.Id).ToList();
 
 			this.Tabelas.ClearAll();
 
-			foreach (var tabela in tbls)
+			foreach (var tabela in tabelas)
 				Tabelas.AddItem(new LookupItem(tabela.Id, tabela.Nome, tabela));
 
 			this.Tabelas.ResetBindings();
 
-			if (!tbls.Any())
+			if (!tabelas.Any())
 				return;
 
 			// With no table chosen, the first active table for the culture, by Id, is picked. A
 			// chosen table that is missing or inactive leaves the selection as it is.
-			tabela = classificacao.IdTabela == 0 ? tbls.First() : tbls.FirstOrDefault(t => t.Id == classificacao.IdTabela);
+			tabela = classificacao.IdTabela == 0 ? tabelas.First() : tabelas.FirstOrDefault(t => t.Id == classificacao.IdTabela);
 
 			if (tabela == null)
 				return;

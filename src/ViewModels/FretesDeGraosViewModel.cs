@@ -558,19 +558,19 @@ namespace FensaFen.ViewModels
             {
                 ValidadorDeIndices.Valida(indices, Fretes.LastIndex - 1, true);
 
-                FreteVM fretesVM = Fretes[indices.First()];
+                FreteVM freteVM = Fretes[indices.First()];
 
                 // Loads with no net freight value have no accounting entry to show.
-                if (fretesVM.ValorLiquidoFrete <= 0) throw new Exception("Não há frete lançado para a carga selecionada!");
+                if (freteVM.ValorLiquidoFrete <= 0) throw new Exception("Não há frete lançado para a carga selecionada!");
 
                 // Loads without this flag were booked at payment authorisation, so no entry exists
                 // per load.
-                if (!fretesVM.Item.IsContabilizarFreteSeHouver) throw new Exception("Não é possível concluir a consulta.\nPara as cargas lançadas antes da versão 1.0.52 a contabilização do frete era realizada na autorização de pagamento!");
+                if (!freteVM.Item.IsContabilizarFreteSeHouver) throw new Exception("Não é possível concluir a consulta.\nPara as cargas lançadas antes da versão 1.0.52 a contabilização do frete era realizada na autorização de pagamento!");
 
                 view.showWaitCursor();
 
                 // The entry is looked up by the source type "FreteDeGraos" and the load id.
-                LancamentoContabilDTO lancamento = ContabilidadeGerencial.ConsultaLancamentoContabilPorOrigem(Login.SessionId, "FreteDeGraos", fretesVM.Id.Value);
+                LancamentoContabilDTO lancamento = ContabilidadeGerencial.ConsultaLancamentoContabilPorOrigem(Login.SessionId, "FreteDeGraos", freteVM.Id.Value);
 
                 if (lancamento == null) throw new Exception("Lançamento não encontrado!");
 

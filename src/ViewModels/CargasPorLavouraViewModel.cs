@@ -185,8 +185,8 @@ namespace FensaFen.ViewModels
                 // The user edits a copy of the filters. Cancelling the dialog therefore leaves the
                 // active filters untouched.
                 FilterManager<CargaVM> clone = filterManager.Clone();
-                SelectableList options = clone.GetOptions(nomeDaPropriedade);
-                if (!view.SelecionaOpcoesDeAutoFiltro(options))
+                SelectableList opcoes = clone.GetOptions(nomeDaPropriedade);
+                if (!view.SelecionaOpcoesDeAutoFiltro(opcoes))
                 {
                     return;
                 }
@@ -271,9 +271,9 @@ namespace FensaFen.ViewModels
                 Cargas.ClearAll();
                 // If relatorio is null, for example when the first request failed, this throws and
                 // the message is shown with the grid left empty.
-                foreach (CargasPorLavouraDTO.Carga c in relatorio.Cargas)
+                foreach (CargasPorLavouraDTO.Carga carga in relatorio.Cargas)
                 {
-                    Cargas.AddItem(new CargaVM(c));
+                    Cargas.AddItem(new CargaVM(carga));
                 }
 
                 // Filters are cleared because their options came from the earlier data. The filter

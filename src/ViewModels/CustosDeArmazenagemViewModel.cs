@@ -443,7 +443,7 @@ namespace FensaFen.ViewModels
                 // Errors here are caught and shown in this method, so callers carry on as if the
                 // reload succeeded.
                 var custos = RestClient.Post<List<CustoDeArmazenagemDTO>>("GraosAPI/CustosDeArmazenagem/Lista", filtro);
-                foreach (var c in custos) Custos.AddItem(new CustoVM(c));
+                foreach (var custo in custos) Custos.AddItem(new CustoVM(custo));
                 // The totals row must be added last and only once per load. The actions pass
                 // Custos.LastIndex - 1 as the upper bound to the index validator so that this row
                 // cannot be selected as a real cost.

@@ -41,27 +41,27 @@ namespace FensaFen.ViewModels
         private CustosDeArmazenagemTree tree;
         private Quinzena quinzenaInicial;
         private Quinzena quinzenaFinal;
-        private int mIdLocal;
+        private int idLocal;
         public int IdLocal
         {
-            get { return mIdLocal; }
+            get { return idLocal; }
             set
             {
                 // Notifies only on a real change, so setting the same location twice raises no
                 // event.
-                if (mIdLocal == value) return;
-                mIdLocal = value;
+                if (idLocal == value) return;
+                idLocal = value;
                 notify(nameof(IdLocal));
             }
         }
-        private int mIdItemDeEstoque;
+        private int idItemDeEstoque;
         public int IdItemDeEstoque
         {
-            get { return mIdItemDeEstoque; }
+            get { return idItemDeEstoque; }
             set
             {
-                if (mIdItemDeEstoque == value) return;
-                mIdItemDeEstoque = value;
+                if (idItemDeEstoque == value) return;
+                idItemDeEstoque = value;
                 notify(nameof(IdItemDeEstoque));
             }
         }

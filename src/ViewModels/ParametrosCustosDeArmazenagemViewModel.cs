@@ -225,8 +225,8 @@ namespace FensaFen.ViewModels
             get
             {
                 if (locaisDeArmazenagem.Any()) return locaisDeArmazenagem;
-                List<LocalDeArmazenagemDTO> list = (from l in Cache.LocalDeArmazenagemCache.LocaisPermitidos where l.CalculaCustosDeArmazenagem orderby l.Nome select l).ToList();
-                locaisDeArmazenagem.Replace(new ExtendedSelectableListFactory().Create(list, parametros.IdsLocaisDeArmazenagem));
+                List<LocalDeArmazenagemDTO> locais = (from l in Cache.LocalDeArmazenagemCache.LocaisPermitidos where l.CalculaCustosDeArmazenagem orderby l.Nome select l).ToList();
+                locaisDeArmazenagem.Replace(new ExtendedSelectableListFactory().Create(locais, parametros.IdsLocaisDeArmazenagem));
                 return locaisDeArmazenagem;
             }
         }

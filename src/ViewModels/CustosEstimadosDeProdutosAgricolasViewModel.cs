@@ -230,9 +230,9 @@ namespace FensaFen.ViewModels
                 Custos.ClearAll();
                 // If custos is null, for example after a failed fetch, this throws and the error
                 // is shown with the list left empty.
-                foreach (CustoEstimadoDeProdutoAgricolaDTO p in custos)
+                foreach (CustoEstimadoDeProdutoAgricolaDTO custo in custos)
                 {
-                    Custos.AddItem(new CustoVM(this, p));
+                    Custos.AddItem(new CustoVM(this, custo));
                 }
             }
             catch (Exception ex)

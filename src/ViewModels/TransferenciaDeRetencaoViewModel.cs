@@ -131,17 +131,17 @@ namespace FensaFen.ViewModels
 
                 var unidadesDeNegocio = Cache.UnidadeDeNegocioCache.UnidadesFilhasAtivas.OrderBy(u => u.Nome);
 
-                var sList = new ExtendedSelectableListFactory().Create <UnidadeDeNegocioDTO>(unidadesDeNegocio);
-                var selectedItem = view.SelecionaItem("Seleção de unidade de negócio", sList);
-                if (selectedItem == null) { return; }
+                var lista = new ExtendedSelectableListFactory().Create <UnidadeDeNegocioDTO>(unidadesDeNegocio);
+                var itemSelecionado = view.SelecionaItem("Seleção de unidade de negócio", lista);
+                if (itemSelecionado == null) { return; }
 
                 // The name comes from the cache by id. If the id is not found, the unit is kept
                 // with a null name.
-                var unidadeDeNegocio = Cache.UnidadeDeNegocioCache.Consulta(selectedItem.Id);
+                var unidadeDeNegocio = Cache.UnidadeDeNegocioCache.Consulta(itemSelecionado.Id);
 
                 transferencia.UnidadeDeNegocio = new TransferenciaDeRetencaoDTO.UnidadeDeNegocioDTO
                 {
-                    Id = selectedItem.Id,
+                    Id = itemSelecionado.Id,
                     Nome = unidadeDeNegocio?.Nome
                 };
 

@@ -195,20 +195,20 @@ namespace FensaFen.ViewModels
             if (tabela.IdItemDeEstoque == 0)
                 mensagem.AppendLine("Produto inválido!");
 
-            foreach (TabelaDeCustosDeRecepcaoDTO.Faixa f in tabela.Faixas)
+            foreach (TabelaDeCustosDeRecepcaoDTO.Faixa faixa in tabela.Faixas)
             {
                 // Moisture must be in (0, 100]: 0 is rejected, 100 is accepted.
-                if (f.Umidade <= 0 || f.Umidade > 100)
-                    mensagem.AppendLine($"Umidade {f.Umidade:#0.00} inválida!");
+                if (faixa.Umidade <= 0 || faixa.Umidade > 100)
+                    mensagem.AppendLine($"Umidade {faixa.Umidade:#0.00} inválida!");
 
-                if (f.CustoPorTonelada < 0)
-                    mensagem.AppendLine($"Custo por tonelada {f.CustoPorTonelada:#0.00} inválido!");
+                if (faixa.CustoPorTonelada < 0)
+                    mensagem.AppendLine($"Custo por tonelada {faixa.CustoPorTonelada:#0.00} inválido!");
 
-                if (f.PercDeRetencao < 0)
-                    mensagem.AppendLine($"Percentagem por tonelada {f.PercDeRetencao:#0.00} inválida!");
+                if (faixa.PercDeRetencao < 0)
+                    mensagem.AppendLine($"Percentagem por tonelada {faixa.PercDeRetencao:#0.00} inválida!");
 
-                if (f.PercDeRetencao > 100)
-                    mensagem.AppendLine($"Percentagem por tonelada {f.PercDeRetencao:#0.00} inválida!");
+                if (faixa.PercDeRetencao > 100)
+                    mensagem.AppendLine($"Percentagem por tonelada {faixa.PercDeRetencao:#0.00} inválida!");
             }
 
             // All problems are gathered into one message, one line each, instead of stopping at

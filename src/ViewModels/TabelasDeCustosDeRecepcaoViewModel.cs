@@ -205,10 +205,10 @@ namespace FensaFen.ViewModels
                 // sends one refresh instead of one per row. If the load throws, events stay off.
                 detalhes.RaiseListChangedEvents = false;
                 // Rows are sorted by name on the client.
-                foreach (TabelaDeCustosDeRecepcaoProxy t in RestClient.Get<List<TabelaDeCustosDeRecepcaoProxy>>("GraosAPI/TabelasDeCustosDeRecepcao/Tabelas").OrderBy(t => t.Nome).ToList())
+                foreach (TabelaDeCustosDeRecepcaoProxy tabela in RestClient.Get<List<TabelaDeCustosDeRecepcaoProxy>>("GraosAPI/TabelasDeCustosDeRecepcao/Tabelas").OrderBy(t => t.Nome).ToList())
                 {
-                    ItemDeEstoqueDTO item = Cache.ItemDeEstoqueCache.Consulta(t.IdItemDeEstoque);
-                    Detalhes.AddItem(new Detalhe(t, item));
+                    ItemDeEstoqueDTO item = Cache.ItemDeEstoqueCache.Consulta(tabela.IdItemDeEstoque);
+                    Detalhes.AddItem(new Detalhe(tabela, item));
                 }
                 detalhes.RaiseListChangedEvents = true;
                 detalhes.ResetBindings();

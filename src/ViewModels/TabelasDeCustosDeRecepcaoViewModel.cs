@@ -68,9 +68,8 @@ namespace FensaFen.ViewModels
                     Ativa = true,
                     Faixas = new List<TabelaDeCustosDeRecepcaoDTO.Faixa>()
                 };
-                bool? res = view.EditaTabela(dto, false);
-                // A null result, as on a closed dialog, counts as cancelled.
-                if (!res.GetValueOrDefault()) return;
+                // A false result, as on a closed dialog, counts as cancelled.
+                if (!view.EditaTabela(dto, false)) return;
 
                 TabelaDeCustosDeRecepcaoProxy proxy = new TabelaDeCustosDeRecepcaoProxy();
                 // The new row is built from the DTO the editor saved, which by then holds the Id
@@ -104,8 +103,7 @@ namespace FensaFen.ViewModels
                 // the user edits.
                 view.showDefaultCursor();
 
-                bool? res = view.EditaTabela(dto, false);
-                if (!res.GetValueOrDefault()) return;
+                if (!view.EditaTabela(dto, false)) return;
 
                 adapta(dto, proxy);
                 // The row is reassigned its stock item so a changed product shows its new name.
@@ -132,8 +130,7 @@ namespace FensaFen.ViewModels
                 TabelaDeCustosDeRecepcaoProxy proxy = Detalhes[indice].Tabela;
 
                 // The row is read before the confirmation so a bad index fails without prompting.
-                bool confirmaExclusao = view.Confirma("Confirma exclusão?");
-                if (!confirmaExclusao) return;
+                if (!view.Confirma("Confirma exclusão?")) return;
 
                 view.showWaitCursor();
                 RestClient.Post("GraosAPI/TabelasDeCustosDeRecepcao/ExcluiTabela", proxy.Id);

@@ -135,10 +135,10 @@ namespace FensaFen.ViewModels
             // Each page extracted from the printout becomes one reading. A field the analyser
             // cannot find stays whatever the extractor returns, since nullable fields are passed
             // through unchanged.
-            List<DeterminacaoDeUmidadeDTO> criaDeterminacoes(string[] arquivo)
+            List<DeterminacaoDeUmidadeDTO> criaDeterminacoes(string[] linhas)
             {
                 var listaDeDeterminacoes = new List<DeterminacaoDeUmidadeDTO>();
-                var paginas = new AnalisadorMotomco().ExtraiPaginas(arquivo.ToList());
+                var paginas = new AnalisadorMotomco().ExtraiPaginas(linhas.ToList());
                 var analisador = new AnalisadorMotomco();
                 foreach (var pagina in paginas)
                 {

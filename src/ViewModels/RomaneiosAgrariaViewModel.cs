@@ -157,8 +157,8 @@ namespace FensaFen.ViewModels
 			public decimal ValorTotal => decimal.Round(Romaneio.PesoLimpoESeco * Romaneio.ValorUnitario, 2);
 			public string Situacao => Romaneio.Id == 0 ? "Não salvo" : $"Salvo ({Romaneio.Id})";
 
-			internal static string Descricao(Domain.entity.Lavoura l) =>
-				l == null ? null : $"{l.Safra} - {CacheLocal.Fazendas.FirstOrDefault(f => f.Id == l.IdFazenda)?.Nome} - {l.CodigoDoTalhao} - {l.NomeDoTalhao} - {l.NomeDaVariedade}";
+			internal static string Descricao(Domain.entity.Lavoura lavoura) =>
+				lavoura == null ? null : $"{lavoura.Safra} - {CacheLocal.Fazendas.FirstOrDefault(f => f.Id == lavoura.IdFazenda)?.Nome} - {lavoura.CodigoDoTalhao} - {lavoura.NomeDoTalhao} - {lavoura.NomeDaVariedade}";
 		}
 	}
 }

@@ -237,8 +237,7 @@ namespace FensaFen.Builders
         }
 
         /// <summary>
-        /// A null array gives no image. Otherwise the bytes are decoded with System.Drawing and
-        /// handed to iTextSharp as BMP.
+        /// A null array gives no image. Otherwise iTextSharp reads the image from the bytes.
         /// </summary>
         private iTextSharp.text.Image getImage(byte[] array)
         {

@@ -47,8 +47,8 @@ namespace FensaFen.Builders
         /// </summary>
         private void geraCabecalho()
         {
-            // This local helper returns null when there is no logo. Otherwise it decodes the bytes
-            // through System.Drawing as BMP.
+            // This local helper returns null when there is no logo. Otherwise iTextSharp reads the
+            // image from the bytes.
             iTextSharp.text.Image getImage(byte[] array)
             {
                 if (array == null)

@@ -58,6 +58,8 @@ namespace FensaFen
                     // The new harvest is saved before reloading, because carregaDados reads Safra
                     // from the preferences.
                     Login.SetPreferencia("SAFRA", value);
+                    AnoAgricolaDTO anoAgricola = Facilities.Caches.Cache.AnoAgricolaCache.Consulta(IdAnoAgricola);
+                    this.Text = "059 - Relatório de Movimentação de Grãos - " + anoAgricola.AnoFormatado + " - " + Safra;
                     carregaDados();
                 }
 
@@ -148,11 +150,15 @@ namespace FensaFen
 
             // Only the origin and destination totals are assigned here. DiferencaOrigemDestino on
             // the totals row is left to the view type.
-            total.PesoLiquidoFinalOrigem = filterManager.FilteredData.Select(
+            total.PesoLiquidoFinalOrigem = filterManager.FilteredData.Where(
+                movimentacao => movimentacao != total
+            ).Select(
                 movimentacao => movimentacao.PesoLiquidoFinalOrigem
             ).Sum();
 
-            total.PesoLiquidoFinalDestino = filterManager.FilteredData.Select(
+            total.PesoLiquidoFinalDestino = filterManager.FilteredData.Where(
+                movimentacao => movimentacao != total
+            ).Select(
                 movimentacao => movimentacao.PesoLiquidoFinalDestino
             ).Sum();
 
@@ -261,7 +267,7 @@ namespace FensaFen
             // while data rows keep their zeros.
             if (e.RowIndex < grid.Rows.Count - 1) return;
 
-            DataGridViewColumn column = grid.Columns[e.ColumnIndex] as DataGridViewColumn;
+            DataGridViewColumn column = grid.Columns[e.ColumnIndex];
             ViewMovimentacaoDeGraos movimentacao = grid.Rows[e.RowIndex].DataBoundItem as ViewMovimentacaoDeGraos;
 
             if (column.Name == "PesoLiquidoFinalOrigem" && movimentacao.PesoLiquidoFinalOrigem == 0 ||

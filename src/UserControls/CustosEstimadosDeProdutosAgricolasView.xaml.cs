@@ -49,7 +49,7 @@ namespace FensaFen.UserControls
         /// </summary>
         private void gridCustos_OnCellEditEnding(object sender, DataGridCellEditEndingEventArgs e) { btSalvar.Visibility = Visibility.Visible; }
 
-        private void gridItens_OnSorting(object sender, DataGridSortingEventArgs e)
+        private void gridCustos_OnSorting(object sender, DataGridSortingEventArgs e)
         {
             // Handling the event stops the DataGrid from sorting its own view, so the view model
             // alone decides the order of Custos.
@@ -98,9 +98,9 @@ namespace FensaFen.UserControls
                 var papel = formConfigImpressao.cbPapel.SelectedIndex;
                 // The flag is true when "Paisagem" is chosen, so it is passed as the orientation
                 // exactly as the print dialog reports it.
-                var retrato = formConfigImpressao.cbOrientacao.Text == @"Paisagem";
+                var isPaisagem = formConfigImpressao.cbOrientacao.Text == @"Paisagem";
                 var titulo = "Custos Estimados de Produtos Agrícolas";
-                var pdf    = WpfPdfBuilder.Build(papel, gridCustos, titulo, viewModel.DescricoesDosFiltros, Context.NomeDoAplicativo, retrato);
+                var pdf    = WpfPdfBuilder.Build(papel, gridCustos, titulo, viewModel.DescricoesDosFiltros, Context.NomeDoAplicativo, isPaisagem);
                 var file   = FileWriter.Write(pdf);
 
                 PdfViewer.View(file);

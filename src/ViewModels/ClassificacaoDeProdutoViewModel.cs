@@ -36,6 +36,7 @@ namespace FensaFen.ViewModels
 		private PesagemProxy[] pesagens;
 		private List<Fazenda> fazendas;
 		private List<ClienteFornecedorDTO> fornecedores;
+		private bool salvou;
 
 		public bool IsModoConsulta { get; private set; }
 		public bool IsNumeroDaClassificacaoVisivel { get { return classificacao.Id > 0; } }
@@ -155,13 +156,29 @@ namespace FensaFen.ViewModels
 					classificacao.IdCultura = Pesagem == null || Pesagem?.IdCultura == null ? 0 : Pesagem.IdCultura.Value;
 					classificacao.NomeDaCultura = Pesagem?.NomeDaCultura;
 
+					cultura = null;
+					tabela = null;
 					classificacao.IdTabela = 0;
 					classificacao.NomeDaTabela = null;
 
+					notify("IdCultura");
 					notify("NomeDaCultura");
+					notify("IsSoja");
+					notify("IsControleSegregacaoSojaIntactaVisivel");
+					notify("IsTesteSojaIntactaVisivel");
 					notify("NomeDaTabela");
 
 					carregaTabelas();
+
+					if (IdTabela == 0)
+					{
+						Itens.ClearAll();
+						classificacao.Itens.Clear();
+
+						notify("IdTabela");
+						notify("QuantidadeDesconto");
+						notify("QuantidadeLimpoESeco");
+					}
 				}
 
 				notify();
@@ -475,10 +492,10 @@ namespace FensaFen.ViewModels
 
 				// The weighing is looked up in the currently filtered lookup list. A weighing that
 				// is not listed for the operation yields null.
-				var p = !classificacao.IdPesagem.HasValue ? null : Pesagens.FirstOrDefault(x => x.Id == classificacao.IdPesagem.Value);
+				var itemDaPesagem = !classificacao.IdPesagem.HasValue ? null : Pesagens.FirstOrDefault(x => x.Id == classificacao.IdPesagem.Value);
 
-				if (p != null)
-					return (PesagemProxy)p.Data;
+				if (itemDaPesagem != null)
+					return (PesagemProxy)itemDaPesagem.Data;
 
 				return null;
 			}
@@ -536,14 +553,14 @@ namespace FensaFen.ViewModels
 			}
 		}
 
-		private ClassificacaoDeProdutoService pt;
-		public ClassificacaoDeProdutoService ClassificacaoService { get { return pt; }
+		private ClassificacaoDeProdutoService classificacaoService;
+		public ClassificacaoDeProdutoService ClassificacaoService { get { return classificacaoService; }
 			private set
 			{
-				if (Object.Equals(pt, value))
+				if (Object.Equals(classificacaoService, value))
 					return;
 
-				pt = value;
+				classificacaoService = value;
 				notify();
 
 			}
@@ -566,6 +583,8 @@ namespace FensaFen.ViewModels
 			carregaTabelas();
 			if (classificacao.IsRecepcaoDeProducaoDeTerceiros)
 				carregaFornecedores();
+			else
+				carregaFazendas();
 
 			carregaItens();
 
@@ -594,7 +613,8 @@ namespace FensaFen.ViewModels
 		{
 			salva();
 
-			view.Fecha(resultado: true);
+			if (salvou)
+				view.Fecha(resultado: true);
 		}
 
 		public void GeraPdf()
@@ -655,9 +675,7 @@ namespace FensaFen.ViewModels
 					.OrderBy(p => p.PrefixoDaBalanca)
 					.ThenByDescending(p => p.NumeroDoTicket);
 
-				var lst = new LookupItemsFactory().Cria(itens);
-
-				this.Pesagens.Replace(lst);
+				this.Pesagens.Replace(new LookupItemsFactory().Cria(itens));
 				Pesagens.ResetBindings();
 			}
 			catch (Exception e)
@@ -730,21 +748,21 @@ namespace FensaFen.ViewModels
 
 		private void carregaTabelas()
 		{
-			var tbls = CacheLocal.TabelasDeClassificacaoDeGraos.Where(t => t.IdCultura == classificacao.IdCultura && t.Ativa).OrderBy(t => t.Id).ToList();
+			var tabelas = CacheLocal.TabelasDeClassificacaoDeGraos.Where(t => t.IdCultura == classificacao.IdCultura && t.Ativa).OrderBy(t => t.Id).ToList();
 
 			this.Tabelas.ClearAll();
 
-			foreach (var tabela in tbls)
+			foreach (var tabela in tabelas)
 				Tabelas.AddItem(new LookupItem(tabela.Id, tabela.Nome, tabela));
 
 			this.Tabelas.ResetBindings();
 
-			if (!tbls.Any())
+			if (!tabelas.Any())
 				return;
 
 			// With no table chosen, the first active table for the culture, by Id, is picked. A
 			// chosen table that is missing or inactive leaves the selection as it is.
-			tabela = classificacao.IdTabela == 0 ? tbls.First() : tbls.FirstOrDefault(t => t.Id == classificacao.IdTabela);
+			tabela = classificacao.IdTabela == 0 ? tabelas.First() : tabelas.FirstOrDefault(t => t.Id == classificacao.IdTabela);
 
 			if (tabela == null)
 				return;
@@ -789,6 +807,8 @@ namespace FensaFen.ViewModels
 
 		private void salva() 
 		{
+			salvou = false;
+
 			try
 			{
 				valida();
@@ -805,6 +825,8 @@ namespace FensaFen.ViewModels
 				Login.SetPreferencia("ClassificacoesDeProdutosIdFazenda", classificacao.IdFazenda);
 				Login.SetPreferencia("ClassificacoesDeProdutosIdCultura", classificacao.IdCultura);
 				Login.SetPreferencia("ClassificacoesDeProdutosIdTabela", classificacao.IdTabela);
+
+				salvou = true;
 
 			}
 			catch (Exception e)

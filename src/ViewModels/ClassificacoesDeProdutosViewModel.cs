@@ -26,7 +26,7 @@ namespace FensaFen.ViewModels
             {
                 // The comparison is by reference. Assigning the same list instance again raises no
                 // notification.
-                if (object.Equals((object)itens, (object)value))
+                if (object.Equals(itens, value))
                 {
                     return;
                 }
@@ -62,14 +62,14 @@ namespace FensaFen.ViewModels
         {
             get
             {
-                if ((object)filtro != null)
+                if (filtro != null)
                 {
                     return filtro;
                 }
                 // The filter is kept per user under this preference key and written back as JSON
                 // by AplicaFiltro.
-                string a = Facilities.classes.Login.GetPreferencia("FiltroDeClassificacoesDeProdutos", (string)null);
-                if (a == null)
+                string filtroAsJson = Facilities.classes.Login.GetPreferencia("FiltroDeClassificacoesDeProdutos", null);
+                if (filtroAsJson == null)
                 {
                     filtro = new DataTransfer.DTO.FiltroDeClassificacoesDeProdutosDTO()
                     {
@@ -86,7 +86,7 @@ namespace FensaFen.ViewModels
                     // A saved filter may be missing list or period fields. Each one is replaced
                     // with an empty value so later Clear, Contains and Periodo calls never see
                     // null.
-                    filtro = JsonConvert.DeserializeObject<DataTransfer.DTO.FiltroDeClassificacoesDeProdutosDTO>(a);
+                    filtro = JsonConvert.DeserializeObject<DataTransfer.DTO.FiltroDeClassificacoesDeProdutosDTO>(filtroAsJson);
                     filtro.IdsCulturas = filtro.IdsCulturas ?? new List<int>();
                     filtro.IdsFazendas = filtro.IdsFazendas ?? new List<int>();
                     filtro.IdsTabelas = filtro.IdsTabelas ?? new List<int>();
@@ -246,7 +246,7 @@ namespace FensaFen.ViewModels
                 {
                     // Several selections collapse to the first one plus a count. For example,
                     // Tipos {"A","B","C"} shows as "A + 2".
-                    return string.Format("{0} + {1}", (object)Filtro.Tipos.First<string>(), (object)(Filtro.Tipos.Count - 1));
+                    return string.Format("{0} + {1}", Filtro.Tipos.First<string>(), Filtro.Tipos.Count - 1);
                 }
                 return Filtro.Tipos.First<string>();
             }
@@ -274,7 +274,7 @@ namespace FensaFen.ViewModels
                 }
                 if (a.Count != 1)
                 {
-                    return string.Format("{0} + {1}", (object)a.First<string>(), (object)(a.Count - 1));
+                    return string.Format("{0} + {1}", a.First<string>(), a.Count - 1);
                 }
                 return a.First<string>();
             }
@@ -299,7 +299,7 @@ namespace FensaFen.ViewModels
                 }
                 if (a.Count != 1)
                 {
-                    return string.Format("{0} + {1}", (object)a.First<string>(), (object)(a.Count - 1));
+                    return string.Format("{0} + {1}", a.First<string>(), a.Count - 1);
                 }
                 return a.First<string>();
             }
@@ -324,7 +324,7 @@ namespace FensaFen.ViewModels
                 }
                 if (a.Count != 1)
                 {
-                    return string.Format("{0} + {1}", (object)a.First<string>(), (object)(a.Count - 1));
+                    return string.Format("{0} + {1}", a.First<string>(), a.Count - 1);
                 }
                 return a.First<string>();
             }
@@ -349,7 +349,7 @@ namespace FensaFen.ViewModels
                 }
                 catch (Exception ex)
                 {
-                    ((GRBase.generico.IView)view).showMessage(ex);
+                    view.showMessage(ex);
                 }
                 finally
                 {
@@ -376,7 +376,7 @@ namespace FensaFen.ViewModels
                 }
                 catch (Exception ex)
                 {
-                    ((GRBase.generico.IView)view).showMessage(ex);
+                    view.showMessage(ex);
                 }
                 finally
                 {
@@ -403,7 +403,7 @@ namespace FensaFen.ViewModels
                 }
                 catch (Exception ex)
                 {
-                    ((GRBase.generico.IView)view).showMessage(ex);
+                    view.showMessage(ex);
                 }
                 finally
                 {
@@ -507,7 +507,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -520,10 +520,10 @@ namespace FensaFen.ViewModels
             try
             {
                 view.showWaitCursor();
-                Domain.selectable.ExtendedSelectableList ships = new Domain.selectable.ExtendedSelectableListFactory().Create(Culturas, Filtro.IdsCulturas);
-                List<int> list = view.SelecionaMultiplosItens("Selecione uma ou mais culturas", ships, Filtro.IdsCulturas, true);
+                Domain.selectable.ExtendedSelectableList list = new Domain.selectable.ExtendedSelectableListFactory().Create(Culturas, Filtro.IdsCulturas);
+                List<int> idsCulturas = view.SelecionaMultiplosItens("Selecione uma ou mais culturas", list, Filtro.IdsCulturas, true);
                 // A null result means the dialog was cancelled, and the filter is left as it was.
-                if (list == null)
+                if (idsCulturas == null)
                 {
                     return;
                 }
@@ -531,14 +531,14 @@ namespace FensaFen.ViewModels
                 this.Filtro.IsFiltrarCulturas = true;
                 // The selection list is replaced rather than changed in place, so the snapshot
                 // taken in cloneDoFiltro is not affected.
-                this.Filtro.IdsCulturas = list;
+                this.Filtro.IdsCulturas = idsCulturas;
                 this.notify("IsFiltrarCulturas");
                 this.notify("NomesDasCulturas");
                 this.IsBotoesDoFiltroVisiveis = true;
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -565,7 +565,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -607,7 +607,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -648,7 +648,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -678,7 +678,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
         }
 
@@ -746,15 +746,15 @@ namespace FensaFen.ViewModels
                 {
                     return;
                 }
-                DataTransfer.DTO.ClassificacoesDeProdutosDTO.Item item2 = new DataTransfer.DTO.ClassificacoesDeProdutosDTO.Item();
-                adapta(classificacaoDeProdutoDTO, item2);
+                DataTransfer.DTO.ClassificacoesDeProdutosDTO.Item novoItem = new DataTransfer.DTO.ClassificacoesDeProdutosDTO.Item();
+                adapta(classificacaoDeProdutoDTO, novoItem);
                 // The new row is appended locally from the edited record, without reloading the
                 // report.
-                Itens.AddItem(new ClassificacoesDeProdutosViewModel.ItemVM(item2));
+                Itens.AddItem(new ClassificacoesDeProdutosViewModel.ItemVM(novoItem));
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -772,12 +772,12 @@ namespace FensaFen.ViewModels
                 }
                 // Only the first index is used, even when more are passed.
                 Facilities.classes.ValidadorDeIndices.Valida(indices, Itens.LastIndex, true);
-                ClassificacoesDeProdutosViewModel.ItemVM itemVM = ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens)[indices.First<int>()];
+                ClassificacoesDeProdutosViewModel.ItemVM itemVM = Itens[indices.First<int>()];
                 view.showWaitCursor();
                 // The full record is fetched again from the server for editing. A missing record
                 // is reported as an error.
                 DataTransfer.DTO.ClassificacaoDeProdutoDTO classificacaoDeProdutoDTO = WebserviceClients.Services.Graos.ConsultaClassificacaoDeProduto(Facilities.classes.Login.SessionId, itemVM.Id);
-                if ((object)classificacaoDeProdutoDTO == null)
+                if (classificacaoDeProdutoDTO == null)
                 {
                     throw new Exception("Classificação não encontrada!");
                 }
@@ -786,11 +786,11 @@ namespace FensaFen.ViewModels
                     return;
                 }
                 adapta(classificacaoDeProdutoDTO, itemVM.Item);
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).ResetBindings();
+                Itens.ResetBindings();
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -809,8 +809,8 @@ namespace FensaFen.ViewModels
                 Facilities.classes.ValidadorDeIndices.Valida(indices);
                 // The rows are resolved before anything is removed, because removing a row shifts
                 // the indices of the rows after it.
-                ClassificacoesDeProdutosViewModel.ItemVM[] array = indices.Select((int i) => ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens)[i]).ToArray();
-                int[] ids = array.Select((ClassificacoesDeProdutosViewModel.ItemVM i) => i.Id).ToArray();
+                ClassificacoesDeProdutosViewModel.ItemVM[] itensSelecionados = indices.Select((int i) => Itens[i]).ToArray();
+                int[] ids = itensSelecionados.Select((ClassificacoesDeProdutosViewModel.ItemVM i) => i.Id).ToArray();
                 if (!view.Confirma("Confirma a exclusão?"))
                 {
                     return;
@@ -819,16 +819,15 @@ namespace FensaFen.ViewModels
                 // Rows are removed locally only after the server call returns. If the call throws,
                 // the list is left as it was.
                 WebserviceClients.Services.Graos.ExcluiClassificacoesDeProdutos(Facilities.classes.Login.SessionId, ids);
-                ClassificacoesDeProdutosViewModel.ItemVM[] array2 = array;
-                foreach (ClassificacoesDeProdutosViewModel.ItemVM itemVM in array2)
+                foreach (ClassificacoesDeProdutosViewModel.ItemVM itemVM in itensSelecionados)
                 {
-                    ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).Remove(itemVM);
+                    Itens.Remove(itemVM);
                 }
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).ResetBindings();
+                Itens.ResetBindings();
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -844,13 +843,13 @@ namespace FensaFen.ViewModels
             try
             {
                 Facilities.classes.ValidadorDeIndices.Valida(indices, Itens.LastIndex, true);
-                ClassificacoesDeProdutosViewModel.ItemVM itemVM = ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens)[indices.First<int>()];
+                ClassificacoesDeProdutosViewModel.ItemVM itemVM = Itens[indices.First<int>()];
                 string title = $"Classificação de produto {itemVM.Id}";
                 view.ApresentaHistoricoDeTransacoes("CLASSIFICAÇÕES DE PRODUTOS", itemVM.Id, title);
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
         }
 
@@ -859,7 +858,7 @@ namespace FensaFen.ViewModels
             try
             {
                 Facilities.classes.ValidadorDeIndices.Valida(indices, Itens.LastIndex, true);
-                ClassificacoesDeProdutosViewModel.ItemVM itemVM = ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens)[indices.First<int>()];
+                ClassificacoesDeProdutosViewModel.ItemVM itemVM = Itens[indices.First<int>()];
                 view.showWaitCursor();
                 DataTransfer.DTO.ClassificacaoDeProdutoDTO classificacaoDeProdutoDTO = WebserviceClients.Services.Graos.ConsultaClassificacaoDeProduto(Facilities.classes.Login.SessionId, itemVM.Id);
                 if (classificacaoDeProdutoDTO == null)
@@ -879,7 +878,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -892,7 +891,7 @@ namespace FensaFen.ViewModels
             try
             {
                 Facilities.classes.ValidadorDeIndices.Valida(indices, Itens.LastIndex, true);
-                ClassificacoesDeProdutosViewModel.ItemVM itemVM = ((System.Collections.ObjectModel.Collection<ClassificacoesDeProdutosViewModel.ItemVM>)Itens)[indices.First<int>()];
+                ClassificacoesDeProdutosViewModel.ItemVM itemVM = Itens[indices.First<int>()];
                 view.showWaitCursor();
                 DataTransfer.DTO.ClassificacaoDeProdutoDTO classificacaoDeProdutoDTO = WebserviceClients.Services.Graos.ConsultaClassificacaoDeProduto(Facilities.classes.Login.SessionId, itemVM.Id);
                 if (classificacaoDeProdutoDTO == null)
@@ -905,13 +904,13 @@ namespace FensaFen.ViewModels
                 {
                     throw new Exception("Empresa não encontrada!");
                 }
-                DataTransfer.Proxy.BalancaProxy proxy = pesagemDTO == null ? null : Facilities.Caches.CacheLocal.Balancas.FirstOrDefault(delegate(DataTransfer.Proxy.BalancaProxy b)
+                DataTransfer.Proxy.BalancaProxy balanca = pesagemDTO == null ? null : Facilities.Caches.CacheLocal.Balancas.FirstOrDefault(delegate(DataTransfer.Proxy.BalancaProxy b)
                 {
                     return b.Id == pesagemDTO.IdBalanca;
                 });
                 // The paper size comes from the ticket layout of the weighing's scale. It is "A4"
                 // when there is no weighing, no matching scale or no layout.
-                string paperSize = proxy?.LayoutTicket ?? "A4";
+                string paperSize = balanca?.LayoutTicket ?? "A4";
                 string path = Facilities.classes.FileWriter.Write(FensaFen.Builders.ClassificacaoDeProdutoPdfBuilder.GeraPdf(classificacaoDeProdutoDTO, pesagemDTO, empresaDTO.Nome, empresaDTO.Logotipo, paperSize));
                 GRBase.facilities.ImpressorDeArquivo.Imprime(path);
             }
@@ -920,7 +919,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -933,18 +932,18 @@ namespace FensaFen.ViewModels
             try
             {
                 view.showWaitCursor();
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).RaiseListChangedEvents = false;
+                Itens.RaiseListChangedEvents = false;
                 // The search also orders the results descending.
                 Itens.Search(TextoParaBusca, ListSortDirection.Descending);
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).RaiseListChangedEvents = true;
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).ResetBindings();
+                Itens.RaiseListChangedEvents = true;
+                Itens.ResetBindings();
                 view.showDefaultCursor();
             }
         }
@@ -961,7 +960,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {
@@ -976,28 +975,28 @@ namespace FensaFen.ViewModels
                 view.showWaitCursor();
                 // The list is created on the first load only. Later loads refill the same
                 // instance, so the view's binding stays attached.
-                if ((object)Itens == null)
+                if (Itens == null)
                 {
                     // Only this first assignment goes through the setter and raises the Itens
                     // notification.
                     Itens = new Infra.Type.ExtendedBindingList<ClassificacoesDeProdutosViewModel.ItemVM>();
                 }
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).RaiseListChangedEvents = false;
+                Itens.RaiseListChangedEvents = false;
                 Itens.ClearAll();
                 using (List<DataTransfer.DTO.ClassificacoesDeProdutosDTO.Item>.Enumerator enumerator = relatorio.Itens.GetEnumerator())
                 {
                     while (enumerator.MoveNext())
                     {
-                        DataTransfer.DTO.ClassificacoesDeProdutosDTO.Item i = enumerator.Current;
-                        Itens.AddItem(new ClassificacoesDeProdutosViewModel.ItemVM(i));
+                        DataTransfer.DTO.ClassificacoesDeProdutosDTO.Item item = enumerator.Current;
+                        Itens.AddItem(new ClassificacoesDeProdutosViewModel.ItemVM(item));
                     }
                 }
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).RaiseListChangedEvents = true;
-                ((BindingList<ClassificacoesDeProdutosViewModel.ItemVM>)Itens).ResetBindings();
+                Itens.RaiseListChangedEvents = true;
+                Itens.ResetBindings();
             }
             catch (Exception ex)
             {
-                ((GRBase.generico.IView)view).showMessage(ex);
+                view.showMessage(ex);
             }
             finally
             {

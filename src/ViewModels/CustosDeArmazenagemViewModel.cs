@@ -41,27 +41,27 @@ namespace FensaFen.ViewModels
         private CustosDeArmazenagemTree tree;
         private Quinzena quinzenaInicial;
         private Quinzena quinzenaFinal;
-        private int mIdLocal;
+        private int idLocal;
         public int IdLocal
         {
-            get { return mIdLocal; }
+            get { return idLocal; }
             set
             {
                 // Notifies only on a real change, so setting the same location twice raises no
                 // event.
-                if (mIdLocal == value) return;
-                mIdLocal = value;
+                if (idLocal == value) return;
+                idLocal = value;
                 notify(nameof(IdLocal));
             }
         }
-        private int mIdItemDeEstoque;
+        private int idItemDeEstoque;
         public int IdItemDeEstoque
         {
-            get { return mIdItemDeEstoque; }
+            get { return idItemDeEstoque; }
             set
             {
-                if (mIdItemDeEstoque == value) return;
-                mIdItemDeEstoque = value;
+                if (idItemDeEstoque == value) return;
+                idItemDeEstoque = value;
                 notify(nameof(IdItemDeEstoque));
             }
         }
@@ -443,7 +443,7 @@ namespace FensaFen.ViewModels
                 // Errors here are caught and shown in this method, so callers carry on as if the
                 // reload succeeded.
                 var custos = RestClient.Post<List<CustoDeArmazenagemDTO>>("GraosAPI/CustosDeArmazenagem/Lista", filtro);
-                foreach (var c in custos) Custos.AddItem(new CustoVM(c));
+                foreach (var custo in custos) Custos.AddItem(new CustoVM(custo));
                 // The totals row must be added last and only once per load. The actions pass
                 // Custos.LastIndex - 1 as the upper bound to the index validator so that this row
                 // cannot be selected as a real cost.

@@ -23,7 +23,7 @@ namespace FensaFen.ViewModels
 
         private FiltroDosCustosEstimadosDeProdutosAgricolasDTO filtro;
 
-        private bool my;
+        private bool isSalvamentoHabilitado;
 
         private readonly IViewServices viewServices = new ViewServices();
 
@@ -33,15 +33,15 @@ namespace FensaFen.ViewModels
 
         public bool IsSalvamentoHabilitado
         {
-            get => my;
+            get => isSalvamentoHabilitado;
             private set
             {
-                if (my == value)
+                if (isSalvamentoHabilitado == value)
                 {
                     return;
                 }
 
-                my = value;
+                isSalvamentoHabilitado = value;
 
                 OnPropertyChanged(nameof(IsSalvamentoHabilitado));
             }
@@ -152,6 +152,7 @@ namespace FensaFen.ViewModels
 
         public new void Atualiza()
         {
+            IsSalvamentoHabilitado = false;
             recuperaCustos();
             carregaCustos();
         }
@@ -213,6 +214,7 @@ namespace FensaFen.ViewModels
             }
             catch (Exception ex)
             {
+                custos = null;
                 viewServices.ShowError(ex);
             }
             finally
@@ -228,9 +230,9 @@ namespace FensaFen.ViewModels
                 Custos.ClearAll();
                 // If custos is null, for example after a failed fetch, this throws and the error
                 // is shown with the list left empty.
-                foreach (CustoEstimadoDeProdutoAgricolaDTO p in custos)
+                foreach (CustoEstimadoDeProdutoAgricolaDTO custo in custos)
                 {
-                    Custos.AddItem(new CustoVM(this, p));
+                    Custos.AddItem(new CustoVM(this, custo));
                 }
             }
             catch (Exception ex)

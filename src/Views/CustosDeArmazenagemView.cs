@@ -46,10 +46,10 @@ namespace FensaFen.Views
             this.mnRemoverTrasferenciaDeRetencoes.Enabled = this.viewModel.IsExclusaoDeTransferenciaDeRetencoesHabilitada;
         }
 
-        public void CarregaArvore(CustosDeArmazenagemTree tree)
+        public void CarregaArvore(CustosDeArmazenagemTree arvore)
         {
             var rootNode = this.treeView.Nodes.Add("0", "Custos de armazenagem", 0);
-            foreach (CustosDeArmazenagemTree.Node node in tree.RootNode.Nodes)
+            foreach (CustosDeArmazenagemTree.Node node in arvore.RootNode.Nodes)
             {
                 var localNode = rootNode.Nodes.Add(node.Id.ToString(), node.Texto, 0, 0);
                 localNode.Tag = node;
@@ -65,7 +65,8 @@ namespace FensaFen.Views
             // loads the grid for that location, and then its first item is expanded.
             this.treeView.SelectedNode = rootNode.Nodes[rootNode.Nodes.Count - 1];
             this.treeView.SelectedNode.Expand();
-            this.treeView.SelectedNode.Nodes[0].Expand();
+            if (this.treeView.SelectedNode.Nodes.Count > 0)
+                this.treeView.SelectedNode.Nodes[0].Expand();
         }
 
         public bool EditaParametros(ParametrosCustosDeArmazenagemDTO parametros)
@@ -102,16 +103,16 @@ namespace FensaFen.Views
             switch (e.KeyCode)
             {
                 case Keys.Insert:
-                    // This checks Visible, not Enabled, and calls the click handler directly. A
-                    // key press can therefore run a calculation even when the button is disabled.
-                    if (this.btCalcular.Visible)
+                    // This checks Visible and Enabled, then calls the click handler directly, so a
+                    // key press runs a calculation only when the button itself could.
+                    if (this.btCalcular.Visible && this.btCalcular.Enabled)
                         this.btCalcular_Click(this.btCalcular, e);
                     break;
 
                 case Keys.Delete:
                     // Delete acts only while the grid has focus, so pressing Delete in another
                     // control never removes costs.
-                    if (this.grid.Focused && this.btExcluir.Visible)
+                    if (this.grid.Focused && this.btExcluir.Visible && this.btExcluir.Enabled)
                         this.btExcluir_Click(this.btExcluir, e);
                     break;
 
@@ -213,7 +214,7 @@ namespace FensaFen.Views
             try
             {
                 this.showWaitCursor();
-                this.exportToPdf(this.grid, this.Text, null as Dictionary<string, string>, Presentation.Infra.Context.Context.NomeDoAplicativo, false);
+                this.exportToPdf(this.grid, this.Text, null, Presentation.Infra.Context.Context.NomeDoAplicativo, false);
             }
             catch (Exception ex)
             {

@@ -294,7 +294,7 @@ namespace FensaFen.Views
       this.InitializeComponent();
       // The view model is assigned only here and is readonly. Every member that reads it,
       // including the visibility properties, depends on the constructor having finished.
-      this.viewModel = new RomaneioDeEntradaViewModel((IRomaneioDeEntradaView) this, lavouras, romaneio, isModoConsulta);
+      this.viewModel = new RomaneioDeEntradaViewModel(this, lavouras, romaneio, isModoConsulta);
     }
 
     /// <summary>
@@ -324,10 +324,10 @@ namespace FensaFen.Views
       cbSafra.Items.AddRange(this.viewModel.Safras.ToArray<object>());
       // Unlike cbSafra, this combo box is bound through DataSource, so its items come from the
       // view model list itself rather than a copy.
-      cbTipoDeOrigem.DataSource = (object) this.viewModel.TiposDeOrigem;
+      cbTipoDeOrigem.DataSource = this.viewModel.TiposDeOrigem;
       // The classification grid shows the view model's discount details, one row per entry in
       // DetalhesDescontos.
-      gridClassificacao.DataSource = (object) this.viewModel.DetalhesDescontos;
+      gridClassificacao.DataSource = this.viewModel.DetalhesDescontos;
     }
 
     public override void AtribuiDataBindings()
@@ -460,8 +460,7 @@ namespace FensaFen.Views
         }
         var lista = new Domain.selectable.ExtendedSelectableList();
         lista.Replace(lotes.Select(l => new Domain.selectable.SelectableItem { Id = l.Id, Caption = l.Numero + (l.DataDeValidade.HasValue ? $" (validade {l.DataDeValidade:dd/MM/yyyy})" : string.Empty), Data = l }));
-        var item = this.SelecionaItem("Seleção de lote", $"Selecione o lote de {itemDeEstoque.Nome}", lista);
-        return item?.Data as LoteDeEstoqueDTO;
+        return this.SelecionaItem("Seleção de lote", $"Selecione o lote de {itemDeEstoque.Nome}", lista)?.Data as LoteDeEstoqueDTO;
       }
       catch (Exception ex)
       {

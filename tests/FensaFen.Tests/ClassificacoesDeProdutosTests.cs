@@ -90,8 +90,11 @@ namespace FensaFen.Tests
             Login.SetPreferencia("ClassificacoesDeProdutosIdCultura", 1);
             Login.SetPreferencia("ClassificacoesDeProdutosIdTabela", 1);
 
+            var recusadaAberta = false;
             quandoAbrirODialogo(dialogo =>
             {
+                controle<Button>(dialogo, "btOk").PerformClick();                         // no operation yet: refused, the dialog stays open
+                recusadaAberta = dialogo.Visible;
                 controle<ComboBox>(dialogo, "cbTipo").SelectedIndex = 0;                 // Recepção de produção própria
                 controle<GRBase.components.LookupTextBox>(dialogo, "lookupPesagem").SelectedId = 4;   // B1/1003, soja, 30.500 kg
                 var itens = controle<DataGridView>(dialogo, "grid").Rows.Cast<DataGridViewRow>().Select(r => (ClassificacaoDeProdutoViewModel.ItemVM)r.DataBoundItem).ToList();
@@ -101,13 +104,34 @@ namespace FensaFen.Tests
             });
             form.Controls.Find("tsDireitaSuperior", true).OfType<ToolStrip>().Single().Items["btIncluir"].PerformClick();
 
-            Assert.Equal(new string[0], Tela.Mensagens);
+            Assert.True(recusadaAberta);
+            Assert.Contains("Operação não informada!", Tela.Mensagens.Single());
             var salva = Servidor.Tabela<ClassificacaoDeProdutoDTO>("classificacoesDeProdutos").Single(c => c.IdPesagem == 4);
             Assert.Equal(30500, salva.QuantidadeBase);
             Assert.Equal(1, salva.IdTabela);
             Assert.Equal(458 + 305, salva.QuantidadeDesconto);                          // 1.5% and 1% of 30500 (457.5 rounds to even)
             Assert.Equal(6, grid.Rows.Count);
             Assert.Contains(Servidor.Tabela<Transacao>("transacoes"), t => t.Objeto == "classificacoesDeProdutos" && t.IdObjeto == salva.Id && t.Operacao == "Inclusão");
+            form.MdiParent.Close();
+        }
+
+        [Fact]
+        public void PrimeiraClassificacaoTomaACulturaEATabelaDaPesagem()
+        {
+            Tela.Entra();
+            var form = Tela.Abre<ClassificacoesDeProdutosView>("217");
+            int? cultura = null, tabela = null;
+            quandoAbrirODialogo(dialogo =>
+            {
+                controle<ComboBox>(dialogo, "cbTipo").SelectedIndex = 0;
+                controle<GRBase.components.LookupTextBox>(dialogo, "lookupPesagem").SelectedId = 4;   // soja, no table chosen yet
+                cultura = controle<GRBase.components.LookupTextBox>(dialogo, "lookupCultura").SelectedId;
+                tabela = controle<GRBase.components.LookupTextBox>(dialogo, "lookupTabela").SelectedId;
+                dialogo.Close();
+            });
+            form.Controls.Find("tsDireitaSuperior", true).OfType<ToolStrip>().Single().Items["btIncluir"].PerformClick();
+
+            Assert.Equal(new int?[] { 1, 1 }, new[] { cultura, tabela });
             form.MdiParent.Close();
         }
 

@@ -38,8 +38,7 @@ namespace FensaFen
                     // The preference is saved before the lookup below, because IdAnoAgricola reads
                     // it back. The title then shows the new year.
                     Login.SetPreferencia("ID_ANO_AGRICOLA", value);
-                    AnoAgricolaDTO anoAgricola = Facilities.Caches.Cache.AnoAgricolaCache.Consulta(IdAnoAgricola);
-                    this.Text = "059 - Relatório de Movimentação de Grãos - " + anoAgricola.AnoFormatado + " - " + Safra;
+                    atualizaTitulo();
                     carregaDados();
                 }
                 NotifyPropertyChanged("IdAnoAgricola");
@@ -58,13 +57,18 @@ namespace FensaFen
                     // The new harvest is saved before reloading, because carregaDados reads Safra
                     // from the preferences.
                     Login.SetPreferencia("SAFRA", value);
-                    AnoAgricolaDTO anoAgricola = Facilities.Caches.Cache.AnoAgricolaCache.Consulta(IdAnoAgricola);
-                    this.Text = "059 - Relatório de Movimentação de Grãos - " + anoAgricola.AnoFormatado + " - " + Safra;
+                    atualizaTitulo();
                     carregaDados();
                 }
 
                 NotifyPropertyChanged("Safra");
             }
+        }
+
+        private void atualizaTitulo()
+        {
+            AnoAgricolaDTO anoAgricola = Facilities.Caches.Cache.AnoAgricolaCache.Consulta(IdAnoAgricola);
+            this.Text = "059 - Relatório de Movimentação de Grãos - " + anoAgricola.AnoFormatado + " - " + Safra;
         }
 
         public string ModeloDasSafras => Facilities.Caches.Cache.ParametroDeSistemaCache.ValorDeParametro("MODELO_SAFRAS");

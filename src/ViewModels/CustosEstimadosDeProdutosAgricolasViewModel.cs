@@ -152,9 +152,7 @@ namespace FensaFen.ViewModels
 
         public new void Atualiza()
         {
-            IsSalvamentoHabilitado = false;
-            recuperaCustos();
-            carregaCustos();
+            Desfaz();
         }
 
         public void Ordena(string nomeDaPropriedade)

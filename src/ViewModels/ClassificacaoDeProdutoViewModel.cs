@@ -36,7 +36,6 @@ namespace FensaFen.ViewModels
 		private PesagemProxy[] pesagens;
 		private List<Fazenda> fazendas;
 		private List<ClienteFornecedorDTO> fornecedores;
-		private bool salvou;
 
 		public bool IsModoConsulta { get; private set; }
 		public bool IsNumeroDaClassificacaoVisivel { get { return classificacao.Id > 0; } }
@@ -611,9 +610,7 @@ namespace FensaFen.ViewModels
 
 		public void SalvaClassificacao()
 		{
-			salva();
-
-			if (salvou)
+			if (salva())
 				view.Fecha(resultado: true);
 		}
 
@@ -805,10 +802,8 @@ namespace FensaFen.ViewModels
 				throw new Exception(sb.ToString());
 		}
 
-		private void salva() 
+		private bool salva() 
 		{
-			salvou = false;
-
 			try
 			{
 				valida();
@@ -826,12 +821,13 @@ namespace FensaFen.ViewModels
 				Login.SetPreferencia("ClassificacoesDeProdutosIdCultura", classificacao.IdCultura);
 				Login.SetPreferencia("ClassificacoesDeProdutosIdTabela", classificacao.IdTabela);
 
-				salvou = true;
+				return true;
 
 			}
 			catch (Exception e)
 			{
 				this.view.showMessage(e);
+				return false;
 			}
 			finally
 			{

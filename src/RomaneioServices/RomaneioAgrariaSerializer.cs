@@ -59,8 +59,10 @@ namespace FensaFen.RomaneioServices
 
 					romaneiosAgraria.Add(romaneioAgraria);
 				}
-				catch
+				catch (Exception ex)
 				{
+					// Only the first line, the export's header, is skipped when it can't be read.
+					if (linha != linhas[0]) throw new FormatException($"Não foi possível ler a linha do arquivo: {linha}", ex);
 				}
 			}
 

@@ -42,12 +42,12 @@ namespace FensaFen.Tests
         private static string Amostra(string nome) => Path.Combine(Servidor.PastaDeDados, nome);
 
         [Fact]
-        public void LeAmostraIgnorandoLinhaMalFormadaECalculaOsDescontos()
+        public void LeAmostraSemOCabecalhoECalculaOsDescontos()
         {
             Tela.Entra();
             var romaneios = new RomaneioAgrariaSerializer().Deserialize(File.ReadAllLines(Amostra("romaneios_agraria.csv")).ToList());
 
-            // The header and the cut line are dropped; three slips remain.
+            // The header is skipped; three slips remain.
             Assert.Equal(new[] { 880101, 880102, 880103 }, romaneios.Select(r => r.NumeroDoRomaneio));
             var primeiro = romaneios[0];
             Assert.Equal((12345, "SOJA INDUSTRIA", "ENTRE RIOS", 31250, 15.2m, 1.5m, 2.0m), (primeiro.Matricula, primeiro.NomeDoProduto, primeiro.NomeDoLocalDeArmazenagem, primeiro.PesoBruto, primeiro.Umidade, primeiro.Impurezas, primeiro.Avariados));
@@ -111,6 +111,13 @@ namespace FensaFen.Tests
             var novos = new RomaneioAgrariaSerializer().Deserialize(File.ReadAllLines(Amostra("romaneios_agraria.csv")).ToList());
             Assert.True(new RomaneioAgrariaParser(visao, novos).Parse());
             Assert.Equal(new[] { "Seleção de tabela de classificação" }, visao.Perguntas);
+
+            // A slip's line that can't be read refuses the file instead of dropping the slip.
+            var cortado = Path.GetTempFileName();
+            File.WriteAllLines(cortado, File.ReadAllLines(Amostra("romaneios_agraria.csv")).Concat(new[] { "\"12345\";\"2025/2026\";\"SOJA\";\"TOTAL\"" }));
+            visao.Mensagens.Clear();
+            Assert.False(new RomaneiosViewModel(visao).ImportaRomaneiosAgraria(cortado));
+            Assert.Equal("Não foi possível ler a linha do arquivo: \"12345\";\"2025/2026\";\"SOJA\";\"TOTAL\"", visao.Mensagens.Single());
         }
     }
 }

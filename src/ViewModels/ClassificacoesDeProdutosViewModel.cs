@@ -991,8 +991,6 @@ namespace FensaFen.ViewModels
                         Itens.AddItem(new ClassificacoesDeProdutosViewModel.ItemVM(item));
                     }
                 }
-                Itens.RaiseListChangedEvents = true;
-                Itens.ResetBindings();
             }
             catch (Exception ex)
             {
@@ -1000,6 +998,9 @@ namespace FensaFen.ViewModels
             }
             finally
             {
+                // Events are turned back on even when the report failed to load, or the grid would miss later changes.
+                Itens.RaiseListChangedEvents = true;
+                Itens.ResetBindings();
                 view.showDefaultCursor();
             }
         }

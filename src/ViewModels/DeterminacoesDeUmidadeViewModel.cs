@@ -337,8 +337,6 @@ namespace FensaFen.ViewModels
                 // Rows are added with events off, then the whole list is re-bound once at the end.
                 foreach (var determinacao in Services.Graos.ListaDeterminacoesDeUmidade(Login.SessionId, DataInicial, DataFinal)) Detalhes.AddItem(new Detalhe(determinacao));
                 if (!string.IsNullOrEmpty(textoBusca)) Detalhes.Search(textoBusca);
-                Detalhes.RaiseListChangedEvents = true;
-                Detalhes.ResetBindings();
             }
             catch (Exception exception)
             {
@@ -346,6 +344,9 @@ namespace FensaFen.ViewModels
             }
             finally
             {
+                // Events are turned back on even when the listing fails, or the grid would miss later changes.
+                Detalhes.RaiseListChangedEvents = true;
+                Detalhes.ResetBindings();
                 view.showDefaultCursor();
             }
         }

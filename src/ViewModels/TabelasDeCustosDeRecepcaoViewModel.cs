@@ -199,7 +199,7 @@ namespace FensaFen.ViewModels
                 view.showWaitCursor();
                 Detalhes.ClearAll();
                 // Events are paused during the bulk load and restored by ResetBindings, which
-                // sends one refresh instead of one per row. If the load throws, events stay off.
+                // sends one refresh instead of one per row. They are restored even if the load throws.
                 detalhes.RaiseListChangedEvents = false;
                 // Rows are sorted by name on the client.
                 foreach (TabelaDeCustosDeRecepcaoProxy tabela in RestClient.Get<List<TabelaDeCustosDeRecepcaoProxy>>("GraosAPI/TabelasDeCustosDeRecepcao/Tabelas").OrderBy(t => t.Nome).ToList())
@@ -207,8 +207,6 @@ namespace FensaFen.ViewModels
                     ItemDeEstoqueDTO item = Cache.ItemDeEstoqueCache.Consulta(tabela.IdItemDeEstoque);
                     Detalhes.AddItem(new Detalhe(tabela, item));
                 }
-                detalhes.RaiseListChangedEvents = true;
-                detalhes.ResetBindings();
             }
             catch (Exception e)
             {
@@ -216,6 +214,8 @@ namespace FensaFen.ViewModels
             }
             finally
             {
+                detalhes.RaiseListChangedEvents = true;
+                detalhes.ResetBindings();
                 view.showDefaultCursor();
             }
         }

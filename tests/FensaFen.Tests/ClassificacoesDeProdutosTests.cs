@@ -116,6 +116,29 @@ namespace FensaFen.Tests
         }
 
         [Fact]
+        public void ListaQueFalhaAoAbrirNaoDeixaAGradeSemAClassificacaoIncluidaDepois()
+        {
+            Tela.Entra();
+            var sessao = typeof(Login).GetProperty("SessionId");
+            var sessionId = Login.SessionId;
+            sessao.SetValue(null, "expirada");
+            var form = Tela.Abre<ClassificacoesDeProdutosView>("217");
+            sessao.SetValue(null, sessionId);
+            Assert.Equal("Sessão inválida ou expirada.", Tela.Mensagens.First());
+
+            quandoAbrirODialogo(dialogo =>
+            {
+                controle<ComboBox>(dialogo, "cbTipo").SelectedIndex = 0;
+                controle<GRBase.components.LookupTextBox>(dialogo, "lookupPesagem").SelectedId = 4;
+                controle<Button>(dialogo, "btOk").PerformClick();
+            });
+            form.Controls.Find("tsDireitaSuperior", true).OfType<ToolStrip>().Single().Items["btIncluir"].PerformClick();
+
+            Assert.Equal(new[] { "B1/1003" }, linhas(controle<DataGridView>(form, "grid")).Select(l => l.DescricaoDaPesagem));
+            form.MdiParent.Close();
+        }
+
+        [Fact]
         public void PrimeiraClassificacaoTomaACulturaEATabelaDaPesagem()
         {
             Tela.Entra();

@@ -64,6 +64,24 @@ namespace FensaFen.Tests
         }
 
         [Fact]
+        public void RecargaQueFalhaNaoDeixaAGradeSemAsLeiturasImportadasDepois()
+        {
+            Tela.Entra();
+            var form = Tela.Abre<DeterminacoesDeUmidadeView>("227");
+            var viewModel = viewModelDe(form);
+            var sessao = typeof(Facilities.classes.Login).GetProperty("SessionId");
+            var sessionId = Facilities.classes.Login.SessionId;
+            sessao.SetValue(null, "expirada");
+            viewModel.AtualizaView();
+            sessao.SetValue(null, sessionId);
+            Assert.Equal("Sessão inválida ou expirada.", Tela.Mensagens.Single());
+
+            viewModel.ImportaDeterminacoes(amostra);
+            Assert.Equal(new int?[] { 1, 2, 3, 4 }, linhas((DataGridView)form.Controls.Find("grid", true).Single()).Select(d => d.NumeroDaAmostra));
+            form.Close();
+        }
+
+        [Fact]
         public void AlteraNoDialogoEExcluiComConfirmacaoERegistraNoLog()
         {
             var form = abreEImporta(out var grid, out var viewModel);

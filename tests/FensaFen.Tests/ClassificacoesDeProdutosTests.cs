@@ -194,6 +194,27 @@ namespace FensaFen.Tests
             Assert.Equal("Soja padrão", primeira.NomeDaTabela);
             Assert.Equal(30000 - 750, primeira.QuantidadeLiquida);
             Assert.Equal("SOJA", controle<GRBase.components.FilterButton>(form, "lbCultura").Text.Text);
+
+            // The table filter: the list's tables carry their ids, so the choice filters and is marked when the list opens again.
+            var marcadas = new List<string>();
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var selecao = Application.OpenForms.OfType<GRBase.selecao.SelecionaMultiplosItensView>().FirstOrDefault(f => f.Visible);
+                if (selecao == null) return;
+                marcadas = selecao.lbItens.CheckedItems.Cast<string>().ToList();
+                selecao.lbItens.SetItemChecked(selecao.lbItens.Items.IndexOf("SOJA - Soja padrão"), true);
+                selecao.btOk.PerformClick();
+            };
+            timer.Start();
+            var lbTabela = controle<GRBase.components.FilterButton>(form, "lbTabela").Text;
+            var clicaTabela = typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            clicaTabela.Invoke(lbTabela, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            controle<Button>(form, "btAplicarFiltro").PerformClick();
+            Assert.Equal(new[] { 1, 2 }, linhas(controle<DataGridView>(form, "grid")).Select(l => l.Id).OrderBy(i => i));
+            clicaTabela.Invoke(lbTabela, new object[] { new LinkLabelLinkClickedEventArgs(null) });
+            timer.Stop();
+            Assert.Equal(new[] { "SOJA - Soja padrão" }, marcadas);
             form.MdiParent.Close();
         }
 

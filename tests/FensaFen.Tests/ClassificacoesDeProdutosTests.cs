@@ -119,11 +119,8 @@ namespace FensaFen.Tests
         public void ListaQueFalhaAoAbrirNaoDeixaAGradeSemAClassificacaoIncluidaDepois()
         {
             Tela.Entra();
-            var sessao = typeof(Login).GetProperty("SessionId");
-            var sessionId = Login.SessionId;
-            sessao.SetValue(null, "expirada");
-            var form = Tela.Abre<ClassificacoesDeProdutosView>("217");
-            sessao.SetValue(null, sessionId);
+            ClassificacoesDeProdutosView form = null;
+            Tela.ComASessaoExpirada(() => form = Tela.Abre<ClassificacoesDeProdutosView>("217"));
             Assert.Equal("Sessão inválida ou expirada.", Tela.Mensagens.First());
 
             quandoAbrirODialogo(dialogo =>
@@ -196,24 +193,24 @@ namespace FensaFen.Tests
             Assert.Equal("SOJA", controle<GRBase.components.FilterButton>(form, "lbCultura").Text.Text);
 
             // The table filter: the list's tables carry their ids, so the choice filters and is marked when the list opens again.
-            var marcadas = new List<string>();
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var selecao = Application.OpenForms.OfType<GRBase.selecao.SelecionaMultiplosItensView>().FirstOrDefault(f => f.Visible);
-                if (selecao == null) return;
-                marcadas = selecao.lbItens.CheckedItems.Cast<string>().ToList();
-                selecao.lbItens.SetItemChecked(selecao.lbItens.Items.IndexOf("SOJA - Soja padrão"), true);
-                selecao.btOk.PerformClick();
-            };
-            timer.Start();
             var lbTabela = controle<GRBase.components.FilterButton>(form, "lbTabela").Text;
             var clicaTabela = typeof(LinkLabel).GetMethod("OnLinkClicked", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            CustosDeArmazenagemTests.AoAbrir<GRBase.selecao.SelecionaMultiplosItensView>(selecao =>
+            {
+                selecao.lbItens.SetItemChecked(selecao.lbItens.Items.IndexOf("SOJA - Soja padrão"), true);
+                selecao.btOk.PerformClick();
+            });
             clicaTabela.Invoke(lbTabela, new object[] { new LinkLabelLinkClickedEventArgs(null) });
             controle<Button>(form, "btAplicarFiltro").PerformClick();
             Assert.Equal(new[] { 1, 2 }, linhas(controle<DataGridView>(form, "grid")).Select(l => l.Id).OrderBy(i => i));
+
+            var marcadas = new List<string>();
+            CustosDeArmazenagemTests.AoAbrir<GRBase.selecao.SelecionaMultiplosItensView>(selecao =>
+            {
+                marcadas = selecao.lbItens.CheckedItems.Cast<string>().ToList();
+                selecao.btCancelar.PerformClick();
+            });
             clicaTabela.Invoke(lbTabela, new object[] { new LinkLabelLinkClickedEventArgs(null) });
-            timer.Stop();
             Assert.Equal(new[] { "SOJA - Soja padrão" }, marcadas);
             form.MdiParent.Close();
         }

@@ -69,11 +69,7 @@ namespace FensaFen.Tests
             Tela.Entra();
             var form = Tela.Abre<DeterminacoesDeUmidadeView>("227");
             var viewModel = viewModelDe(form);
-            var sessao = typeof(Facilities.classes.Login).GetProperty("SessionId");
-            var sessionId = Facilities.classes.Login.SessionId;
-            sessao.SetValue(null, "expirada");
-            viewModel.AtualizaView();
-            sessao.SetValue(null, sessionId);
+            Tela.ComASessaoExpirada(viewModel.AtualizaView);
             Assert.Equal("Sessão inválida ou expirada.", Tela.Mensagens.Single());
 
             viewModel.ImportaDeterminacoes(amostra);

@@ -31,6 +31,16 @@ namespace FensaFen.Tests
             return principal.MdiChildren.OfType<T>().Single();
         }
 
+        /// <summary>Runs the action while the server refuses the session, as after it expired, then takes the session back.</summary>
+        public static void ComASessaoExpirada(Action acao)
+        {
+            var sessao = typeof(Login).GetProperty("SessionId");
+            var sessionId = Login.SessionId;
+            sessao.SetValue(null, "expirada");
+            try { acao(); }
+            finally { sessao.SetValue(null, sessionId); }
+        }
+
         /// <summary>Clicks the column's header as the user does.</summary>
         public static void ClicaNoCabecalho(DataGridView grid, string coluna) =>
             typeof(DataGridView).GetMethod("OnColumnHeaderMouseClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(grid, new object[]
